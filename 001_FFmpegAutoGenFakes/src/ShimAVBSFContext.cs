@@ -1,0 +1,56 @@
+using System;
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
+
+namespace FFmpeg.AutoGen.Fakes
+{
+    /// <summary>
+    /// Shim type for <see cref="FFmpeg.AutoGen.AVBSFContext" />.
+    /// </summary>
+    [ShimClass(typeof(global::FFmpeg.AutoGen.AVBSFContext))]
+    [DebuggerNonUserCode]
+    [DebuggerDisplay("AVBSFContext 的填充码")]
+    public sealed class ShimAVBSFContext : ShimBase
+    {
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ShimAVBSFContext" /> class.
+        /// </summary>
+        private ShimAVBSFContext()
+            : base(typeof(global::FFmpeg.AutoGen.AVBSFContext))
+        {
+        }
+
+        /// <summary>
+        /// Sets the static behavior to the current definition in the type
+        /// <see cref="FFmpeg.AutoGen.AVBSFContext" />.
+        /// </summary>
+        public static void BehaveAsCurrent()
+        {
+            // Members of AVBSFContext then run their real code, so only what a test shims
+            // elsewhere changes.
+            Behavior = ShimBehaviors.CurrentProxy;
+        }
+
+        /// <summary>
+        /// Sets the static behavior to throw a <see cref="NotImplementedException"/> exception.
+        /// </summary>
+        public static void BehaveAsNotImplemented()
+        {
+            // Any member reached during the test then throws, which exposes uses the test did not
+            // plan for.
+            Behavior = ShimBehaviors.NotImplemented;
+        }
+
+        /// <summary>
+        /// Sets the static behavior.
+        /// </summary>
+        public static IShimBehavior Behavior
+        {
+            // This applies to every member of the type at once and acts only inside an open
+            // ShimsContext.
+            set { ShimBehaviors.AttachToType(typeof(global::FFmpeg.AutoGen.AVBSFContext), value); }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+namespace FFmpeg.AutoGen.Fakes
+{
+	/// <summary>各个 and Delegates 的 ShimAVComponentDescriptor。</summary>
+	[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::FFmpeg.AutoGen.AVComponentDescriptor))]
+	[global::System.Diagnostics.DebuggerDisplay("AVComponentDescriptor 的填充码")]
+	[global::System.Diagnostics.DebuggerNonUserCode]
+	public sealed class ShimAVComponentDescriptor : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase
+	{
+		/// <summary>
+		/// 初始化 ShimAVComponentDescriptor 类的一个新实例，该类用于根据静态方法调度调用。
+		/// </summary>
+		private ShimAVComponentDescriptor()
+			: base(typeof(global::FFmpeg.AutoGen.AVComponentDescriptor))
+		{
+		}
+		
+		/// <summary>
+		/// 当前行为将在调用此填充方法后执行到未提供委托的方法。 
+		/// </summary>
+		/// <remarks>
+		/// 此行为将应用到每次创建的新的 <see cref="T:Microsoft.QualityTools.Testing.Fakes.Stubs.IFakeBehavior" /> 的实例。
+		/// </remarks>
+		public static void BehaveAsCurrent()
+		{
+			// Unshimmed members of AVComponentDescriptor defer to the current default behavior
+			// through its proxy.
+			Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
+		}
+		
+		/// <summary>
+		/// 该行为为执行任何特殊操作，并引发一个 <see cref="T:Microsoft.QualityTools.Testing.Fakes.Shims.ShimNotImplementedException" />。
+		/// </summary>
+		/// <remarks>
+		/// 此行为将应用到每次创建的新的 <see cref="T:System.Fakes.IFakeBehavior" /> 的实例。
+		/// </remarks>
+		public static void BehaveAsNotImplemented()
+		{
+			// Any member without a delegate then throws ShimNotImplementedException, so a stray
+			// call fails the test.
+			Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
+		}
+		/// <summary>
+		/// 默认情况下，为创建的 <see cref="T:Microsoft.QualityTools.Testing.Fakes.Stubs.IFakeBehavior" /> 的每个实例设置行为。
+		/// </summary>
+		public static global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior Behavior
+		{
+			set 
+			{
+				// Attached to the whole type and effective only within an active ShimsContext.
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::FFmpeg.AutoGen.AVComponentDescriptor), value);
+			}
+		}
+    }
+}

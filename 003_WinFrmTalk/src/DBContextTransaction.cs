@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Threading;
+
+namespace WinFrmTalk
+{
+    public class DBContextTransaction
+    {
+        private static bool isRunning = false;
+        private static object locker = new object();
+        private static object listLocker = new object();
+        private static List<Action<SqlSugar.SqlSugarClient>> actions = null;
+        /// <summary>
+        /// Created on first access.
+        /// </summary>
+        public static List<Action<SqlSugar.SqlSugarClient>> Actions
+        {
+            get
+            {
+                if (actions != null)
+                {
+                    return actions;
+                }
+                actions = new List<Action<SqlSugar.SqlSugarClient>>();
+                return actions;
+            }
+        }
+
+        public static void Start()
+        {
+        }
+
+        /// <summary>
+        /// Stop and Restart only set the isRunning flag.
+        /// </summary>
+        public static void Stop()
+        {
+            isRunning = false;
+        }
+        public static void Restart()
+        {
+            isRunning = true;
+        }
+
+        /// <summary>
+        /// Runs action in one ReadCommitted transaction while holding DBSetting.handle_lock,
+        /// waiting up to 10 seconds for it. Returns true after commit; an exception rolls back and
+        /// is rethrown.
+        /// </summary>
+        public static bool StartTransactionSTA(Action<SqlSugar.SqlSugarClient> action)
+        {
+            bool t = false;
+            // The context is disposed only after the lock has been released.
+            using (var db = DBSetting.SQLiteDBContext)
+            {
+                Monitor.TryEnter(DBSetting.handle_lock, 10000);
+                try
+                {
+                    db.Ado.BeginTran(IsolationLevel.ReadCommitted);
+                    if (action != null)
+                    {
+                        action(db);
+                    }
+                    db.Ado.CommitTran();
+                    t = true;
+                }
+                catch (Exception ex)
+                {
+                    db.Ado.RollbackTran();
+                    t = false;
+                    throw ex;
+                }
+                finally
+                {
+                    Monitor.Exit(DBSetting.handle_lock);
+                }
+            }
+            return t;
+        }
+    }
+}
