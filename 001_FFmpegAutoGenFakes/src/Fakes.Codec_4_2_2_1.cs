@@ -1,6 +1,6 @@
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 
-using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 
 namespace FFmpeg.AutoGen.Fakes
 {
