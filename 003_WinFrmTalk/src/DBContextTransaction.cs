@@ -27,8 +27,49 @@ namespace WinFrmTalk
             }
         }
 
+        /// <summary>
+        /// Starts the background worker that, while running, takes the queued actions in order and
+        /// runs each in its own transaction. A failed action is logged and the next one runs.
+        /// </summary>
         public static void Start()
         {
+            lock (locker)
+            {
+                if (isRunning)
+                {
+                    return;
+                }
+                isRunning = true;
+            }
+            new Thread(() =>
+            {
+                while (isRunning)
+                {
+                    Action<SqlSugar.SqlSugarClient> action = null;
+                    lock (listLocker)
+                    {
+                        if (Actions.Count > 0)
+                        {
+                            action = Actions[0];
+                            Actions.RemoveAt(0);
+                        }
+                    }
+                    if (action == null)
+                    {
+                        Thread.Sleep(50);
+                        continue;
+                    }
+                    try
+                    {
+                        StartTransactionSTA(action);
+                    }
+                    catch (Exception ex)
+                    {
+                        LogUtils.Error(ex.Message);
+                    }
+                }
+            })
+            { IsBackground = true, Name = "DBContextTransaction" }.Start();
         }
 
         /// <summary>

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Specialized;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace WinFrmTalk
+{
+    /// <summary>
+    /// State of the running client: the signed-in account and its service, the server addresses and
+    /// the account's local folders. Filled once by Init at the start.
+    /// </summary>
+    public static class Applicate
+    {
+        /// <summary>
+        /// LocalDataUtils key of the last quit time, in seconds.
+        /// </summary>
+        public const string QUIT_TIME = "QUIT_TIME";
+
+        public static UserAccount MyAccount { get; private set; }
+        public static ServiceAccount MyService { get; private set; }
+        public static UrlConfig URLDATA { get; private set; }
+        public static string Access_Token { get; private set; }
+        public static LocalConfig LocalConfigData { get; private set; }
+
+        /// <summary>
+        /// The user's home folder, ending in a separator; the account folders are made under it.
+        /// </summary>
+        public static string AppCurrentPerson = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + Path.DirectorySeparatorChar;
+
+        /// <summary>
+        /// Signs in with the settings (the stand-in for a sign-in: the settings are the account)
+        /// and makes the account's folders.
+        /// </summary>
+        public static void Init(NameValueCollection settings)
+        {
+            URLDATA = new UrlConfig
+            {
+                data = new UrlData
+                {
+                    apiUrl = settings["apiUrl"],
+                    imHost = settings["imHost"],
+                    imPort = Convert.ToInt32(settings["imPort"]),
+                    jitsiServer = settings["jitsiServer"],
+                }
+            };
+            MyAccount = new UserAccount { userId = settings["userId"], nickname = settings["nickname"] };
+            MyService = new ServiceAccount { companyMpId = settings["companyMpId"], serviceName = settings["serviceName"] };
+            Access_Token = settings["access_token"];
+            LocalConfigData = new LocalConfig(Path.Combine(AppCurrentPerson, "WinFrmTalk", MyAccount.userId) + Path.DirectorySeparatorChar);
+            // The account was last offline when the client last quit.
+            MyAccount.OfflineTime = Convert.ToInt64(LocalDataUtils.GetStringData(QUIT_TIME, "0"));
+        }
+
+        /// <summary>
+        /// The open window of type T, or null.
+        /// </summary>
+        public static T GetWindow<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault();
+        }
+    }
+
+    public class UserAccount
+    {
+        public string userId { get; set; }
+        public string nickname { get; set; }
+        /// <summary>
+        /// Seconds.
+        /// </summary>
+        public long OfflineTime { get; set; }
+    }
+
+    /// <summary>
+    /// The account as a customer-service agent of its company.
+    /// </summary>
+    public class ServiceAccount
+    {
+        public string companyMpId { get; set; }
+        public string serviceName { get; set; }
+        public int state { get; set; }
+    }
+
+    public class UrlConfig
+    {
+        public UrlData data { get; set; }
+    }
+
+    public class UrlData
+    {
+        /// <summary>
+        /// Base address of the HTTP API, ending in "/".
+        /// </summary>
+        public string apiUrl { get; set; }
+        public string imHost { get; set; }
+        public int imPort { get; set; }
+        public string jitsiServer { get; set; }
+    }
+
+    /// <summary>
+    /// The account's folder and the folders under it, each ending in a separator.
+    /// </summary>
+    public class LocalConfig
+    {
+        public LocalConfig(string accountFolderPath)
+        {
+            AccountFolderPath = accountFolderPath;
+            ImageFolderPath = Folder("Image");
+            RoomFileFolderPath = Folder("RoomFile");
+            GifFolderPath = Folder("Gif");
+            FileFolderPath = Folder("File");
+            VideoFolderPath = Folder("Video");
+        }
+
+        public string AccountFolderPath { get; }
+        public string ImageFolderPath { get; }
+        public string RoomFileFolderPath { get; }
+        public string GifFolderPath { get; }
+        public string FileFolderPath { get; }
+        public string VideoFolderPath { get; }
+
+        private string Folder(string name)
+        {
+            return Directory.CreateDirectory(Path.Combine(AccountFolderPath, name)).FullName + Path.DirectorySeparatorChar;
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace WinFrmTalk.Model.dao
+{
+    public class VisitorsDao
+    {
+        public static VisitorsDao Instance { get; } = new VisitorsDao();
+
+        private VisitorsDao() { }
+
+        /// <summary>
+        /// Stores visitors downloaded from the server in one transaction: new ones are inserted as
+        /// visitors of the signed-in company, and known ones get the downloaded fields, keeping
+        /// what was stored locally (remark, note, contact details, pin).
+        /// </summary>
+        public void InserOrUpdteDown(List<Visitors> list)
+        {
+            DBContextTransaction.StartTransactionSTA(db =>
+            {
+                var stored = db.Queryable<Visitors>().ToList().ToDictionary(v => v.UserId);
+                var inserts = new List<Visitors>();
+                var updates = new List<Visitors>();
+                foreach (var item in list)
+                {
+                    Visitors old;
+                    if (!stored.TryGetValue(item.UserId, out old))
+                    {
+                        item.CompanyMpId = Applicate.MyService.companyMpId;
+                        inserts.Add(item);
+                        continue;
+                    }
+                    old.NickName = item.NickName;
+                    old.CreateTime = item.CreateTime;
+                    old.LastTime = item.LastTime;
+                    old.Status = item.Status;
+                    old.IsSendMsg = item.IsSendMsg;
+                    old.FromDevice = item.FromDevice;
+                    old.Keyword = item.Keyword;
+                    old.realUser = item.realUser;
+                    updates.Add(old);
+                }
+                if (inserts.Count > 0)
+                {
+                    db.Insertable(inserts).ExecuteCommand();
+                }
+                if (updates.Count > 0)
+                {
+                    db.Updateable(updates).ExecuteCommand();
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Windows.Forms;
+using WinFrmTalk.Model;
+using WinFrmTalk.View;
+
+namespace WinFrmTalk
+{
+    public static class Program
+    {
+        /// <summary>
+        /// True once the client has signed in and started; windows load their data only then.
+        /// </summary>
+        public static bool IsRunning { get; private set; }
+
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Applicate.Init(ConfigurationManager.AppSettings);
+            var main = new FrmMain();
+            HttpUtils.Instance.InitHttp(main);
+            Start(success => main.LoadContacts());
+            Application.Run(main);
+            IsRunning = false;
+            LocalDataUtils.SetIntData(Applicate.QUIT_TIME, (int)(UIUtils.CurrentTimeMillis() / 1000));
+        }
+
+        /// <summary>
+        /// Opens the signed-in account's database and brings its friends, then the visitors changed
+        /// since the last quit, into it; done runs after both, whether or not they came.
+        /// </summary>
+        internal static void Start(Action<bool> done)
+        {
+            DBSetting.Init();
+            DBContextTransaction.Start();
+            // The chat socket connects here.
+            DownFriends(success => new SyncVisitorsData().StartDown(done));
+            IsRunning = true;
+        }
+
+        /// <summary>
+        /// Replaces the stored contacts with the server's friend list (friends and groups).
+        /// </summary>
+        private static void DownFriends(Action<bool> done)
+        {
+            HttpUtils.Instance.Get()
+                .Url(Applicate.URLDATA.data.apiUrl + "friends/list")
+                .AddParams("access_token", Applicate.Access_Token)
+                .Build()
+                .ExecuteJson<List<Friend>>((success, list) =>
+                {
+                    if (success && list != null)
+                    {
+                        DBContextTransaction.StartTransactionSTA(db =>
+                        {
+                            db.Deleteable<Friend>().ExecuteCommand();
+                            db.Insertable(list).ExecuteCommand();
+                        });
+                    }
+                    done(success);
+                });
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using WinFrmTalk;
+using Xunit;
+
+namespace WinFrmTalk.Tests
+{
+    [CollectionDefinition("ImServer")]
+    public class ImServerCollection : ICollectionFixture<ImServerFixture> { }
+
+    /// <summary>
+    /// One stubs/ImServer for the test run, on a free port, with its own data.json.
+    /// </summary>
+    public class ImServerFixture : IDisposable
+    {
+        private readonly Process server;
+
+        public ImServerFixture()
+        {
+            var bin = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
+            var root = bin;
+            while (!File.Exists(Path.Combine(root.FullName, "WinFrmTalk.sln")))
+            {
+                root = root.Parent;
+            }
+            var dll = Path.Combine(root.FullName, "stubs", "ImServer", "bin", bin.Parent.Name, "net10.0", "ImServer.dll");
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --http " + port)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            // The first line says it listens; the rest is drained.
+            if (server.StandardOutput.ReadLine() == null)
+            {
+                throw new InvalidOperationException("ImServer did not start: " + dll);
+            }
+            Task.Run(() => server.StandardOutput.ReadToEnd());
+            ApiUrl = "http://127.0.0.1:" + port + "/";
+        }
+
+        public string ApiUrl { get; }
+
+        private static string Home => Path.Combine(Path.GetTempPath(), "WinFrmTalk.Tests");
+
+        /// <summary>
+        /// Signs in as App.config's account against this server, its folders in a new empty home.
+        /// </summary>
+        public void SignIn(string accessToken = null)
+        {
+            var config = ConfigurationManager.OpenExeConfiguration(typeof(Applicate).Assembly.Location);
+            var settings = new NameValueCollection();
+            foreach (KeyValueConfigurationElement item in config.AppSettings.Settings)
+            {
+                settings[item.Key] = item.Value;
+            }
+            settings["apiUrl"] = ApiUrl;
+            settings["access_token"] = accessToken ?? settings["access_token"];
+            Applicate.AppCurrentPerson = Path.Combine(Home, Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
+            Applicate.Init(settings);
+        }
+
+        public void Dispose()
+        {
+            server.Kill();
+            server.WaitForExit();
+            Directory.Delete(Home, true);
+        }
+    }
+}
