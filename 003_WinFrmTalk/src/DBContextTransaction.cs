@@ -28,6 +28,17 @@ namespace WinFrmTalk
         }
 
         /// <summary>
+        /// Queues action for the worker that Start runs.
+        /// </summary>
+        public static void Add(Action<SqlSugar.SqlSugarClient> action)
+        {
+            lock (listLocker)
+            {
+                Actions.Add(action);
+            }
+        }
+
+        /// <summary>
         /// Starts the background worker that, while running, takes the queued actions in order and
         /// runs each in its own transaction. A failed action is logged and the next one runs.
         /// </summary>

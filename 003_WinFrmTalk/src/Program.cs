@@ -5,6 +5,7 @@ using System.Configuration;
 using System.Windows.Forms;
 using WinFrmTalk.Model;
 using WinFrmTalk.View;
+using WinFrmTalk.Web.Tcp;
 
 namespace WinFrmTalk
 {
@@ -26,6 +27,7 @@ namespace WinFrmTalk
             Start(success => main.LoadContacts());
             Application.Run(main);
             IsRunning = false;
+            ChatClient.Socket?.Close();
             LocalDataUtils.SetIntData(Applicate.QUIT_TIME, (int)(UIUtils.CurrentTimeMillis() / 1000));
         }
 
@@ -37,8 +39,9 @@ namespace WinFrmTalk
         {
             DBSetting.Init();
             DBContextTransaction.Start();
-            // The chat socket connects here.
-            DownFriends(success => new SyncVisitorsData().StartDown(done));
+            // The chat socket connects here; it joins the account's groups once they are stored.
+            ChatClient.Connect();
+            DownFriends(success => { ChatClient.JoinGroups(); new SyncVisitorsData().StartDown(done); });
             IsRunning = true;
         }
 

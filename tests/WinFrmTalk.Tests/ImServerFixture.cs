@@ -31,10 +31,14 @@ namespace WinFrmTalk.Tests
             }
             var dll = Path.Combine(root.FullName, "stubs", "ImServer", "bin", bin.Parent.Name, "net10.0", "ImServer.dll");
             var listener = new TcpListener(IPAddress.Loopback, 0);
+            var tcp = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
+            tcp.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            TcpPort = ((IPEndPoint)tcp.LocalEndpoint).Port;
             listener.Stop();
-            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --http " + port)
+            tcp.Stop();
+            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --http " + port + " --tcp " + TcpPort)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -49,6 +53,7 @@ namespace WinFrmTalk.Tests
         }
 
         public string ApiUrl { get; }
+        public int TcpPort { get; }
 
         private static string Home => Path.Combine(Path.GetTempPath(), "WinFrmTalk.Tests");
 
@@ -64,6 +69,7 @@ namespace WinFrmTalk.Tests
                 settings[item.Key] = item.Value;
             }
             settings["apiUrl"] = ApiUrl;
+            settings["imPort"] = TcpPort.ToString();
             settings["access_token"] = accessToken ?? settings["access_token"];
             Applicate.AppCurrentPerson = Path.Combine(Home, Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
             Applicate.Init(settings);

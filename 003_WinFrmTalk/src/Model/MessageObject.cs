@@ -35,7 +35,8 @@ namespace WinFrmTalk.Model
         public int isReadDel { get; set; }
         public string signature { get; set; }
         /// <summary>
-        /// The server's id of the message; empty until the server has it.
+        /// Set on a message of a visitor's service conversation (the company's companyMpId, carried
+        /// in ChatMessage.other); empty between users.
         /// </summary>
         public string srvId { get; set; }
 

@@ -35,5 +35,8 @@ namespace WinFrmTalk.Model
         TYPE_TALK_RELEASE = 24,
         TYPE_TALK_LEFT = 25,
         TYPE_TALK_ONLINE = 26,
+        // Customer-service notices about a leave word: objectId its id, content its state.
+        TYPE_LEAVE_ADD = 27,
+        TYPE_LEAVE_UPDATE = 28,
     }
 }
