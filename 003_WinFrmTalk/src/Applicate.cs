@@ -22,6 +22,10 @@ namespace WinFrmTalk
         public static UrlConfig URLDATA { get; private set; }
         public static string Access_Token { get; private set; }
         public static LocalConfig LocalConfigData { get; private set; }
+        /// <summary>
+        /// Windows show their texts in the configured language; on until a window finds no language set.
+        /// </summary>
+        public static bool ENABLE_MULTI_LANGUAGE { get; set; } = true;
 
         /// <summary>
         /// The user's home folder, ending in a separator; the account folders are made under it.

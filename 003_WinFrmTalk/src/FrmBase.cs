@@ -96,6 +96,14 @@ namespace WinFrmTalk
             tipTimer.Start();
         }
 
+        /// <summary>
+        /// Shows text in a box that stays until it is closed.
+        /// </summary>
+        public void ShowTipBox(string text)
+        {
+            MessageBox.Show(this, text, Text);
+        }
+
         private void TipTimer_Tick(object sender, EventArgs e)
         {
             tipTimer.Stop();
@@ -129,19 +137,27 @@ namespace WinFrmTalk
 
         private void UpdateRegion()
         {
+            UpdateRegion(this, radius);
+        }
+
+        /// <summary>
+        /// Rounds the corners of form by radius pixels; 0 keeps them square.
+        /// </summary>
+        internal static void UpdateRegion(Form form, int radius)
+        {
             if (radius <= 0)
             {
-                Region = null;
+                form.Region = null;
                 return;
             }
             int d = radius * 2;
             var path = new GraphicsPath();
             path.AddArc(0, 0, d, d, 180, 90);
-            path.AddArc(Width - d, 0, d, d, 270, 90);
-            path.AddArc(Width - d, Height - d, d, d, 0, 90);
-            path.AddArc(0, Height - d, d, d, 90, 90);
+            path.AddArc(form.Width - d, 0, d, d, 270, 90);
+            path.AddArc(form.Width - d, form.Height - d, d, d, 0, 90);
+            path.AddArc(0, form.Height - d, d, d, 90, 90);
             path.CloseFigure();
-            Region = new Region(path);
+            form.Region = new Region(path);
         }
     }
 }

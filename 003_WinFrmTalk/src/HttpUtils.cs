@@ -59,6 +59,20 @@ namespace WinFrmTalk
             });
         }
 
+        /// <summary>
+        /// Closes a popup window, from any thread.
+        /// </summary>
+        public void PopView(Form form)
+        {
+            Post(() =>
+            {
+                if (!form.IsDisposed)
+                {
+                    form.Close();
+                }
+            });
+        }
+
         internal void Post(Action action)
         {
             var context = uiContext;

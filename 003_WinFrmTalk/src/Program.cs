@@ -4,6 +4,7 @@ using System.Collections.Specialized;
 using System.Configuration;
 using System.Windows.Forms;
 using WinFrmTalk.Model;
+using WinFrmTalk.reception;
 using WinFrmTalk.View;
 
 namespace WinFrmTalk
@@ -23,7 +24,11 @@ namespace WinFrmTalk
             Applicate.Init(ConfigurationManager.AppSettings);
             var main = new FrmMain();
             HttpUtils.Instance.InitHttp(main);
-            Start(success => main.LoadContacts());
+            Start(success =>
+            {
+                main.LoadContacts();
+                Applicate.GetWindow<FrmReception>()?.LoadVisitors();
+            });
             Application.Run(main);
             IsRunning = false;
             LocalDataUtils.SetIntData(Applicate.QUIT_TIME, (int)(UIUtils.CurrentTimeMillis() / 1000));

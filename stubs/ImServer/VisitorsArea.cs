@@ -31,6 +31,36 @@ namespace ImServer
         public int Ispc { get; set; }
         public string Keyword { get; set; }
         public int RealUser { get; set; }
+        // The details the agent's visitor panel shows; the agent edits Note, CompanyName, Telephone,
+        // Email and VisitorType.
+        public string Ip { get; set; }
+        public string SystemVersion { get; set; }
+        public string BrowserVersion { get; set; }
+        public string BrowserHeader { get; set; }
+        public string Resolution { get; set; }
+        public string Language { get; set; }
+        public int Depth { get; set; }
+        public int TimeZone { get; set; }
+        public string DeviceId { get; set; }
+        public string Note { get; set; }
+        public string CompanyName { get; set; }
+        public string Telephone { get; set; }
+        public string Email { get; set; }
+        public string VisitorType { get; set; }
+        /// <summary>
+        /// The pages the visitor went through, oldest first.
+        /// </summary>
+        public List<VisitStep> VisitLocus { get; set; } = new List<VisitStep>();
+    }
+
+    public class VisitStep
+    {
+        public string From { get; set; }
+        public string To { get; set; }
+        /// <summary>
+        /// Milliseconds.
+        /// </summary>
+        public long Time { get; set; }
     }
 
     public class VisitorsArea : IArea
@@ -47,6 +77,32 @@ namespace ImServer
                     .OrderBy(v => v.ModifyTime)
                     .ToList();
             });
+            // One visitor of the company, with its details and path.
+            api.Map("customerService/getVisitorInfo", call => Find(call, "visitor_userId"));
+            // The agent edits the given fields of a visitor of its company; an empty value clears one.
+            api.Map("customerService/updateVisitor", call =>
+            {
+                if (call.NeedUser().CompanyMpId != call.Need("companyMpId")) throw new ApiException(0, "not an agent of this company");
+                var visitor = Find(call, "visitor_userId");
+                visitor.Note = call.Query["note"] ?? visitor.Note;
+                visitor.CompanyName = call.Query["companyName"] ?? visitor.CompanyName;
+                visitor.Telephone = call.Query["telephone"] ?? visitor.Telephone;
+                visitor.Email = call.Query["email"] ?? visitor.Email;
+                return null;
+            });
+            api.Map("customerService/updateVisitorType", call =>
+            {
+                Find(call, "visitorId").VisitorType = call.Need("visitorType");
+                return null;
+            });
+        }
+
+        private static Visitor Find(Call call, string idName)
+        {
+            var company = call.Need("companyMpId");
+            var id = call.Need(idName);
+            return call.Store.Visitors.FirstOrDefault(v => v.VisitorId == id && v.CompanyMpId == company)
+                ?? throw new ApiException(0, "no such visitor: " + id);
         }
     }
 }

@@ -43,5 +43,13 @@ namespace WinFrmTalk.Model
         public int UserType { get; set; }
         public int Depth { get; set; }
         public int TimeZone { get; set; }
+
+        /// <summary>
+        /// The visitor as a contact: its id, nickname and remark.
+        /// </summary>
+        public Friend ToFriend()
+        {
+            return new Friend { UserId = UserId, NickName = NickName, RemarkName = RemarkName };
+        }
     }
 }

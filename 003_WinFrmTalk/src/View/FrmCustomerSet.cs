@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using WinFrmTalk.Common;
-using WinFrmTalk.User128;
 
 namespace WinFrmTalk.View
 {

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.Model;
+using WinFrmTalk.reception;
 
 namespace WinFrmTalk.View
 {
@@ -22,6 +23,33 @@ namespace WinFrmTalk.View
             lblServiceName.Text = Applicate.MyService.serviceName;
             loding = new LodingUtils { parent = pnlContacts, Title = "加载中" };
             loding.start();
+            var reception = new RecentMenuItem { LblName = "客服接待" };
+            reception.MouseClick += (sender, e) => OpenReception();
+            pnlEntries.Controls.Add(reception);
+            Messenger.Default.Register<Friend>(this, "update_friend_remarks", ShowRemark);
+        }
+
+        private void OpenReception()
+        {
+            var frm = Applicate.GetWindow<FrmReception>() ?? new FrmReception();
+            frm.Show();
+            frm.Activate();
+        }
+
+        /// <summary>
+        /// Shows the new remark of the contact it names.
+        /// </summary>
+        private void ShowRemark(Friend changed)
+        {
+            foreach (Control row in pnlContacts.Controls)
+            {
+                var friend = row.Tag as Friend;
+                if (friend != null && friend.UserId == changed.UserId)
+                {
+                    friend.RemarkName = changed.RemarkName;
+                    ((RecentMenuItem)row).LblName = UIUtils.IsNull(friend.RemarkName) ? friend.NickName : friend.RemarkName;
+                }
+            }
         }
 
         /// <summary>
@@ -59,14 +87,6 @@ namespace WinFrmTalk.View
                     Tag = friend,
                 });
             }
-        }
-
-        /// <summary>
-        /// Shows text in a box that stays until it is closed.
-        /// </summary>
-        public void ShowTipBox(string text)
-        {
-            MessageBox.Show(this, text, Text);
         }
     }
 }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using WinFrmTalk.Model;
-using WinFrmTalk.Properties;
 using Newtonsoft.Json;
 using System.Text.RegularExpressions;
 using WinFrmTalk.Model.dao;
@@ -120,7 +119,10 @@ namespace WinFrmTalk.Controls.LayouotControl
             lblTime.Text = visitors.TimeZone.ToString();
             lblvisen.Text = visitors.BrowserInfo;
             // A single entry is shown inline as "from … to …". More than one entry shows a prompt
-            // that opens the path window.
+            // that opens the path window. With none the label is empty; the click is attached only
+            // while there is more than one.
+            lbllocus.Text = "";
+            lbllocus.Click -= VdLocus_Click;
             if (VisitLocusLst.Count == 1)
             {
                 lbllocus.Text = "从:" + VisitLocusLst[0].from + "进入到:" + VisitLocusLst[0].to;
@@ -292,7 +294,8 @@ namespace WinFrmTalk.Controls.LayouotControl
         /// <summary>
         /// node is both the API parameter name and the key of the callback switch, so the two must
         /// match. Labels change only on success; on failure the text box stays open. The callback
-        /// copies the box text as it is when the reply arrives, not the value that was sent.
+        /// copies the box text as it is when the reply arrives, not the value that was sent; an
+        /// empty text shows the field's placeholder.
         /// </summary>
         private void modify(string node, string value)
         {
@@ -310,22 +313,22 @@ namespace WinFrmTalk.Controls.LayouotControl
                      switch (node)
                      {
                          case "note":
-                             lblRemarks.Text = txtRemarks.Text;
+                             lblRemarks.Text = UIUtils.IsNull(txtRemarks.Text) ? "点击添加备注" : txtRemarks.Text;
                              txtRemarks.Visible = false;
-                             mVisitors.RemarkName = lblRemarks.Text;
-                             VisitorsDao.Instance.UpdateRemarkName(mVisitors.UserId, lblRemarks.Text);
+                             mVisitors.RemarkName = txtRemarks.Text;
+                             VisitorsDao.Instance.UpdateRemarkName(mVisitors.UserId, txtRemarks.Text);
                              Messenger.Default.Send(mVisitors, "update_service_remarkname");
                              break;
                          case "companyName":
-                             lblcompany.Text = txtcompany.Text;
+                             lblcompany.Text = UIUtils.IsNull(txtcompany.Text) ? "点击修改公司名称" : txtcompany.Text;
                              txtcompany.Visible = false;
                              break;
                          case "telephone":
-                             lbltelephone.Text = txttelephone.Text;
+                             lbltelephone.Text = UIUtils.IsNull(txttelephone.Text) ? "点击修改手机号码" : txttelephone.Text;
                              txttelephone.Visible = false;
                              break;
                          case "email":
-                             lblemaile.Text = txtemail.Text;
+                             lblemaile.Text = UIUtils.IsNull(txtemail.Text) ? "点击修改Email" : txtemail.Text;
                              txtemail.Visible = false;
                              break;
                          default:

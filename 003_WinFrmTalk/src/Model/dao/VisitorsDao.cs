@@ -1,3 +1,4 @@
+using SqlSugar;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -49,6 +50,22 @@ namespace WinFrmTalk.Model.dao
                     db.Updateable(updates).ExecuteCommand();
                 }
             });
+        }
+
+        public void UpdateRemarkName(string userId, string remark)
+        {
+            Update(userId, "RemarkName", remark);
+        }
+
+        public void UpdateCompanyMpId(string userId, string companyMpId)
+        {
+            Update(userId, "CompanyMpId", companyMpId);
+        }
+
+        private void Update(string userId, string column, string value)
+        {
+            DBContextTransaction.StartTransactionSTA(db => db.Ado.ExecuteCommand("UPDATE Visitors SET " + column + " = @value WHERE UserId = @userId",
+                new SugarParameter("@value", value), new SugarParameter("@userId", userId)));
         }
     }
 }

@@ -1,0 +1,133 @@
+namespace WinFrmTalk.reception
+{
+    partial class FrmReception
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlHead = new System.Windows.Forms.Panel();
+            this.cvState = new WinFrmTalk.reception.views.CircleView();
+            this.lblState = new System.Windows.Forms.Label();
+            this.lblServiceName = new System.Windows.Forms.Label();
+            this.picHead = new System.Windows.Forms.PictureBox();
+            this.pnlVisitors = new System.Windows.Forms.FlowLayoutPanel();
+            this.pnlHead.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picHead)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlHead
+            // 
+            this.pnlHead.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(58)))), ((int)(((byte)(75)))));
+            this.pnlHead.Controls.Add(this.cvState);
+            this.pnlHead.Controls.Add(this.lblState);
+            this.pnlHead.Controls.Add(this.lblServiceName);
+            this.pnlHead.Controls.Add(this.picHead);
+            this.pnlHead.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlHead.Location = new System.Drawing.Point(0, 0);
+            this.pnlHead.Name = "pnlHead";
+            this.pnlHead.Size = new System.Drawing.Size(1000, 64);
+            this.pnlHead.TabIndex = 0;
+            // 
+            // cvState
+            // 
+            this.cvState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cvState.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cvState.Location = new System.Drawing.Point(808, 26);
+            this.cvState.Name = "cvState";
+            this.cvState.Size = new System.Drawing.Size(12, 12);
+            this.cvState.TabIndex = 3;
+            this.cvState.Click += new System.EventHandler(this.LblState_Click);
+            // 
+            // lblState
+            // 
+            this.lblState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblState.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblState.ForeColor = System.Drawing.Color.White;
+            this.lblState.Location = new System.Drawing.Point(800, 20);
+            this.lblState.Name = "lblState";
+            this.lblState.Padding = new System.Windows.Forms.Padding(24, 0, 0, 0);
+            this.lblState.Size = new System.Drawing.Size(80, 24);
+            this.lblState.TabIndex = 2;
+            this.lblState.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblState.Click += new System.EventHandler(this.LblState_Click);
+            // 
+            // lblServiceName
+            // 
+            this.lblServiceName.AutoSize = true;
+            this.lblServiceName.Font = new System.Drawing.Font("微软雅黑", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblServiceName.ForeColor = System.Drawing.Color.White;
+            this.lblServiceName.Location = new System.Drawing.Point(62, 21);
+            this.lblServiceName.Name = "lblServiceName";
+            this.lblServiceName.Size = new System.Drawing.Size(0, 22);
+            this.lblServiceName.TabIndex = 1;
+            // 
+            // picHead
+            // 
+            this.picHead.BackColor = System.Drawing.Color.Silver;
+            this.picHead.Location = new System.Drawing.Point(12, 12);
+            this.picHead.Name = "picHead";
+            this.picHead.Size = new System.Drawing.Size(40, 40);
+            this.picHead.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picHead.TabIndex = 0;
+            this.picHead.TabStop = false;
+            // 
+            // pnlVisitors
+            // 
+            this.pnlVisitors.AutoScroll = true;
+            this.pnlVisitors.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            this.pnlVisitors.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pnlVisitors.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.pnlVisitors.Location = new System.Drawing.Point(0, 64);
+            this.pnlVisitors.Name = "pnlVisitors";
+            this.pnlVisitors.Padding = new System.Windows.Forms.Padding(8, 8, 0, 0);
+            this.pnlVisitors.Size = new System.Drawing.Size(200, 616);
+            this.pnlVisitors.TabIndex = 1;
+            this.pnlVisitors.WrapContents = false;
+            // 
+            // FrmReception
+            // 
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(1000, 680);
+            this.CloseNeed = false;
+            this.Controls.Add(this.pnlVisitors);
+            this.Controls.Add(this.pnlHead);
+            this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.MinimumSize = new System.Drawing.Size(800, 500);
+            this.Name = "FrmReception";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "客服接待";
+            this.TitleNeed = false;
+            this.pnlHead.ResumeLayout(false);
+            this.pnlHead.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picHead)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.Panel pnlHead;
+        /// <summary>
+        /// The agent's avatar: a plain grey square until the avatar loader comes.
+        /// </summary>
+        private System.Windows.Forms.PictureBox picHead;
+        private System.Windows.Forms.Label lblServiceName;
+        /// <summary>
+        /// The state button: the state's dot (cvState) and name; the settings button goes right of it.
+        /// </summary>
+        private System.Windows.Forms.Label lblState;
+        private WinFrmTalk.reception.views.CircleView cvState;
+        /// <summary>
+        /// The visitor list (RecentMenuItem rows, Visitors in Tag). The rest of the window, right of it,
+        /// is left to the leave-word board and the chat pane.
+        /// </summary>
+        private System.Windows.Forms.FlowLayoutPanel pnlVisitors;
+    }
+}

@@ -1,0 +1,118 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using WinFrmTalk.Controls.CustomControls;
+using WinFrmTalk.Model;
+using WinFrmTalk.reception.dao;
+using WinFrmTalk.View;
+
+namespace WinFrmTalk.reception
+{
+    /// <summary>
+    /// The customer-service window: the agent's avatar, service name and state in the header, and the
+    /// visitors of the service's company; a clicked visitor's details float at the window's right edge
+    /// (FrmCustomerSet).
+    /// </summary>
+    public partial class FrmReception : FrmBase
+    {
+        /// <summary>
+        /// Names and dot colours of the service states, as FrmSwithState shows them: 0 away, 1 busy, 2 free.
+        /// </summary>
+        private static readonly string[] StateNames = { "离开", "忙碌", "空闲" };
+        private static readonly Color[] StateColors = { Color.FromArgb(180, 180, 180), Color.FromArgb(238, 143, 72), Color.FromArgb(8, 213, 104) };
+
+        public FrmReception()
+        {
+            InitializeComponent();
+            lblServiceName.Text = Applicate.MyService.serviceName;
+            ShowState();
+            Messenger.Default.Register<string>(this, "update_service_nickname", name => lblServiceName.Text = name);
+            Messenger.Default.Register<Visitors>(this, "update_service_remarkname", ShowRemark);
+            LoadVisitors();
+        }
+
+        /// <summary>
+        /// Shows the stored visitors of the service's company, pinned ones first (comparable).
+        /// </summary>
+        public void LoadVisitors()
+        {
+            var visitors = VServiceDao.Instance.GetCustomers(Applicate.MyService.companyMpId) ?? new List<Visitors>();
+            visitors.Sort(new comparable());
+            pnlVisitors.SuspendLayout();
+            while (pnlVisitors.Controls.Count > 0)
+            {
+                pnlVisitors.Controls[0].Dispose();
+            }
+            foreach (var visitor in visitors)
+            {
+                var row = new RecentMenuItem { LblName = UIUtils.IsNull(visitor.RemarkName) ? visitor.NickName : visitor.RemarkName, Tag = visitor };
+                row.MouseClick += (sender, e) => ShowCustomerSet(visitor);
+                pnlVisitors.Controls.Add(row);
+            }
+            pnlVisitors.ResumeLayout();
+        }
+
+        private void ShowRemark(Visitors changed)
+        {
+            foreach (RecentMenuItem row in pnlVisitors.Controls)
+            {
+                var visitor = (Visitors)row.Tag;
+                if (visitor.UserId == changed.UserId)
+                {
+                    visitor.RemarkName = changed.RemarkName;
+                    row.LblName = UIUtils.IsNull(visitor.RemarkName) ? visitor.NickName : visitor.RemarkName;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Opens the visitor's panel along the right edge, below the header, in place of the one open.
+        /// </summary>
+        private void ShowCustomerSet(Visitors visitor)
+        {
+            Applicate.GetWindow<FrmCustomerSet>()?.Close();
+            var frm = new FrmCustomerSet { friend = visitor.ToFriend() };
+            // Placed once loaded, when its width is scaled to the screen's font.
+            frm.Load += (sender, e) => frm.Bounds = RectangleToScreen(new Rectangle(ClientSize.Width - frm.Width - 1, pnlHead.Bottom, frm.Width, ClientSize.Height - pnlHead.Bottom - 1));
+            frm.Show(this);
+        }
+
+        private void ShowState()
+        {
+            int state = Applicate.MyService.state;
+            lblState.Text = StateNames[state];
+            cvState.ForeColor = StateColors[state];
+            cvState.isTime = state == 0;
+        }
+
+        private void LblState_Click(object sender, System.EventArgs e)
+        {
+            var frm = FrmSwithState.GetInstance();
+            frm.ChangeColor(Applicate.MyService.state);
+            frm.OnChange = UpdateState;
+            frm.Location = lblState.PointToScreen(new Point(0, lblState.Height));
+            frm.Owner = this;
+            frm.Show();
+        }
+
+        /// <summary>
+        /// Sends the chosen state with the service name; on success the service and the button follow.
+        /// </summary>
+        private void UpdateState(int state)
+        {
+            HttpUtils.Instance.Get().Url(Applicate.URLDATA.data.apiUrl + "customerService/updateService")
+                .AddParams("access_token", Applicate.Access_Token)
+                .AddParams("state", state.ToString())
+                .AddParams("serviceName", Applicate.MyService.serviceName)
+                .Build(false)
+                .Execute((success, result) =>
+                {
+                    if (success)
+                    {
+                        Applicate.MyService.state = state;
+                        ShowState();
+                    }
+                });
+        }
+    }
+}
