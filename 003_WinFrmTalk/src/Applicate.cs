@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Specialized;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using WinFrmTalk.View;
 
 namespace WinFrmTalk
 {
@@ -62,6 +64,19 @@ namespace WinFrmTalk
         public static T GetWindow<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Font of the text in chat rows.
+        /// </summary>
+        public static Font myFont = new Font("微软雅黑", 10F);
+
+        /// <summary>
+        /// True while a chat window with the contact is open.
+        /// </summary>
+        public static bool IsChatFriend(string userId)
+        {
+            return Application.OpenForms.OfType<FrmHistoryChat>().Any(f => f.Friend.UserId == userId);
         }
     }
 

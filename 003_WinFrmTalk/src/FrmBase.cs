@@ -131,6 +131,9 @@ namespace WinFrmTalk
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
+            // Kept at the right edge here too: Mono does not move an anchored control when the size
+            // changes while layout is suspended (as in a designer).
+            lblClose.Left = ClientSize.Width - lblClose.Width - 4;
             UpdateRegion();
             Invalidate();
         }

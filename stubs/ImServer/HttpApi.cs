@@ -35,6 +35,10 @@ namespace ImServer
     /// </summary>
     public class Call
     {
+        /// <summary>
+        /// The request's path, without the leading "/".
+        /// </summary>
+        public string Path;
         public NameValueCollection Query;
         public Store Store;
         public User User;
@@ -58,6 +62,15 @@ namespace ImServer
         {
             return User ?? throw new ApiException(1030101, "access_token is missing");
         }
+    }
+
+    /// <summary>
+    /// A file as the answer (not an envelope).
+    /// </summary>
+    public class FileReply
+    {
+        public byte[] Bytes;
+        public string ContentType;
     }
 
     public class HttpApi
@@ -88,8 +101,10 @@ namespace ImServer
 
         public string Prefix { get; }
 
+        public Store Store => store;
+
         /// <summary>
-        /// Answers GET /path with handler's data.
+        /// Answers GET /path with handler's data; a path ending in "/" answers every path in that folder.
         /// </summary>
         public void Map(string path, Func<Call, object> handler)
         {
@@ -125,8 +140,11 @@ namespace ImServer
             object data = null;
             try
             {
-                if (!handlers.TryGetValue(path, out var handler)) throw new ApiException(404, "no such path: " + path);
-                var call = new Call { Query = query, Store = store };
+                if (!handlers.TryGetValue(path, out var handler) && !handlers.TryGetValue(path.Substring(0, path.LastIndexOf('/') + 1), out handler))
+                {
+                    throw new ApiException(404, "no such path: " + path);
+                }
+                var call = new Call { Path = path, Query = query, Store = store };
                 var token = query["access_token"];
                 if (token != null)
                 {
@@ -148,6 +166,18 @@ namespace ImServer
                 msg = e.Message;
             }
             Console.WriteLine(path + context.Request.Url.Query + " -> " + code);
+            if (data is FileReply file)
+            {
+                context.Response.ContentType = file.ContentType;
+                context.Response.ContentLength64 = file.Bytes.Length;
+                context.Response.OutputStream.Write(file.Bytes, 0, file.Bytes.Length);
+                context.Response.Close();
+                return;
+            }
+            if (code == 404)
+            {
+                context.Response.StatusCode = 404;
+            }
             var body = Encoding.UTF8.GetBytes(JsonSerializer.Serialize(new Dictionary<string, object>
             {
                 ["resultCode"] = code,

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using System.Text.Json.Serialization;
 
 namespace ImServer
 {
@@ -15,9 +16,17 @@ namespace ImServer
         /// </summary>
         public List<User> Users { get; set; } = new List<User>();
 
+        /// <summary>
+        /// The folder of the data file; the files the server keeps are beside it.
+        /// </summary>
+        [JsonIgnore]
+        public string Folder { get; set; }
+
         public static Store Load(string file)
         {
-            return JsonSerializer.Deserialize<Store>(File.ReadAllText(file), HttpApi.Json);
+            var store = JsonSerializer.Deserialize<Store>(File.ReadAllText(file), HttpApi.Json);
+            store.Folder = Path.GetDirectoryName(Path.GetFullPath(file));
+            return store;
         }
 
         public User UserByToken(string token)

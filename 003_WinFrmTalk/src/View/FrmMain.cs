@@ -81,11 +81,14 @@ namespace WinFrmTalk.View
             });
             foreach (var friend in contacts)
             {
-                pnlContacts.Controls.Add(new RecentMenuItem
+                var row = new RecentMenuItem
                 {
                     LblName = UIUtils.IsNull(friend.RemarkName) ? friend.NickName : friend.RemarkName,
                     Tag = friend,
-                });
+                };
+                // A click shows the messages with the contact.
+                row.MouseClick += (sender, e) => FrmHistoryChat.Open(friend);
+                pnlContacts.Controls.Add(row);
             }
         }
     }

@@ -1,0 +1,75 @@
+using System.IO;
+using System.Linq;
+
+namespace WinFrmTalk
+{
+    public static class FileUtils
+    {
+        /// <summary>
+        /// The last part of a path or URL, without a query: "http://h/files/a.png?x=1" gives "a.png".
+        /// </summary>
+        public static string GetFileName(string pathOrUrl)
+        {
+            if (string.IsNullOrEmpty(pathOrUrl))
+            {
+                return "";
+            }
+            string path = pathOrUrl.Split('?', '#')[0];
+            return path.Substring(path.LastIndexOfAny(new[] { '/', '\\' }) + 1);
+        }
+
+        /// <summary>
+        /// The extension with its dot (".jpg"); "" when there is none.
+        /// </summary>
+        public static string GetFileExtension(string pathOrUrl)
+        {
+            string name = GetFileName(pathOrUrl);
+            int dot = name.LastIndexOf('.');
+            return dot < 0 ? "" : name.Substring(dot);
+        }
+
+        public static bool IsGif(string pathOrUrl)
+        {
+            return GetFileExtension(pathOrUrl).ToLowerInvariant() == ".gif";
+        }
+
+        /// <summary>
+        /// Bytes of all files under dir; 0 when it does not exist.
+        /// </summary>
+        public static long GetDirectorySize(string dir)
+        {
+            if (!Directory.Exists(dir))
+            {
+                return 0;
+            }
+            return new DirectoryInfo(dir).EnumerateFiles("*", SearchOption.AllDirectories).Sum(f => f.Length);
+        }
+
+        /// <summary>
+        /// Deletes what dir holds and keeps dir; a file in use stays.
+        /// </summary>
+        public static void ClearAppCacheFile(string dir)
+        {
+            if (!Directory.Exists(dir))
+            {
+                return;
+            }
+            var folder = new DirectoryInfo(dir);
+            foreach (var file in folder.EnumerateFiles("*", SearchOption.AllDirectories))
+            {
+                try
+                {
+                    file.Delete();
+                }
+                catch (IOException ex)
+                {
+                    LogUtils.Error("cache: " + ex.Message);
+                }
+            }
+            foreach (var sub in folder.GetDirectories().Where(d => !d.EnumerateFiles("*", SearchOption.AllDirectories).Any()))
+            {
+                sub.Delete(true);
+            }
+        }
+    }
+}

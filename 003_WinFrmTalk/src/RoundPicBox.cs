@@ -1,0 +1,36 @@
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace WinFrmTalk
+{
+    /// <summary>
+    /// A PictureBox that shows its picture inside a circle when isDrawRound.
+    /// </summary>
+    public class RoundPicBox : PictureBox
+    {
+        private bool drawRound;
+
+        public bool isDrawRound
+        {
+            get { return drawRound; }
+            set { drawRound = value; Invalidate(); }
+        }
+
+        protected override void OnPaint(PaintEventArgs pe)
+        {
+            if (!drawRound)
+            {
+                base.OnPaint(pe);
+                return;
+            }
+            using (var path = new GraphicsPath())
+            {
+                path.AddEllipse(0, 0, Width - 1, Height - 1);
+                pe.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+                pe.Graphics.SetClip(path);
+                base.OnPaint(pe);
+            }
+        }
+    }
+}

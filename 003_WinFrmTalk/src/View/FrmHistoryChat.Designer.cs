@@ -1,0 +1,49 @@
+namespace WinFrmTalk.View
+{
+    partial class FrmHistoryChat
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlMessages = new System.Windows.Forms.FlowLayoutPanel();
+            this.SuspendLayout();
+            // 
+            // pnlMessages
+            // 
+            this.pnlMessages.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlMessages.AutoScroll = true;
+            this.pnlMessages.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pnlMessages.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.pnlMessages.Location = new System.Drawing.Point(1, 32);
+            this.pnlMessages.Name = "pnlMessages";
+            this.pnlMessages.Size = new System.Drawing.Size(598, 607);
+            this.pnlMessages.TabIndex = 1;
+            this.pnlMessages.WrapContents = false;
+            // 
+            // FrmHistoryChat
+            // 
+            this.ClientSize = new System.Drawing.Size(600, 640);
+            this.Controls.Add(this.pnlMessages);
+            this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.MiniSize = new System.Drawing.Size(420, 300);
+            this.Name = "FrmHistoryChat";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "聊天记录";
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.FlowLayoutPanel pnlMessages;
+    }
+}
