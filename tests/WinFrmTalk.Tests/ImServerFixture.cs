@@ -50,6 +50,11 @@ namespace WinFrmTalk.Tests
             }
             Task.Run(() => server.StandardOutput.ReadToEnd());
             ApiUrl = "http://127.0.0.1:" + port + "/";
+            // The messages data.json keeps for the account while it is offline go to this sign-in, not to a test's.
+            var account = ConfigurationManager.OpenExeConfiguration(typeof(Applicate).Assembly.Location).AppSettings.Settings;
+            var socket = new Web.Tcp.ChatSocket(account["userId"].Value, account["access_token"].Value);
+            socket.Connect("127.0.0.1", TcpPort);
+            socket.Close();
         }
 
         public string ApiUrl { get; }

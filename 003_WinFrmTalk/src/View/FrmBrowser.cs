@@ -37,7 +37,7 @@ namespace WinFrmTalk.View
             {
                 url = "http://" + url;
             }
-            Text = url;
+            Text = message.type == kWCMessageType.Location ? message.objectId : url;
             browser.Load(url);
             if (dialog)
             {

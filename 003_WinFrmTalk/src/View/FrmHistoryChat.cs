@@ -76,6 +76,18 @@ namespace WinFrmTalk.View
         }
 
         /// <summary>
+        /// Opens at the newest message.
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (pnlMessages.Controls.Count > 0)
+            {
+                pnlMessages.ScrollControlIntoView(pnlMessages.Controls[pnlMessages.Controls.Count - 1]);
+            }
+        }
+
+        /// <summary>
         /// Adds the message's row at the end and scrolls to it.
         /// </summary>
         public UserChatItem AddMessage(MessageObject message)
@@ -92,16 +104,34 @@ namespace WinFrmTalk.View
         /// </summary>
         internal static UserChatItem AddItem(Control list, MessageObject message)
         {
-            var item = new UserChatItem { Margin = Padding.Empty };
-            // Added first: the row scales itself to the list's font, so its size is set after.
-            list.Controls.Add(item);
+            // The list's font first: the row scales itself to its font, so its size is set after.
+            var item = new UserChatItem { Margin = Padding.Empty, Font = list.Font };
             int width = list.ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 4;
             item.Size = new Size(width, 80);
             item.AddToPannel(message, width);
             item.fileName = message.fromUserName;
             item.Time = TimeUtils.ChatLastTime(message.timeSend);
             ImageLoader.Instance.DisplayAvatar(message.fromUserId, item.pboxHead);
+            list.Controls.Add(item);
+            WrapText(item);
             return item;
+        }
+
+        /// <summary>
+        /// Breaks the lines of the row's text boxes again at their widths: Mono breaks them at the
+        /// width a box has when its text is set, and a box added to a shown window keeps those lines.
+        /// </summary>
+        private static void WrapText(Control row)
+        {
+            foreach (Control child in row.Controls)
+            {
+                if (child is RichTextBox box)
+                {
+                    box.Width++;
+                    box.Width--;
+                }
+                WrapText(child);
+            }
         }
 
         /// <summary>
