@@ -131,6 +131,8 @@ namespace WinFrmTalk
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
+            // Kept at the top right by hand: Mono leaves an anchored base-class control where the base laid it out.
+            lblClose.Left = ClientSize.Width - lblClose.Width - 4;
             UpdateRegion();
             Invalidate();
         }

@@ -57,7 +57,6 @@ namespace WinFrmTalk.View
             // FrmVistorsLocus
             // 
             this.ClientSize = new System.Drawing.Size(460, 300);
-            this.CloseNeed = false;
             this.Controls.Add(this.lvLocus);
             this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.Name = "FrmVistorsLocus";
