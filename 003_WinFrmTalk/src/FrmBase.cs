@@ -131,8 +131,7 @@ namespace WinFrmTalk
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
-            // Kept at the right edge here too: Mono does not move an anchored control when the size
-            // changes while layout is suspended (as in a designer).
+            // Kept at the top right by hand: Mono leaves an anchored base-class control where the base laid it out.
             lblClose.Left = ClientSize.Width - lblClose.Width - 4;
             UpdateRegion();
             Invalidate();
