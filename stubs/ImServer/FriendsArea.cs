@@ -20,7 +20,7 @@ namespace ImServer
         public string RemarkName { get; set; }
     }
 
-    public class Group
+    public partial class Group
     {
         public string Jid { get; set; }
         public string Name { get; set; }

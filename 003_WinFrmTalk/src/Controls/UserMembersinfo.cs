@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using WinFrmTalk.Dao;
-using WinFrmTalk.Utils;
 
 namespace WinFrmTalk.Controls
 {
@@ -52,7 +51,7 @@ namespace WinFrmTalk.Controls
             this.lblLsttalktime.Text = TimeUtils.FromatTime(Convert.ToInt64(this.RoomMember.createTime), "yyyy/MM/dd");
 
             string role = string.Empty;
-            // Only roles 1, 2 and 4 get tooltip text; any other role leaves it empty.
+            // Only roles 1, 2 and 4 get a tooltip, shown when the pointer rests on picRole; any other role gets none.
             switch (member.role)
             {
                 case 1:
@@ -71,7 +70,7 @@ namespace WinFrmTalk.Controls
                     }
                     break;
             }
-            toolTip1.Show(role, picRole);
+            toolTip1.SetToolTip(picRole, role);
         }
 
 

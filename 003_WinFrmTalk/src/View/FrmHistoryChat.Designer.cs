@@ -16,6 +16,7 @@ namespace WinFrmTalk.View
         private void InitializeComponent()
         {
             this.pnlMessages = new System.Windows.Forms.FlowLayoutPanel();
+            this.pnlMembers = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
             // 
             // pnlMessages
@@ -32,9 +33,24 @@ namespace WinFrmTalk.View
             this.pnlMessages.TabIndex = 1;
             this.pnlMessages.WrapContents = false;
             // 
+            // pnlMembers
+            // 
+            this.pnlMembers.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.pnlMembers.AutoScroll = true;
+            this.pnlMembers.BackColor = System.Drawing.Color.White;
+            this.pnlMembers.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.pnlMembers.Location = new System.Drawing.Point(600, 32);
+            this.pnlMembers.Name = "pnlMembers";
+            this.pnlMembers.Size = new System.Drawing.Size(419, 607);
+            this.pnlMembers.TabIndex = 2;
+            this.pnlMembers.Visible = false;
+            this.pnlMembers.WrapContents = false;
+            // 
             // FrmHistoryChat
             // 
             this.ClientSize = new System.Drawing.Size(600, 640);
+            this.Controls.Add(this.pnlMembers);
             this.Controls.Add(this.pnlMessages);
             this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.MiniSize = new System.Drawing.Size(420, 300);
@@ -45,5 +61,9 @@ namespace WinFrmTalk.View
         }
 
         private System.Windows.Forms.FlowLayoutPanel pnlMessages;
+        /// <summary>
+        /// A group's members (UserMembersinfo rows), shown for a group only.
+        /// </summary>
+        private System.Windows.Forms.FlowLayoutPanel pnlMembers;
     }
 }

@@ -10,6 +10,7 @@ using System.Net;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinFrmTalk.Controls;
+using WinFrmTalk.Dao;
 using WinFrmTalk.Model;
 
 namespace WinFrmTalk.View
@@ -57,6 +58,43 @@ namespace WinFrmTalk.View
                     AddMessage(message);
                 }
             });
+            if (friend.IsGroup == 1)
+            {
+                // A group's members show at the right of its messages, in a window wider by their list;
+                // anchored again at the new width, the messages then widen with the window.
+                pnlMessages.Anchor &= ~AnchorStyles.Right;
+                Width += pnlMembers.Width;
+                pnlMessages.Anchor |= AnchorStyles.Right;
+                pnlMembers.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Right;
+                pnlMembers.Visible = true;
+                LoadMembers();
+            }
+        }
+
+        /// <summary>
+        /// Lists the group's members from ImServer, the owner and the admins first.
+        /// </summary>
+        private void LoadMembers()
+        {
+            HttpUtils.Instance.Get().Url(Applicate.URLDATA.data.apiUrl + "room/member/list")
+                .AddParams("access_token", Applicate.Access_Token)
+                .AddParams("roomId", Friend.UserId)
+                .Build()
+                .ExecuteJson<List<RoomMember>>((success, list) =>
+                {
+                    if (!success || IsDisposed)
+                    {
+                        return;
+                    }
+                    pnlMembers.SuspendLayout();
+                    foreach (var member in list.OrderBy(m => m.role == 1 || m.role == 2 ? m.role : 3))
+                    {
+                        var row = new UserMembersinfo { Margin = Padding.Empty, Width = pnlMembers.ClientSize.Width - SystemInformation.VerticalScrollBarWidth };
+                        row.SetData(member);
+                        pnlMembers.Controls.Add(row);
+                    }
+                    pnlMembers.ResumeLayout();
+                });
         }
 
         /// <summary>
