@@ -60,6 +60,27 @@ namespace WinFrmTalk
         }
 
         /// <summary>
+        /// onMain: on the main window rather than on the window opened last.
+        /// </summary>
+        public void ShowTip(string text, bool onMain)
+        {
+            if (!onMain)
+            {
+                ShowTip(text);
+                return;
+            }
+            Post(() => Applicate.GetWindow<View.FrmMain>()?.ShowTip(text));
+        }
+
+        /// <summary>
+        /// The open window of the given type, or null.
+        /// </summary>
+        public FrmBase FindFrm(Type type)
+        {
+            return Application.OpenForms.OfType<FrmBase>().LastOrDefault(form => form.GetType() == type);
+        }
+
+        /// <summary>
         /// Closes a popup window, from any thread.
         /// </summary>
         public void PopView(Form form)

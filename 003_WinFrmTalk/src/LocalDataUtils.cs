@@ -27,10 +27,15 @@ namespace WinFrmTalk
 
         public static void SetIntData(string key, int value)
         {
+            SetStringData(key, value.ToString());
+        }
+
+        public static void SetStringData(string key, string value)
+        {
             lock (locker)
             {
                 var data = Load();
-                data[key] = value.ToString();
+                data[key] = value;
                 File.WriteAllText(FilePath, JsonConvert.SerializeObject(data, Formatting.Indented));
             }
         }

@@ -31,6 +31,15 @@ namespace WinFrmTalk
             }
         }
 
+        /// <summary>
+        /// The same as above: the action holds its recipient whatever keepTargetAlive says, and a
+        /// recipient is dropped only once it is a disposed control.
+        /// </summary>
+        public void Register<T>(object recipient, string token, Action<T> action, bool keepTargetAlive)
+        {
+            Register(recipient, token, action);
+        }
+
         public void Send<T>(T message, string token)
         {
             var receivers = new List<Action<T>>();

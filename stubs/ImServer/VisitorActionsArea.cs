@@ -94,9 +94,9 @@ namespace ImServer
 
         /// <summary>
         /// Tells the agents of the word's company over the socket that it was left (LeaveWordAdded)
-        /// or changed (LeaveWordChanged).
+        /// or changed (LeaveWordChanged); content is its state unless given.
         /// </summary>
-        public static void Notify(Store store, LeaveWord word, int type)
+        public static void Notify(Store store, LeaveWord word, int type, string content = null)
         {
             foreach (var agent in store.Users.Where(u => u.CompanyMpId == word.CompanyMpId.ToString()))
             {
@@ -108,7 +108,7 @@ namespace ImServer
                     timeSend = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
                     type = type,
                     objectId = word.Id,
-                    content = word.State.ToString(),
+                    content = content ?? word.State.ToString(),
                 });
             }
         }

@@ -104,6 +104,7 @@ namespace WinFrmTalk.Tests
 
             var left = JObject.Parse(web.DownloadString(server.ApiUrl + "visitor/leaveWord?visitorId=50001&content=" + Uri.EscapeDataString("请回电")));
             Assert.Equal((string)left["data"]["id"], Done(word));
+            web.DownloadString(server.ApiUrl + "customerService/deleteLeaveWord?companyMpId=20001&leaveWordId=" + left["data"]["id"]);
         }
 
         [Fact]

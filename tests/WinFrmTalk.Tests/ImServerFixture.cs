@@ -50,9 +50,14 @@ namespace WinFrmTalk.Tests
             }
             Task.Run(() => server.StandardOutput.ReadToEnd());
             ApiUrl = "http://127.0.0.1:" + port + "/";
+            DataFile = Path.Combine(root.FullName, "stubs", "ImServer", "data.json");
         }
 
         public string ApiUrl { get; }
+        /// <summary>
+        /// The data the server started with.
+        /// </summary>
+        public string DataFile { get; }
         public int TcpPort { get; }
 
         private static string Home => Path.Combine(Path.GetTempPath(), "WinFrmTalk.Tests");

@@ -17,7 +17,7 @@ namespace WinFrmTalk.Tests
     [Collection("ImServer")]
     public class ReceptionTests
     {
-        private static readonly MouseEventArgs LeftClick = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+        internal static readonly MouseEventArgs LeftClick = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
         private readonly ImServerFixture server;
 
         public ReceptionTests(ImServerFixture server)
@@ -58,7 +58,7 @@ namespace WinFrmTalk.Tests
         /// <summary>
         /// Runs test on the UI thread, where the HTTP callbacks then come back, and closes its windows.
         /// </summary>
-        private static void OnUiThread(Func<Task> test)
+        internal static void OnUiThread(Func<Task> test)
         {
             ExceptionDispatchInfo error = null;
             var done = new ManualResetEventSlim();
@@ -77,7 +77,7 @@ namespace WinFrmTalk.Tests
             error?.Throw();
         }
 
-        private static async Task Until(Func<bool> condition)
+        internal static async Task Until(Func<bool> condition)
         {
             for (int i = 0; !condition(); i++)
             {
@@ -94,12 +94,12 @@ namespace WinFrmTalk.Tests
             await started.Task;
         }
 
-        private static T Find<T>(Control parent, string name) where T : Control
+        internal static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
         }
 
-        private static void Raise(Control control, string on, EventArgs e)
+        internal static void Raise(Control control, string on, EventArgs e)
         {
             typeof(Control).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }

@@ -21,13 +21,22 @@ namespace WinFrmTalk.reception
             this.lblServiceName = new System.Windows.Forms.Label();
             this.picHead = new System.Windows.Forms.PictureBox();
             this.pnlVisitors = new System.Windows.Forms.FlowLayoutPanel();
+            this.picLeaveCount = new System.Windows.Forms.PictureBox();
+            this.lblLeaveCount = new System.Windows.Forms.Label();
+            this.pnlLeaveWords = new System.Windows.Forms.Panel();
+            this.kefuLeaveWord = new WinFrmTalk.Controls.CustomControls.KefuLeaveWord_Check();
+            this.leaveWordDetail = new WinFrmTalk.Controls.CustomControls.KefuLeaveWordDetail();
             this.pnlHead.SuspendLayout();
+            this.pnlLeaveWords.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picHead)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picLeaveCount)).BeginInit();
             this.SuspendLayout();
             // 
             // pnlHead
             // 
             this.pnlHead.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(58)))), ((int)(((byte)(75)))));
+            this.pnlHead.Controls.Add(this.lblLeaveCount);
+            this.pnlHead.Controls.Add(this.picLeaveCount);
             this.pnlHead.Controls.Add(this.cvState);
             this.pnlHead.Controls.Add(this.lblState);
             this.pnlHead.Controls.Add(this.lblServiceName);
@@ -37,6 +46,33 @@ namespace WinFrmTalk.reception
             this.pnlHead.Name = "pnlHead";
             this.pnlHead.Size = new System.Drawing.Size(1000, 64);
             this.pnlHead.TabIndex = 0;
+            // 
+            // picLeaveCount
+            // 
+            this.picLeaveCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.picLeaveCount.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picLeaveCount.Image = global::WinFrmTalk.Properties.Resources.ic_nav_leaveCount;
+            this.picLeaveCount.Location = new System.Drawing.Point(716, 20);
+            this.picLeaveCount.Name = "picLeaveCount";
+            this.picLeaveCount.Size = new System.Drawing.Size(24, 24);
+            this.picLeaveCount.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picLeaveCount.TabIndex = 4;
+            this.picLeaveCount.TabStop = false;
+            this.picLeaveCount.Click += new System.EventHandler(this.LeaveWords_Click);
+            // 
+            // lblLeaveCount
+            // 
+            this.lblLeaveCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblLeaveCount.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(65)))), ((int)(((byte)(52)))));
+            this.lblLeaveCount.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblLeaveCount.ForeColor = System.Drawing.Color.White;
+            this.lblLeaveCount.Location = new System.Drawing.Point(740, 14);
+            this.lblLeaveCount.Name = "lblLeaveCount";
+            this.lblLeaveCount.Size = new System.Drawing.Size(28, 18);
+            this.lblLeaveCount.TabIndex = 5;
+            this.lblLeaveCount.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblLeaveCount.Visible = false;
+            this.lblLeaveCount.Click += new System.EventHandler(this.LeaveWords_Click);
             // 
             // cvState
             // 
@@ -94,11 +130,38 @@ namespace WinFrmTalk.reception
             this.pnlVisitors.TabIndex = 1;
             this.pnlVisitors.WrapContents = false;
             // 
+            // pnlLeaveWords
+            // 
+            this.pnlLeaveWords.Controls.Add(this.leaveWordDetail);
+            this.pnlLeaveWords.Controls.Add(this.kefuLeaveWord);
+            this.pnlLeaveWords.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlLeaveWords.Location = new System.Drawing.Point(200, 64);
+            this.pnlLeaveWords.Name = "pnlLeaveWords";
+            this.pnlLeaveWords.Size = new System.Drawing.Size(800, 616);
+            this.pnlLeaveWords.TabIndex = 2;
+            // 
+            // kefuLeaveWord
+            // 
+            this.kefuLeaveWord.Dock = System.Windows.Forms.DockStyle.Left;
+            this.kefuLeaveWord.Location = new System.Drawing.Point(0, 0);
+            this.kefuLeaveWord.Name = "kefuLeaveWord";
+            this.kefuLeaveWord.Size = new System.Drawing.Size(280, 616);
+            this.kefuLeaveWord.TabIndex = 0;
+            // 
+            // leaveWordDetail
+            // 
+            this.leaveWordDetail.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.leaveWordDetail.Location = new System.Drawing.Point(280, 0);
+            this.leaveWordDetail.Name = "leaveWordDetail";
+            this.leaveWordDetail.Size = new System.Drawing.Size(520, 616);
+            this.leaveWordDetail.TabIndex = 1;
+            // 
             // FrmReception
             // 
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1000, 680);
             this.CloseNeed = false;
+            this.Controls.Add(this.pnlLeaveWords);
             this.Controls.Add(this.pnlVisitors);
             this.Controls.Add(this.pnlHead);
             this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -109,7 +172,9 @@ namespace WinFrmTalk.reception
             this.TitleNeed = false;
             this.pnlHead.ResumeLayout(false);
             this.pnlHead.PerformLayout();
+            this.pnlLeaveWords.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picHead)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picLeaveCount)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -129,5 +194,17 @@ namespace WinFrmTalk.reception
         /// is left to the leave-word board and the chat pane.
         /// </summary>
         private System.Windows.Forms.FlowLayoutPanel pnlVisitors;
+        /// <summary>
+        /// The leave-word entry: its icon and the badge with the unread count ("notify_leave_count").
+        /// </summary>
+        private System.Windows.Forms.PictureBox picLeaveCount;
+        private System.Windows.Forms.Label lblLeaveCount;
+        /// <summary>
+        /// The area right of the visitor list: the leave-word board (280 wide) and the opened word. A chat
+        /// pane can fill the same area, with the leave-word entry bringing this panel back to the front.
+        /// </summary>
+        private System.Windows.Forms.Panel pnlLeaveWords;
+        private WinFrmTalk.Controls.CustomControls.KefuLeaveWord_Check kefuLeaveWord;
+        private WinFrmTalk.Controls.CustomControls.KefuLeaveWordDetail leaveWordDetail;
     }
 }

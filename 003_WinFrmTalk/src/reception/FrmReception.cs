@@ -9,9 +9,9 @@ using WinFrmTalk.View;
 namespace WinFrmTalk.reception
 {
     /// <summary>
-    /// The customer-service window: the agent's avatar, service name and state in the header, and the
-    /// visitors of the service's company; a clicked visitor's details float at the window's right edge
-    /// (FrmCustomerSet).
+    /// The customer-service window: the agent's avatar, service name, unread leave words and state in the
+    /// header, and the visitors of the service's company; a clicked visitor's details float at the
+    /// window's right edge (FrmCustomerSet). Right of the visitors, the leave-word board with the opened word.
     /// </summary>
     public partial class FrmReception : FrmBase
     {
@@ -28,6 +28,8 @@ namespace WinFrmTalk.reception
             ShowState();
             Messenger.Default.Register<string>(this, "update_service_nickname", name => lblServiceName.Text = name);
             Messenger.Default.Register<Visitors>(this, "update_service_remarkname", ShowRemark);
+            Messenger.Default.Register<int>(this, "notify_leave_count", ShowLeaveCount);
+            kefuLeaveWord.LeaveWordDetail = leaveWordDetail;
             LoadVisitors();
         }
 
@@ -75,6 +77,20 @@ namespace WinFrmTalk.reception
             // Placed once loaded, when its width is scaled to the screen's font.
             frm.Load += (sender, e) => frm.Bounds = RectangleToScreen(new Rectangle(ClientSize.Width - frm.Width - 1, pnlHead.Bottom, frm.Width, ClientSize.Height - pnlHead.Bottom - 1));
             frm.Show(this);
+        }
+
+        /// <summary>
+        /// The badge shows the unread leave words; none hides it.
+        /// </summary>
+        private void ShowLeaveCount(int count)
+        {
+            lblLeaveCount.Text = count.ToString();
+            lblLeaveCount.Visible = count > 0;
+        }
+
+        private void LeaveWords_Click(object sender, System.EventArgs e)
+        {
+            pnlLeaveWords.BringToFront();
         }
 
         private void ShowState()

@@ -7,13 +7,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using WinFrmTalk.Controls.BaseControl;
-using WinFrmTalk.Controls.Pagination;
 using WinFrmTalk.Model;
 using WinFrmTalk.reception;
-using WinFrmTalk.Web.Service;
 using WinFrmTalk.Web.Tcp;
-using WinFrmTalk.Web.WebSocket;
 
 namespace WinFrmTalk.Controls.CustomControls
 {
