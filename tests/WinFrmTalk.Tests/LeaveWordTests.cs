@@ -169,6 +169,8 @@ namespace WinFrmTalk.Tests
         {
             var board = await OpenBoard();
             var badge = Find<Label>(board.FindForm(), "lblLeaveCount");
+            ScrollToEnd(board);
+            await Shows(board, Seeds(-1));
             int before = Field<KefuLeaveWordAdapter>(board, "LeaveWordAdapter").GetUnproocessCount();
 
             var id = LeaveWord("什么时候有货");
@@ -177,6 +179,9 @@ namespace WinFrmTalk.Tests
                 await Until(() => Ids(board).FirstOrDefault() == id && badge.Text == (before + 1).ToString());
                 Assert.True(Row(board, 0).Unread);
                 Assert.Equal("总计：" + (Seeds(-1).Length + 1), Find<Label>(board, "labCount").Text);
+                // The first page came again: paging starts over from it.
+                ScrollToEnd(board);
+                await Shows(board, new[] { id }.Concat(Seeds(-1)).ToArray());
             }
             finally
             {

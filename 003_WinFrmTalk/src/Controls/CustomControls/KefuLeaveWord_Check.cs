@@ -57,8 +57,10 @@ namespace WinFrmTalk.Controls.CustomControls
             }, false);
             Messenger.Default.Register<string>(this, "visitors_leave_add", delegate (string msg)
             {
-                // This reloads the first page for the current tab. A TilteIndex other than -1, 0
-                // or 2 reloads nothing.
+                // This reloads the first page for the current tab, so paging starts over from it. A
+                // TilteIndex other than -1, 0 or 2 reloads nothing.
+                page = 0;
+                GetAllDatas = false;
                 if (TilteIndex == -1)
                 {
                     RequestLeaveWordList("-1");
@@ -313,9 +315,8 @@ namespace WinFrmTalk.Controls.CustomControls
                 var index = LeaveWordAdapter.GetIndexById(leaveId);
                 xListView.RemoveItem(index);
                 LeaveWordAdapter.RemoveData(index);
-                // This removes from kefuLeaves at the adapter's index, which assumes kefuLeaves
-                // and the adapter hold rows in the same order.
-                kefuLeaves.RemoveAt(index);
+                // kefuLeaves may hold the rows in another order, or fewer of them, so the word goes by its id.
+                kefuLeaves.RemoveAll(word => word.LeaveWordId == leaveId);
                 leaveCount--;
                 UpdateTextCount();
                 LeaveWordDetail.Visible = false;
