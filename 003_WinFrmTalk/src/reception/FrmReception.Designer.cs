@@ -155,6 +155,7 @@ namespace WinFrmTalk.reception
             this.leaveWordDetail.Name = "leaveWordDetail";
             this.leaveWordDetail.Size = new System.Drawing.Size(520, 616);
             this.leaveWordDetail.TabIndex = 1;
+            this.leaveWordDetail.Visible = false;
             // 
             // FrmReception
             // 
