@@ -18,7 +18,6 @@ namespace WinFrmTalk.Tests
     [Collection("ImServer")]
     public class ChatHistoryTests
     {
-        private static readonly MouseEventArgs LeftClick = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
         private const string Link = "https://www.example.com/release";
         private readonly ImServerFixture server;
 
@@ -83,7 +82,7 @@ namespace WinFrmTalk.Tests
             var file = Part<UserFileLeft>(rows[1]);
             Assert.Equal("report.txt", file.lab_fileName.Text);
             Assert.Equal("128B 张伟", file.lab_fileSize.Text);
-            UiThread.Raise(file.lab_fileName, "OnMouseClick", LeftClick);
+            UiThread.Raise(file.lab_fileName, "OnMouseClick", UiThread.LeftClick);
             string saved = Applicate.LocalConfigData.RoomFileFolderPath + "report.txt";
             await UiThread.Until(() => File.Exists(saved));
             Assert.Contains("季度报告", File.ReadAllText(saved));

@@ -55,9 +55,14 @@ namespace WinFrmTalk.Tests
             var socket = new Web.Tcp.ChatSocket(account["userId"].Value, account["access_token"].Value);
             socket.Connect("127.0.0.1", TcpPort);
             socket.Close();
+            DataFile = Path.Combine(root.FullName, "stubs", "ImServer", "data.json");
         }
 
         public string ApiUrl { get; }
+        /// <summary>
+        /// The data the server started with.
+        /// </summary>
+        public string DataFile { get; }
         public int TcpPort { get; }
 
         private static string Home => Path.Combine(Path.GetTempPath(), "WinFrmTalk.Tests");

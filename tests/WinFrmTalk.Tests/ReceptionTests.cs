@@ -17,7 +17,6 @@ namespace WinFrmTalk.Tests
     [Collection("ImServer")]
     public class ReceptionTests
     {
-        private static readonly MouseEventArgs LeftClick = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
         private readonly ImServerFixture server;
 
         public ReceptionTests(ImServerFixture server)
@@ -45,7 +44,7 @@ namespace WinFrmTalk.Tests
 
         private static FrmCustomerSet OpenPanel(FrmReception reception, string userId)
         {
-            UiThread.Raise(Row(reception, userId), "OnMouseClick", LeftClick);
+            UiThread.Raise(Row(reception, userId), "OnMouseClick", UiThread.LeftClick);
             return Application.OpenForms.OfType<FrmCustomerSet>().Single();
         }
 
@@ -152,7 +151,7 @@ namespace WinFrmTalk.Tests
             Assert.Equal("离开", state.Text);
 
             UiThread.Raise(state, "OnClick", EventArgs.Empty);
-            UiThread.Raise(UiThread.Find<Label>(Applicate.GetWindow<FrmSwithState>(), "item_busy"), "OnMouseClick", LeftClick);
+            UiThread.Raise(UiThread.Find<Label>(Applicate.GetWindow<FrmSwithState>(), "item_busy"), "OnMouseClick", UiThread.LeftClick);
             await UiThread.Until(() => Applicate.MyService.state == 1);
             Assert.Equal("忙碌", state.Text);
         });
