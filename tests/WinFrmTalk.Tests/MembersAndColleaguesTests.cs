@@ -1,7 +1,10 @@
+using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using TestListView;
 using WinFrmTalk.Controls;
+using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.Model;
 using WinFrmTalk.View;
 using Xunit;
@@ -31,6 +34,25 @@ namespace WinFrmTalk.Tests
             Assert.Equal(new[] { "小李", "王芳", "王小明" }, rows.Select(row => UiThread.Find<LabelEx>(row, "lblNickname").Text));
             var tips = typeof(UserMembersinfo).GetField("toolTip1", BindingFlags.NonPublic | BindingFlags.Instance);
             Assert.Equal(new[] { "群主", "管理员", "" }, rows.Select(row => ((ToolTip)tips.GetValue(row)).GetToolTip(row.picRole)));
+        });
+
+        [Fact]
+        public void AColleagueSearchListsOnlyMatchingColleaguesAndSendOpensTheConversation() => UiThread.Run(async () =>
+        {
+            server.SignIn();
+            DBSetting.Init();
+            var main = new FrmMain();
+            main.Show();
+            var entry = UiThread.Find<FlowLayoutPanel>(main, "pnlEntries").Controls.OfType<RecentMenuItem>().Single(row => row.LblName == "我的同事");
+            UiThread.Raise(entry, "OnMouseClick", UiThread.LeftClick);
+            var search = Applicate.GetWindow<FrmMycoolleageSearch>();
+            var list = UiThread.Find<XListView>(search, "xListView");
+            UiThread.Find<TextBox>(search, "txtSearch").Text = "王";
+            await UiThread.Until(() => list.Controls.OfType<UserSearmycollage>().Select(row => row.DataContext.nickname).SequenceEqual(new[] { "王芳" }));
+
+            UiThread.Raise(UiThread.Find<Control>(list, "btnSend"), "OnClick", EventArgs.Empty);
+            Assert.Equal("10006", Applicate.GetWindow<FrmHistoryChat>().Friend.UserId);
+            Assert.Equal("王芳", new Friend { UserId = Applicate.MyAccount.userId }.GetFriendsList().Single(f => f.UserId == "10006").NickName);
         });
     }
 }

@@ -26,12 +26,22 @@ namespace WinFrmTalk.View
             var reception = new RecentMenuItem { LblName = "客服接待" };
             reception.MouseClick += (sender, e) => OpenReception();
             pnlEntries.Controls.Add(reception);
+            var colleagues = new RecentMenuItem { LblName = "我的同事" };
+            colleagues.MouseClick += (sender, e) => OpenColleagues();
+            pnlEntries.Controls.Add(colleagues);
             Messenger.Default.Register<Friend>(this, "update_friend_remarks", ShowRemark);
         }
 
         private void OpenReception()
         {
             var frm = Applicate.GetWindow<FrmReception>() ?? new FrmReception();
+            frm.Show();
+            frm.Activate();
+        }
+
+        private void OpenColleagues()
+        {
+            var frm = Applicate.GetWindow<FrmMycoolleageSearch>() ?? new FrmMycoolleageSearch();
             frm.Show();
             frm.Activate();
         }
