@@ -59,9 +59,9 @@ namespace WinFrmTalk.View
                 {
                     friend = new Friend { UserId = colleague.userId, NickName = colleague.nickname };
                     db.Insertable(friend).ExecuteCommand();
+                    Applicate.GetWindow<FrmMain>()?.LoadContacts();
                 }
             }
-            Applicate.GetWindow<FrmMain>()?.LoadContacts();
             FrmHistoryChat.Open(friend);
         }
     }
