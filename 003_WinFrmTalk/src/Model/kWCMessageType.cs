@@ -38,5 +38,9 @@ namespace WinFrmTalk.Model
         // Customer-service notices about a leave word: objectId its id, content its state.
         TYPE_LEAVE_ADD = 27,
         TYPE_LEAVE_UPDATE = 28,
+        // Customer service: a visitor handed to another agent (content the ServiceListChatItem as
+        // JSON; not kept), and the agent's request that the visitor rate the service.
+        TYPE_SERVICE_TRANSFER = 29,
+        TYPE_SERVICE_ASSESS = 30,
     }
 }

@@ -26,6 +26,7 @@ namespace WinFrmTalk.reception
             this.pnlLeaveWords = new System.Windows.Forms.Panel();
             this.kefuLeaveWord = new WinFrmTalk.Controls.CustomControls.KefuLeaveWord_Check();
             this.leaveWordDetail = new WinFrmTalk.Controls.CustomControls.KefuLeaveWordDetail();
+            this.waitVisitorMsg = new WinFrmTalk.View.list.WaitVisitorMsg();
             this.pnlHead.SuspendLayout();
             this.pnlLeaveWords.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picHead)).BeginInit();
@@ -157,12 +158,21 @@ namespace WinFrmTalk.reception
             this.leaveWordDetail.TabIndex = 1;
             this.leaveWordDetail.Visible = false;
             // 
+            // waitVisitorMsg
+            // 
+            this.waitVisitorMsg.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.waitVisitorMsg.Location = new System.Drawing.Point(200, 64);
+            this.waitVisitorMsg.Name = "waitVisitorMsg";
+            this.waitVisitorMsg.Size = new System.Drawing.Size(800, 616);
+            this.waitVisitorMsg.TabIndex = 3;
+            // 
             // FrmReception
             // 
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1000, 680);
             this.CloseNeed = false;
             this.Controls.Add(this.pnlLeaveWords);
+            this.Controls.Add(this.waitVisitorMsg);
             this.Controls.Add(this.pnlVisitors);
             this.Controls.Add(this.pnlHead);
             this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -207,5 +217,10 @@ namespace WinFrmTalk.reception
         private System.Windows.Forms.Panel pnlLeaveWords;
         private WinFrmTalk.Controls.CustomControls.KefuLeaveWord_Check kefuLeaveWord;
         private WinFrmTalk.Controls.CustomControls.KefuLeaveWordDetail leaveWordDetail;
+        /// <summary>
+        /// The chat with the clicked visitor, in the same area as pnlLeaveWords, brought to the front
+        /// when a visitor is clicked.
+        /// </summary>
+        private WinFrmTalk.View.list.WaitVisitorMsg waitVisitorMsg;
     }
 }

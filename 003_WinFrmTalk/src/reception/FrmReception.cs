@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.Model;
 using WinFrmTalk.reception.dao;
+using WinFrmTalk.reception.domain;
 using WinFrmTalk.View;
 
 namespace WinFrmTalk.reception
@@ -11,7 +12,8 @@ namespace WinFrmTalk.reception
     /// <summary>
     /// The customer-service window: the agent's avatar, service name, unread leave words and state in the
     /// header, and the visitors of the service's company; a clicked visitor's details float at the
-    /// window's right edge (FrmCustomerSet). Right of the visitors, the leave-word board with the opened word.
+    /// window's right edge (FrmCustomerSet). Right of the visitors, the leave-word board with the opened word,
+    /// or the chat with the clicked visitor (WaitVisitorMsg).
     /// </summary>
     public partial class FrmReception : FrmBase
     {
@@ -29,6 +31,7 @@ namespace WinFrmTalk.reception
             Messenger.Default.Register<string>(this, "update_service_nickname", name => lblServiceName.Text = name);
             Messenger.Default.Register<Visitors>(this, "update_service_remarkname", ShowRemark);
             Messenger.Default.Register<int>(this, "notify_leave_count", ShowLeaveCount);
+            Messenger.Default.Register<ServiceListChatItem>(this, "visitors_transfer", Transferred);
             kefuLeaveWord.LeaveWordDetail = leaveWordDetail;
             LoadVisitors();
         }
@@ -48,7 +51,12 @@ namespace WinFrmTalk.reception
             foreach (var visitor in visitors)
             {
                 var row = new RecentMenuItem { LblName = UIUtils.IsNull(visitor.RemarkName) ? visitor.NickName : visitor.RemarkName, Tag = visitor };
-                row.MouseClick += (sender, e) => ShowCustomerSet(visitor);
+                row.MouseClick += (sender, e) =>
+                {
+                    ShowCustomerSet(visitor);
+                    waitVisitorMsg.BringToFront();
+                    waitVisitorMsg.ShowVisitor(visitor);
+                };
                 pnlVisitors.Controls.Add(row);
             }
             pnlVisitors.ResumeLayout();
@@ -68,15 +76,35 @@ namespace WinFrmTalk.reception
         }
 
         /// <summary>
-        /// Opens the visitor's panel along the right edge, below the header, in place of the one open.
+        /// Opens the visitor's panel along the right edge, below the header, in place of the one open;
+        /// the chat keeps left of it.
         /// </summary>
         private void ShowCustomerSet(Visitors visitor)
         {
             Applicate.GetWindow<FrmCustomerSet>()?.Close();
             var frm = new FrmCustomerSet { friend = visitor.ToFriend() };
             // Placed once loaded, when its width is scaled to the screen's font.
-            frm.Load += (sender, e) => frm.Bounds = RectangleToScreen(new Rectangle(ClientSize.Width - frm.Width - 1, pnlHead.Bottom, frm.Width, ClientSize.Height - pnlHead.Bottom - 1));
+            frm.Load += (sender, e) =>
+            {
+                frm.Bounds = RectangleToScreen(new Rectangle(ClientSize.Width - frm.Width - 1, pnlHead.Bottom, frm.Width, ClientSize.Height - pnlHead.Bottom - 1));
+                waitVisitorMsg.Padding = new Padding(0, 0, frm.Width, 0);
+            };
+            frm.FormClosed += (sender, e) => waitVisitorMsg.Padding = Padding.Empty;
             frm.Show(this);
+        }
+
+        /// <summary>
+        /// A visitor came to this agent or went to another: the list follows, and a chat shown with a
+        /// visitor gone makes way for the leave-word board.
+        /// </summary>
+        private void Transferred(ServiceListChatItem moved)
+        {
+            LoadVisitors();
+            if (moved.service_userId != Applicate.MyAccount.userId && waitVisitorMsg.Visitor?.UserId == moved.visitor_userId)
+            {
+                Applicate.GetWindow<FrmCustomerSet>()?.Close();
+                pnlLeaveWords.BringToFront();
+            }
         }
 
         /// <summary>

@@ -55,7 +55,8 @@ namespace WinFrmTalk.View.list
         {
             int width = waitVisitorMsg.xListView.Width - 20 - 33;
             MessageObject message = datas[index];
-            var chatItem = new ChatItem();
+            // The list's font first: the row scales itself to its font, so its size is set after.
+            var chatItem = new UserChatItem { Font = waitVisitorMsg.xListView.Font };
             string content = message.content;
             //处理阅后即焚消息
             if (message.isReadDel == 1)
@@ -172,8 +173,7 @@ namespace WinFrmTalk.View.list
                     }
 
                     chatItem.Controls.Add(panel);
-                    // OnMeasureHeight reports 100 for file rows.
-                    chatItem.Size = new Size(width, 97);
+                    chatItem.Size = new Size(width, 100);
                     waitVisitorMsg.BindMenuItemList(panel, message);
                     break;
                 case kWCMessageType.Image:
@@ -210,7 +210,7 @@ namespace WinFrmTalk.View.list
                 case kWCMessageType.Gif:
                     content = "";
                     chatItem.Size = new Size(width, 120 + 55);
-                    pictureBoxGif = new PictureBox();
+                    var pictureBoxGif = new PictureBox();
                     pictureBoxGif.Location = new Point(chatItem.lblName.Location.X,
                         chatItem.lblName.Location.Y + chatItem.lblName.Height + 5);
                     pictureBoxGif.Size = new Size(120, 120);
@@ -262,7 +262,6 @@ namespace WinFrmTalk.View.list
                     break;
                 case kWCMessageType.Location:
                     content = "";
-                    // OnMeasureHeight reports 145 for location rows.
                     chatItem.Size = new Size(width, 150);
                     var panel_1 = new Panel();
                     panel_1.Cursor = Cursors.Hand;
@@ -339,8 +338,14 @@ namespace WinFrmTalk.View.list
                         }
                     };
                     break;
+                // Laid out as in a contact's history; OnMeasureHeight gives their height.
+                case kWCMessageType.Reply:
+                case kWCMessageType.RedPacket:
+                case kWCMessageType.TRANSFER:
+                    chatItem.AddToPannel(message, width);
+                    break;
                 // Voice, Audio and Card rows get only the shared avatar, time and name, with
-                // ChatItem's own default size.
+                // UserChatItem's own default size.
                 case kWCMessageType.Voice:
 
                     break;
@@ -355,8 +360,7 @@ namespace WinFrmTalk.View.list
             ImageLoader.Instance.DisplayAvatar(message.fromUserId, chatItem.pboxHead);
             chatItem.Time = TimeUtils.ChatLastTime(message.timeSend);
             chatItem.fileName = message.fromUserName;
-            // Reply messages also keep their content in Tag, although no control is built for them
-            // here.
+            // Reply messages also keep their content in Tag.
             if (message.type == kWCMessageType.Text || message.type == kWCMessageType.Reply)
             {
                 chatItem.Tag = message.content;
@@ -395,7 +399,7 @@ namespace WinFrmTalk.View.list
             }
             else if (datas[index].type == kWCMessageType.Location)
             {
-                height = 145;
+                height = 150;
             }
             else if (datas[index].type == kWCMessageType.File)
             {
@@ -437,6 +441,5 @@ namespace WinFrmTalk.View.list
         }
 
         private RichTextBoxEx richText = new RichTextBoxEx();
-        private PictureBox pictureBoxGif = new PictureBox();
     }
 }

@@ -1,7 +1,9 @@
+using Newtonsoft.Json;
 using PBMessage;
 using System;
 using System.Collections.Generic;
 using WinFrmTalk.Model;
+using WinFrmTalk.reception.domain;
 
 namespace WinFrmTalk.Web.Tcp
 {
@@ -10,7 +12,8 @@ namespace WinFrmTalk.Web.Tcp
     /// local MessageObject table (through DBContextTransaction's queue) and received ones are
     /// announced by Messenger on the UI thread: push-to-talk signals as "update_meeting_message",
     /// leave-word notices as "visitors_leave_add" (a new word's id) or "update_leave" (objectId the
-    /// word's id, content its state), any other message as "update_normal_message" once stored.
+    /// word's id, content its state), a visitor's transfer as "visitors_transfer" (Transferred), any
+    /// other message as "update_normal_message" once stored.
     /// </summary>
     public static class ChatClient
     {
@@ -85,6 +88,9 @@ namespace WinFrmTalk.Web.Tcp
                 case kWCMessageType.TYPE_LEAVE_UPDATE:
                     HttpUtils.Instance.Post(() => Messenger.Default.Send(message, "update_leave"));
                     break;
+                case kWCMessageType.TYPE_SERVICE_TRANSFER:
+                    Transferred(JsonConvert.DeserializeObject<ServiceListChatItem>(message.content));
+                    break;
                 default:
                     if (IsTalk(message.type))
                     {
@@ -100,6 +106,21 @@ namespace WinFrmTalk.Web.Tcp
                     }
                     break;
             }
+        }
+
+        /// <summary>
+        /// A visitor went to another agent: the new agent downloads its record with the visitors changed
+        /// since the last quit, the old one forgets it; then "visitors_transfer" announces it.
+        /// </summary>
+        private static void Transferred(ServiceListChatItem moved)
+        {
+            if (moved.service_userId == Applicate.MyAccount.userId)
+            {
+                new SyncVisitorsData().StartDown(done => Messenger.Default.Send(moved, "visitors_transfer"));
+                return;
+            }
+            DBContextTransaction.Add(db => db.Deleteable<Visitors>().Where(v => v.UserId == moved.visitor_userId).ExecuteCommand());
+            DBContextTransaction.Add(db => HttpUtils.Instance.Post(() => Messenger.Default.Send(moved, "visitors_transfer")));
         }
 
         /// <summary>

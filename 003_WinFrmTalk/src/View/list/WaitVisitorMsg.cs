@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using WinFrmTalk.Controls;
+using WinFrmTalk.Model;
+using WinFrmTalk.reception;
+
+namespace WinFrmTalk.View.list
+{
+    /// <summary>
+    /// The chat with the visitor picked in the reception window: its messages and the agent's, oldest
+    /// first (WaitMsgAdapter rows; new ones as they are sent or as "update_normal_message" announces
+    /// them), and below them the reply box: the tool row (pnlTools: "more" opens FrmServiceChatTool's
+    /// rating request and transfer), the input (txtReply) and send.
+    /// </summary>
+    public partial class WaitVisitorMsg : UserControl
+    {
+        private readonly WaitMsgAdapter adapter = new WaitMsgAdapter();
+        private List<MessageObject> messages = new List<MessageObject>();
+
+        public WaitVisitorMsg()
+        {
+            InitializeComponent();
+            adapter.waitVisitorMsg = this;
+            Messenger.Default.Register<MessageObject>(this, "update_normal_message", message =>
+            {
+                if (Visitor != null && message.ToId == Visitor.UserId)
+                {
+                    AddMessage(message);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The visitor whose chat is shown; null until one is picked.
+        /// </summary>
+        public Visitors Visitor { get; private set; }
+
+        /// <summary>
+        /// Shows the stored messages with visitor, scrolled to the newest.
+        /// </summary>
+        public void ShowVisitor(Visitors visitor)
+        {
+            Visitor = visitor;
+            messages = new List<MessageObject>();
+            adapter.BindFriendData(messages);
+            xListView.SetAdapter(adapter, true);
+            new MessageObject { FromId = Applicate.MyAccount.userId, ToId = visitor.UserId }.LoadRecordMsg().ForEach(AddMessage);
+        }
+
+        private void AddMessage(MessageObject message)
+        {
+            messages.Add(message);
+            xListView.InsertItem(messages.Count - 1, true);
+        }
+
+        /// <summary>
+        /// Sets the text size of a text message for a row of the given width.
+        /// </summary>
+        public static void CalculateWidthAndHeight_Text(MessageObject message, int width)
+        {
+            FrmHistoryChat.CalculateWidthAndHeight_Text(message, width);
+        }
+
+        /// <summary>
+        /// The right-click menu of a row's content: the row's own (copy, forward).
+        /// </summary>
+        public void BindMenuItemList(Control item, MessageObject message)
+        {
+            (item.Parent as UserChatItem)?.BindMenuItemList(item, message);
+        }
+
+        /// <summary>
+        /// A left click on a picture (its Tag the message) opens it, downloading it first.
+        /// </summary>
+        public void MouseClie(object sender, MouseEventArgs e)
+        {
+            var message = (sender as Control)?.Tag as MessageObject;
+            if (e.Button == MouseButtons.Left && message != null)
+            {
+                FrmHistoryChat.DownFile(Applicate.LocalConfigData.ImageFolderPath + FileUtils.GetFileName(message.content), message.content, true);
+            }
+        }
+
+        private void BtnSend_Click(object sender, EventArgs e)
+        {
+            string text = txtReply.Text.Trim();
+            if (Visitor != null && text.Length > 0)
+            {
+                Send(new MessageObject { type = kWCMessageType.Text, content = text });
+                txtReply.Clear();
+            }
+        }
+
+        /// <summary>
+        /// Sends message to the visitor, in its company's service conversation, and shows it.
+        /// </summary>
+        private void Send(MessageObject message)
+        {
+            message.srvId = Applicate.MyService.companyMpId;
+            AddMessage(WelleTecManager.SendMessage(Visitor.ToFriend(), message));
+        }
+
+        private void BtnMore_Click(object sender, EventArgs e)
+        {
+            var tool = FrmServiceChatTool.GetExpressionTab();
+            tool.OnItemClick = item =>
+            {
+                tool.Close();
+                if (item == "item_assess")
+                {
+                    Send(new MessageObject { type = kWCMessageType.TYPE_SERVICE_ASSESS, content = "请您对本次服务做出评价" });
+                    (FindForm() as FrmBase)?.ShowTip("已发送评价请求");
+                }
+                else if (item == "item_transfer")
+                {
+                    PickAgent(Visitor);
+                }
+            };
+            tool.Location = btnMore.PointToScreen(new Point(0, -tool.Height));
+            tool.Show(FindForm());
+        }
+
+        /// <summary>
+        /// The agent picks another agent of the company, to whom ImServer hands the visitor; the
+        /// visitor leaves this agent's list when the socket tells of it.
+        /// </summary>
+        private void PickAgent(Visitors visitor)
+        {
+            var select = new FrmFriendSelect();
+            select.AddConfrmListener(picked =>
+            {
+                select.Close();
+                var agent = picked.Values.First();
+                HttpUtils.Instance.Get().Url(Applicate.URLDATA.data.apiUrl + "customerService/transfer")
+                    .AddParams("access_token", Applicate.Access_Token)
+                    .AddParams("visitor_userId", visitor.UserId)
+                    .AddParams("service_userId", agent.UserId)
+                    .Build()
+                    .Execute((success, data) =>
+                    {
+                        if (success)
+                        {
+                            (FindForm() as FrmBase)?.ShowTip("已转接给 " + (UIUtils.IsNull(agent.RemarkName) ? agent.NickName : agent.RemarkName));
+                        }
+                    });
+            });
+            select.LoadServerListData();
+        }
+    }
+}

@@ -1,0 +1,143 @@
+using Newtonsoft.Json.Linq;
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using WinFrmTalk.Model;
+using WinFrmTalk.reception;
+using WinFrmTalk.View;
+using WinFrmTalk.View.list;
+using Xunit;
+using static WinFrmTalk.Tests.UiThread;
+
+namespace WinFrmTalk.Tests
+{
+    /// <summary>
+    /// The chat with a visitor in the reception window; ImServer plays the visitor 50002.
+    /// </summary>
+    [Collection("ImServer")]
+    public class ReceptionChatTests
+    {
+        private readonly ImServerFixture server;
+        private readonly WebClient web = new WebClient { Encoding = Encoding.UTF8 };
+
+        public ReceptionChatTests(ImServerFixture server)
+        {
+            this.server = server;
+        }
+
+        private async Task<WaitVisitorMsg> OpenChat()
+        {
+            server.SignIn();
+            var started = new TaskCompletionSource<bool>();
+            Program.Start(started.SetResult);
+            await started.Task;
+            var reception = new FrmReception();
+            reception.Show();
+            Raise(Rows(reception).Single(row => ((Visitors)row.Tag).UserId == "50002"), "OnMouseClick", LeftClick);
+            return Find<WaitVisitorMsg>(reception, "waitVisitorMsg");
+        }
+
+        private static Control[] Rows(FrmReception reception)
+        {
+            return Find<FlowLayoutPanel>(reception, "pnlVisitors").Controls.Cast<Control>().ToArray();
+        }
+
+        /// <summary>
+        /// The pane's rows (a text row's Tag is its text).
+        /// </summary>
+        private static Control[] Shown(WaitVisitorMsg pane)
+        {
+            var adapter = (WaitMsgAdapter)typeof(WaitVisitorMsg).GetField("adapter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pane);
+            return Enumerable.Range(0, adapter.GetItemCount()).Select(pane.xListView.GetItemControl).ToArray();
+        }
+
+        private JToken[] SentToVisitor()
+        {
+            return JObject.Parse(web.DownloadString(server.ApiUrl + "visitor/messages?visitorId=50002"))["data"].ToArray();
+        }
+
+        private void More(WaitVisitorMsg pane, string item)
+        {
+            Raise(Find<Label>(pane, "btnMore"), "OnClick", EventArgs.Empty);
+            Raise(Find<Label>(Applicate.GetWindow<FrmServiceChatTool>(), item), "OnMouseClick", LeftClick);
+        }
+
+        [Fact]
+        public void AVisitorsMessageShowsInThePaneAndTheReplyReachesTheVisitor() => Run(async () =>
+        {
+            var pane = await OpenChat();
+            web.DownloadString(server.ApiUrl + "visitor/sendMsg?visitorId=50002&content=" + Uri.EscapeDataString("订单发货了吗"));
+            await Until(() => (string)Shown(pane).LastOrDefault()?.Tag == "订单发货了吗");
+
+            Find<TextBox>(pane, "txtReply").Text = "明天发货";
+            Raise(Find<Button>(pane, "btnSend"), "OnClick", EventArgs.Empty);
+            Assert.Equal("明天发货", Shown(pane).Last().Tag);
+            Assert.Equal("", Find<TextBox>(pane, "txtReply").Text);
+            await Until(() => SentToVisitor().Any(m => (string)m["content"] == "明天发货" && (string)m["other"] == "20001"));
+        });
+
+        [Fact]
+        public void TheRatingRequestOfTheMoreMenuReachesTheVisitor() => Run(async () =>
+        {
+            var pane = await OpenChat();
+            More(pane, "item_assess");
+            await Until(() => SentToVisitor().Any(m => (int)m["type"] == (int)kWCMessageType.TYPE_SERVICE_ASSESS));
+            Assert.Null(Applicate.GetWindow<FrmServiceChatTool>());
+        });
+
+        [Fact]
+        public void ATransferHandsTheVisitorToThePickedAgentAndAHandBackReturnsIt() => Run(async () =>
+        {
+            var pane = await OpenChat();
+            var reception = (FrmReception)pane.FindForm();
+            try
+            {
+                More(pane, "item_transfer");
+                await Until(() => Applicate.GetWindow<FrmFriendSelect>() != null);
+                var agents = Find<CheckedListBox>(Applicate.GetWindow<FrmFriendSelect>(), "clbFriends");
+                Assert.Equal(new object[] { "客服小李" }, agents.Items.Cast<object>());
+                agents.SetItemChecked(0, true);
+                Raise(Find<Button>(agents.FindForm(), "btnOk"), "OnClick", EventArgs.Empty);
+
+                await Until(() => Rows(reception).All(row => ((Visitors)row.Tag).UserId != "50002"));
+                var visitor = JObject.Parse(web.DownloadString(server.ApiUrl + "customerService/getVisitorInfo?companyMpId=20001&visitor_userId=50002"));
+                Assert.Equal("10002", (string)visitor["data"]["currentService_userId"]);
+                Assert.True(reception.Controls.GetChildIndex(Find<Panel>(reception, "pnlLeaveWords")) < reception.Controls.GetChildIndex(pane));
+            }
+            finally
+            {
+                web.DownloadString(server.ApiUrl + "customerService/transfer?access_token=3b9e5d7a1c2f4680&visitor_userId=50002&service_userId=10001");
+            }
+            await Until(() => Rows(reception).Any(row => ((Visitors)row.Tag).UserId == "50002"));
+        });
+
+        [Fact]
+        public void TwoRemoteGifsShowInTheirOwnRowsAndAReplyShowsItsText() => Run(async () =>
+        {
+            server.SignIn();
+            DBSetting.Init();
+            var messages = new[] { "files/smile.gif", "files/photo.png", null }.Select((file, i) => new MessageObject
+            {
+                messageId = "row" + i, FromId = Applicate.MyAccount.userId, ToId = "50002", fromUserId = "50002", timeSend = 1760000000 + i,
+                type = file == null ? kWCMessageType.Reply : kWCMessageType.Gif, content = file == null ? "见上面的图" : server.ApiUrl + file,
+                objectId = "{\"fromUserName\": \"王小明\"}",
+            }).ToList();
+            using (var db = DBSetting.SQLiteDBContext)
+            {
+                db.Insertable(messages).ExecuteCommand();
+            }
+            var pane = new WaitVisitorMsg { Dock = DockStyle.Fill };
+            new Form { ClientSize = new Size(600, 600), Controls = { pane } }.Show();
+            pane.ShowVisitor(new Visitors { UserId = "50002" });
+
+            var rows = Shown(pane);
+            await Until(() => ((PictureBox)rows[0].Controls["row0"]).BackgroundImage != null && ((PictureBox)rows[1].Controls["row1"]).BackgroundImage != null);
+            Assert.Equal("见上面的图", rows[2].Controls.OfType<Panel>().Single().Controls.OfType<RichTextBox>().Single().Text);
+        });
+    }
+}
