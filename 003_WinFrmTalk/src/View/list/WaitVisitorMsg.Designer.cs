@@ -22,6 +22,8 @@ namespace WinFrmTalk.View.list
             this.btnSend = new System.Windows.Forms.Button();
             this.pnlTools = new System.Windows.Forms.FlowLayoutPanel();
             this.btnMore = new System.Windows.Forms.Label();
+            this.btnFastWords = new System.Windows.Forms.Label();
+            this.inputPrompt = new WinFrmTalk.View.Common.UserInputPrompt();
             this.pnlReply.SuspendLayout();
             this.pnlSend.SuspendLayout();
             this.pnlTools.SuspendLayout();
@@ -51,6 +53,7 @@ namespace WinFrmTalk.View.list
             // 
             // pnlTools
             // 
+            this.pnlTools.Controls.Add(this.btnFastWords);
             this.pnlTools.Controls.Add(this.btnMore);
             this.pnlTools.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTools.Location = new System.Drawing.Point(8, 0);
@@ -63,13 +66,31 @@ namespace WinFrmTalk.View.list
             // 
             this.btnMore.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnMore.ForeColor = System.Drawing.Color.DimGray;
-            this.btnMore.Location = new System.Drawing.Point(3, 4);
+            this.btnMore.Location = new System.Drawing.Point(81, 4);
             this.btnMore.Name = "btnMore";
             this.btnMore.Size = new System.Drawing.Size(48, 24);
             this.btnMore.TabIndex = 0;
             this.btnMore.Text = "更多";
             this.btnMore.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnMore.Click += new System.EventHandler(this.BtnMore_Click);
+            // 
+            // btnFastWords
+            // 
+            this.btnFastWords.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnFastWords.ForeColor = System.Drawing.Color.DimGray;
+            this.btnFastWords.Location = new System.Drawing.Point(3, 4);
+            this.btnFastWords.Name = "btnFastWords";
+            this.btnFastWords.Size = new System.Drawing.Size(72, 24);
+            this.btnFastWords.TabIndex = 1;
+            this.btnFastWords.Text = "快捷回复";
+            this.btnFastWords.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnFastWords.Click += new System.EventHandler(this.BtnFastWords_Click);
+            // 
+            // inputPrompt
+            // 
+            this.inputPrompt.Name = "inputPrompt";
+            this.inputPrompt.Visible = false;
+            this.inputPrompt.SelectText += new WinFrmTalk.View.Common.UserInputPrompt.EventMatchHandler(this.FillReply);
             // 
             // txtReply
             // 
@@ -81,6 +102,7 @@ namespace WinFrmTalk.View.list
             this.txtReply.Name = "txtReply";
             this.txtReply.Size = new System.Drawing.Size(784, 88);
             this.txtReply.TabIndex = 1;
+            this.txtReply.TextChanged += new System.EventHandler(this.TxtReply_TextChanged);
             // 
             // pnlSend
             // 
@@ -104,6 +126,7 @@ namespace WinFrmTalk.View.list
             // WaitVisitorMsg
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Controls.Add(this.inputPrompt);
             this.Controls.Add(this.xListView);
             this.Controls.Add(this.pnlReply);
             this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -125,10 +148,16 @@ namespace WinFrmTalk.View.list
         /// </summary>
         private System.Windows.Forms.Panel pnlReply;
         /// <summary>
-        /// The tool row above the input, its buttons side by side from the left: "more" (FrmServiceChatTool).
+        /// The tool row above the input, its buttons side by side from the left: the quick replies
+        /// (FrmFastWords), "more" (FrmServiceChatTool).
         /// </summary>
         private System.Windows.Forms.FlowLayoutPanel pnlTools;
+        private System.Windows.Forms.Label btnFastWords;
         private System.Windows.Forms.Label btnMore;
+        /// <summary>
+        /// The quick replies that contain the text typed, over the messages just above the input.
+        /// </summary>
+        private WinFrmTalk.View.Common.UserInputPrompt inputPrompt;
         /// <summary>
         /// The agent's reply to the visitor.
         /// </summary>

@@ -6,19 +6,26 @@ using System.Windows.Forms;
 using WinFrmTalk.Controls;
 using WinFrmTalk.Model;
 using WinFrmTalk.reception;
+using WinFrmTalk.reception.domain;
 
 namespace WinFrmTalk.View.list
 {
     /// <summary>
     /// The chat with the visitor picked in the reception window: its messages and the agent's, oldest
     /// first (WaitMsgAdapter rows; new ones as they are sent or as "update_normal_message" announces
-    /// them), and below them the reply box: the tool row (pnlTools: "more" opens FrmServiceChatTool's
-    /// rating request and transfer), the input (txtReply) and send.
+    /// them), and below them the reply box: the tool row (pnlTools: the quick replies open FrmFastWords;
+    /// "more" opens FrmServiceChatTool's rating request and transfer), the input (txtReply), where the
+    /// quick replies containing the text typed are offered (inputPrompt), and send. A quick reply
+    /// picked takes the input's place.
     /// </summary>
     public partial class WaitVisitorMsg : UserControl
     {
         private readonly WaitMsgAdapter adapter = new WaitMsgAdapter();
         private List<MessageObject> messages = new List<MessageObject>();
+        /// <summary>
+        /// True while a picked quick reply is put into the input.
+        /// </summary>
+        private bool filling;
 
         public WaitVisitorMsg()
         {
@@ -101,6 +108,51 @@ namespace WinFrmTalk.View.list
         {
             message.srvId = Applicate.MyService.companyMpId;
             AddMessage(WelleTecManager.SendMessage(Visitor.ToFriend(), message));
+        }
+
+        private void BtnFastWords_Click(object sender, EventArgs e)
+        {
+            var words = Applicate.GetWindow<FrmFastWords>() ?? new FrmFastWords();
+            words.SelectText = FillReply;
+            words.Location = btnFastWords.PointToScreen(new Point(0, -words.Height));
+            words.Show(FindForm());
+            words.Activate();
+        }
+
+        private void FillReply(string text)
+        {
+            filling = true;
+            txtReply.Text = text;
+            filling = false;
+            inputPrompt.Visible = false;
+            txtReply.Focus();
+            txtReply.SelectionStart = text.Length;
+        }
+
+        /// <summary>
+        /// Offers the quick replies that contain the text typed.
+        /// </summary>
+        private void TxtReply_TextChanged(object sender, EventArgs e)
+        {
+            string text = txtReply.Text.Trim();
+            if (filling || text.Length == 0)
+            {
+                inputPrompt.Visible = false;
+                return;
+            }
+            HttpUtils.Instance.Get().Url(Applicate.URLDATA.data.apiUrl + "customerService/fastWords/search")
+                .AddParams("access_token", Applicate.Access_Token)
+                .AddParams("keyword", text)
+                .Build()
+                .ExecuteJson<List<FastWords>>((success, list) =>
+                {
+                    // The answer to an older text is dropped.
+                    if (success && !IsDisposed && text == txtReply.Text.Trim())
+                    {
+                        inputPrompt.ShowData(list.Select(word => word.content).ToList());
+                        inputPrompt.Location = new Point(pnlReply.Left + txtReply.Left, pnlReply.Top - inputPrompt.Height);
+                    }
+                });
         }
 
         private void BtnMore_Click(object sender, EventArgs e)

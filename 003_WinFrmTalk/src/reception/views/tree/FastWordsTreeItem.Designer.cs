@@ -68,7 +68,7 @@ namespace WinFrmTalk.reception.views.tree
             // FastWordsTreeItem
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.PicDirection);
             this.Controls.Add(this.lbltext);
             this.Name = "FastWordsTreeItem";

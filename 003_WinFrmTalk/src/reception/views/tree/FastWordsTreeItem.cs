@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using WinFrmTalk.Common;
 using WinFrmTalk.reception.domain;
 using WinFrmTalk.reception.list;
-using WinFrmTalk.reception.util;
 
 namespace WinFrmTalk.reception.views.tree
 {
