@@ -56,6 +56,7 @@ namespace WinFrmTalk
             LocalConfigData = new LocalConfig(Path.Combine(AppCurrentPerson, "WinFrmTalk", MyAccount.userId) + Path.DirectorySeparatorChar);
             // The account was last offline when the client last quit.
             MyAccount.OfflineTime = Convert.ToInt64(LocalDataUtils.GetStringData(QUIT_TIME, "0"));
+            MyAccount.CaptureHide = Convert.ToInt32(LocalDataUtils.GetStringData("Capture_Hide_Current", "0"));
         }
 
         /// <summary>
@@ -88,6 +89,10 @@ namespace WinFrmTalk
         /// Seconds.
         /// </summary>
         public long OfflineTime { get; set; }
+        /// <summary>
+        /// 1: the current window is hidden while a screenshot is taken (CaptureSet).
+        /// </summary>
+        public int CaptureHide { get; set; }
     }
 
     /// <summary>

@@ -60,6 +60,19 @@ namespace WinFrmTalk
         }
 
         /// <summary>
+        /// onMain: on the main window rather than on the window opened last.
+        /// </summary>
+        public void ShowTip(string text, bool onMain)
+        {
+            if (!onMain)
+            {
+                ShowTip(text);
+                return;
+            }
+            Post(() => Applicate.GetWindow<View.FrmMain>()?.ShowTip(text));
+        }
+
+        /// <summary>
         /// Closes a popup window, from any thread.
         /// </summary>
         public void PopView(Form form)

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Configuration;
+using System.Diagnostics;
+using System.Reflection;
 using System.Windows.Forms;
 using WinFrmTalk.Model;
 using WinFrmTalk.reception;
@@ -16,6 +18,11 @@ namespace WinFrmTalk
         /// True once the client has signed in and started; windows load their data only then.
         /// </summary>
         public static bool IsRunning { get; private set; }
+
+        /// <summary>
+        /// True once Relogin has asked the client to start again when it quits.
+        /// </summary>
+        internal static bool ReloginAsked { get; private set; }
 
         [STAThread]
         static void Main()
@@ -34,6 +41,32 @@ namespace WinFrmTalk
             IsRunning = false;
             ChatClient.Socket?.Close();
             LocalDataUtils.SetIntData(Applicate.QUIT_TIME, (int)(UIUtils.CurrentTimeMillis() / 1000));
+            if (ReloginAsked)
+            {
+                StartAgain();
+            }
+        }
+
+        /// <summary>
+        /// Signs in again: closes the main window, so the client quits, and starts it anew.
+        /// </summary>
+        internal static void Relogin()
+        {
+            ReloginAsked = true;
+            Applicate.GetWindow<FrmMain>()?.Close();
+        }
+
+        /// <summary>
+        /// Starts the program again in the runtime that runs it (mono, or none for an .exe run by
+        /// itself) and waits for it, so what started this one (a shell, xvfb-run) waits on too.
+        /// </summary>
+        private static void StartAgain()
+        {
+            string runtime = Process.GetCurrentProcess().MainModule.FileName;
+            string exe = Assembly.GetEntryAssembly().Location;
+            var start = string.Equals(runtime, exe, StringComparison.OrdinalIgnoreCase) ? new ProcessStartInfo(exe) : new ProcessStartInfo(runtime, "\"" + exe + "\"");
+            start.UseShellExecute = false;
+            Process.Start(start).WaitForExit();
         }
 
         /// <summary>

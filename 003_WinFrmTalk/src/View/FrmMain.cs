@@ -26,12 +26,30 @@ namespace WinFrmTalk.View
             var reception = new RecentMenuItem { LblName = "客服接待" };
             reception.MouseClick += (sender, e) => OpenReception();
             pnlEntries.Controls.Add(reception);
+            var settings = new RecentMenuItem { LblName = "设置" };
+            settings.MouseClick += (sender, e) => OpenSettings();
+            pnlEntries.Controls.Add(settings);
             Messenger.Default.Register<Friend>(this, "update_friend_remarks", ShowRemark);
         }
 
         private void OpenReception()
         {
             var frm = Applicate.GetWindow<FrmReception>() ?? new FrmReception();
+            frm.Show();
+            frm.Activate();
+        }
+
+        /// <summary>
+        /// Opens the settings window over the middle of this one, or brings the open one forward.
+        /// </summary>
+        private void OpenSettings()
+        {
+            var frm = Applicate.GetWindow<FrmSet>();
+            if (frm == null)
+            {
+                frm = new FrmSet();
+                frm.Location = new Point(Left + (Width - frm.Width) / 2, Top + (Height - frm.Height) / 2);
+            }
             frm.Show();
             frm.Activate();
         }

@@ -100,17 +100,17 @@ namespace WinFrmTalk.Controls.CustomControls
                 {
                     case "zh-CN":
                         {
-                            this.txtSex.Text = " 中文（简体）";
+                            this.txtSex.Text = this.chinese.Text;
                         }
                         break;
                     case "zh-HK":
                         {
-                            this.txtSex.Text = " 中文（繁體）";
+                            this.txtSex.Text = this.Fan.Text;
                         }
                         break;
                     case "en-US":
                         {
-                            this.txtSex.Text = " English";
+                            this.txtSex.Text = this.English.Text;
                         }
                         break;
                 }

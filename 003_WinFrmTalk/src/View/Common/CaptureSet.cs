@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using WinFrmTalk.Controls.CustomControls;
 
 #endregion

@@ -1,0 +1,203 @@
+using NPOI.XSSF.UserModel;
+using PBMessage;
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using WinFrmTalk.Controls.CustomControls;
+using WinFrmTalk.Model;
+using WinFrmTalk.View;
+using WinFrmTalk.View.Common;
+using WinFrmTalk.Web.Tcp;
+using Xunit;
+
+namespace WinFrmTalk.Tests
+{
+    [Collection("ImServer")]
+    public class SettingsTests
+    {
+        private readonly ImServerFixture server;
+
+        public SettingsTests(ImServerFixture server)
+        {
+            this.server = server;
+        }
+
+        /// <summary>
+        /// The General page of a settings window, shown.
+        /// </summary>
+        private static LayoutSetGeneral OpenGeneral()
+        {
+            var set = new FrmSet();
+            set.Show();
+            return UiThread.Find<LayoutSetGeneral>(set, "layoutSetGeneral");
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        /// <summary>
+        /// Presses the button with text on the window that shows it next (from inside its modal loop).
+        /// </summary>
+        private static async Task Press(string text)
+        {
+            Button button = null;
+            await UiThread.Until(() => (button = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == text)) != null);
+            button.PerformClick();
+        }
+
+        private static void Store(params MessageObject[] messages)
+        {
+            using (var db = DBSetting.SQLiteDBContext)
+            {
+                db.Insertable(messages.ToList()).ExecuteCommand();
+            }
+        }
+
+        private static MessageObject From(string userId, string name, string content, int second)
+        {
+            return new MessageObject
+            {
+                messageId = Guid.NewGuid().ToString("N"), FromId = "10001", ToId = userId, fromUserId = userId, fromUserName = name,
+                type = kWCMessageType.Text, content = content, timeSend = 1760000000 + second,
+            };
+        }
+
+        [Fact]
+        public void ExportWritesAWorkbookAndATextFilePerFriendWithItsMessages() => UiThread.Run(async () =>
+        {
+            server.SignIn();
+            DBSetting.Init();
+            using (var db = DBSetting.SQLiteDBContext)
+            {
+                db.Insertable(new[] { new Friend { UserId = "10003", NickName = "张伟" }, new Friend { UserId = "10004", NickName = "陈静" } }.ToList()).ExecuteCommand();
+            }
+            Store(From("10003", "张伟", "发货了吗", 1), From("10003", "张伟", "收到", 2), From("10004", "陈静", "明天开会", 3));
+            var general = OpenGeneral();
+            var dir = Directory.CreateDirectory(Path.Combine(Applicate.AppCurrentPerson, "export")).FullName;
+
+            var friends = Call(general, "getfriendorroomLst", 0);
+            Call(general, "savetoExcel", friends, dir);
+            Call(general, "SaveTotxt", friends, dir);
+
+            string Cells(string file)
+            {
+                var sheet = new XSSFWorkbook(Path.Combine(dir, file)).GetSheetAt(0);
+                return string.Join("|", Enumerable.Range(0, sheet.LastRowNum + 1).Select(r => sheet.GetRow(r).GetCell(1).StringCellValue));
+            }
+            Assert.Equal(4, Directory.GetFiles(dir).Length);
+            Assert.Equal("内容|发货了吗|收到", Cells("张伟与王小明的聊天记录0003.xlsx"));
+            Assert.Equal("内容|明天开会", Cells("陈静与王小明的聊天记录0004.xlsx"));
+            var text = File.ReadAllLines(Path.Combine(dir, "张伟与王小明的聊天记录0003.txt"));
+            Assert.Equal(new[] { "张伟: 发货了吗", "张伟: 收到" }, text.Select(line => line.Substring(20)));
+            Assert.EndsWith("陈静: 明天开会", File.ReadAllText(Path.Combine(dir, "陈静与王小明的聊天记录0004.txt")).Trim());
+            await Task.CompletedTask;
+        });
+
+        [Fact]
+        public void AMassMessageReachesEveryPickedFriendAndGroupThroughTheServer() => UiThread.Run(async () =>
+        {
+            server.SignIn();
+            var started = new TaskCompletionSource<bool>();
+            Program.Start(started.SetResult);
+            await started.Task;
+            var other = new ChatSocket("10002", "3b9e5d7a1c2f4680");
+            var received = new ConcurrentQueue<ChatMessage>();
+            other.MessageReceived += received.Enqueue;
+            Assert.True(other.Connect("127.0.0.1", server.TcpPort));
+            other.JoinGroup("g30001");
+
+            UiThread.Raise(Field<Control>(OpenGeneral(), "btnmuchSend"), "OnClick", EventArgs.Empty);
+            var picker = Applicate.GetWindow<FrmSortSelect>();
+            foreach (TreeNode sort in UiThread.Find<TreeView>(picker, "tvContacts").Nodes)
+            {
+                foreach (TreeNode node in sort.Nodes)
+                {
+                    node.Checked = new[] { "10002", "g30001" }.Contains(((Friend)node.Tag).UserId);
+                }
+            }
+            UiThread.Find<Button>(picker, "btnOk").PerformClick();
+            var mass = Applicate.GetWindow<FrmMassMsg>();
+            UiThread.Find<TextBox>(mass, "txtContent").Text = "周五放假";
+            UiThread.Find<Button>(mass, "btnSend").PerformClick();
+
+            await UiThread.Until(() => received.Count == 2);
+            Assert.Equal(new[] { "10002", "g30001" }, received.Select(m => m.toUserId).OrderBy(id => id));
+            Assert.All(received, m => Assert.Equal("周五放假", m.content));
+            other.Close();
+        });
+
+        [Fact]
+        public void ClearingAllRecordsEmptiesTheMessageTable() => UiThread.Run(async () =>
+        {
+            server.SignIn();
+            DBSetting.Init();
+            Store(From("10003", "张伟", "发货了吗", 1), From("10004", "陈静", "明天开会", 2));
+            var general = OpenGeneral();
+
+            var ok = Press("OK");
+            UiThread.Raise(Field<Control>(general, "btnDeleteChat"), "OnClick", EventArgs.Empty);
+            await ok;
+
+            await UiThread.Until(() => Applicate.GetWindow<FrmSchedule>() == null);
+            using (var db = DBSetting.SQLiteDBContext)
+            {
+                Assert.Equal(0, db.Queryable<MessageObject>().Count());
+            }
+        });
+
+        [Fact]
+        public void ALanguagePickedIsWrittenToTheConfigAndTheCurrentOneChangesNothing() => UiThread.Run(async () =>
+        {
+            server.SignIn();
+            var general = OpenGeneral();
+            string Configured() => UIUtils.OpenAppConfig().AppSettings.Settings["language"].Value;
+            try
+            {
+                Field<ToolStripMenuItem>(general, "chinese").PerformClick();
+                Assert.Equal("zh-CN", Configured());
+                Assert.False(general.FrmSet.IsDisposed);
+                Assert.False(Program.ReloginAsked);
+
+                var ok = Press("确定");
+                Field<ToolStripMenuItem>(general, "English").PerformClick();
+                await ok;
+                Assert.Equal("en-US", Configured());
+                Assert.True(general.FrmSet.IsDisposed);
+                Assert.True(Program.ReloginAsked);
+            }
+            finally
+            {
+                UIUtils.ModifyAppConfigItem("language", "zh-CN");
+            }
+        });
+
+        [Fact]
+        public void TheScreenshotOptionIsStored() => UiThread.Run(async () =>
+        {
+            server.SignIn();
+            var set = new FrmSet();
+            set.Show();
+
+            UiThread.Raise(UiThread.Find<Label>(set, "lblCapture"), "OnClick", EventArgs.Empty);
+            var capture = Applicate.GetWindow<CaptureSet>();
+            UiThread.Find<CheckBoxEx>(capture, "checkBoxEx2").Checked = true;
+
+            Assert.True(capture.IsDisposed);
+            Assert.Equal(1, Applicate.MyAccount.CaptureHide);
+            Assert.Equal("1", LocalDataUtils.GetStringData("Capture_Hide_Current", "0"));
+            Assert.True(UiThread.Find<CheckBoxEx>(new CaptureSet(), "checkBoxEx2").Checked);
+            await Task.CompletedTask;
+        });
+    }
+}
