@@ -29,6 +29,9 @@ namespace WinFrmTalk.View
             var colleagues = new RecentMenuItem { LblName = "我的同事" };
             colleagues.MouseClick += (sender, e) => OpenColleagues();
             pnlEntries.Controls.Add(colleagues);
+            var settings = new RecentMenuItem { LblName = "设置" };
+            settings.MouseClick += (sender, e) => OpenSettings();
+            pnlEntries.Controls.Add(settings);
             Messenger.Default.Register<Friend>(this, "update_friend_remarks", ShowRemark);
         }
 
@@ -42,6 +45,21 @@ namespace WinFrmTalk.View
         private void OpenColleagues()
         {
             var frm = Applicate.GetWindow<FrmMycoolleageSearch>() ?? new FrmMycoolleageSearch();
+            frm.Show();
+            frm.Activate();
+        }
+
+        /// <summary>
+        /// Opens the settings window over the middle of this one, or brings the open one forward.
+        /// </summary>
+        private void OpenSettings()
+        {
+            var frm = Applicate.GetWindow<FrmSet>();
+            if (frm == null)
+            {
+                frm = new FrmSet();
+                frm.Location = new Point(Left + (Width - frm.Width) / 2, Top + (Height - frm.Height) / 2);
+            }
             frm.Show();
             frm.Activate();
         }
