@@ -1,5 +1,5 @@
 // Stand-in for the chat and customer-service server: the files that messages point to (the files
-// folder beside the data file) and the users' avatars (the avatars folder beside it).
+// folder beside the data file) and the users' avatars (the avatars folder beside it), which they upload.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,6 +26,17 @@ namespace ImServer
             // The small (t) and the original (o) avatar: this stand-in keeps one picture for both.
             api.Map("avatar/t/", Avatar);
             api.Map("avatar/o/", Avatar);
+            // POST upload/avatar?access_token=&userId= with the picture as the body: served from then on.
+            api.Map("upload/avatar", call =>
+            {
+                call.NeedUser();
+                var user = call.Store.UserById(call.Need("userId")) ?? throw new ApiException(0, "no such user");
+                if (call.Body == null || call.Body.Length == 0) throw new ApiException(0, "the picture is missing");
+                var file = AvatarFile(call.Store, user.UserId);
+                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                File.WriteAllBytes(file, call.Body);
+                return null;
+            });
         }
 
         /// <summary>

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -40,6 +41,10 @@ namespace ImServer
         /// </summary>
         public string Path;
         public NameValueCollection Query;
+        /// <summary>
+        /// The request's body (an upload), or null.
+        /// </summary>
+        public byte[] Body;
         public Store Store;
         public User User;
 
@@ -131,6 +136,14 @@ namespace ImServer
             listener.Close();
         }
 
+        private static byte[] ReadBody(HttpListenerRequest request)
+        {
+            if (!request.HasEntityBody) return null;
+            var body = new MemoryStream();
+            request.InputStream.CopyTo(body);
+            return body.ToArray();
+        }
+
         private void Answer(HttpListenerContext context)
         {
             var path = context.Request.Url.AbsolutePath.Trim('/');
@@ -144,7 +157,7 @@ namespace ImServer
                 {
                     throw new ApiException(404, "no such path: " + path);
                 }
-                var call = new Call { Path = path, Query = query, Store = store };
+                var call = new Call { Path = path, Query = query, Store = store, Body = ReadBody(context.Request) };
                 var token = query["access_token"];
                 if (token != null)
                 {

@@ -5,6 +5,13 @@ namespace ImServer
     {
         public void Register(HttpApi api)
         {
+            // The agent's service as the server keeps it, for the client's start.
+            api.Map("customerService/getService", call =>
+            {
+                var user = call.NeedUser();
+                if (string.IsNullOrEmpty(user.CompanyMpId)) throw new ApiException(0, "not an agent");
+                return new { companyMpId = user.CompanyMpId, serviceName = user.ServiceName, state = user.State };
+            });
             // The agent sets its state (0 offline, 1 busy, 2 online) and its service name.
             api.Map("customerService/updateService", call =>
             {

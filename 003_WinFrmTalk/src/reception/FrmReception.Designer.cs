@@ -18,6 +18,7 @@ namespace WinFrmTalk.reception
             this.pnlHead = new System.Windows.Forms.Panel();
             this.cvState = new WinFrmTalk.reception.views.CircleView();
             this.lblState = new System.Windows.Forms.Label();
+            this.lblSet = new System.Windows.Forms.Label();
             this.lblServiceName = new System.Windows.Forms.Label();
             this.picHead = new System.Windows.Forms.PictureBox();
             this.pnlVisitors = new System.Windows.Forms.FlowLayoutPanel();
@@ -30,6 +31,7 @@ namespace WinFrmTalk.reception
             this.pnlHead.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(58)))), ((int)(((byte)(75)))));
             this.pnlHead.Controls.Add(this.cvState);
             this.pnlHead.Controls.Add(this.lblState);
+            this.pnlHead.Controls.Add(this.lblSet);
             this.pnlHead.Controls.Add(this.lblServiceName);
             this.pnlHead.Controls.Add(this.picHead);
             this.pnlHead.Dock = System.Windows.Forms.DockStyle.Top;
@@ -60,6 +62,19 @@ namespace WinFrmTalk.reception
             this.lblState.TabIndex = 2;
             this.lblState.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblState.Click += new System.EventHandler(this.LblState_Click);
+            // 
+            // lblSet
+            // 
+            this.lblSet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblSet.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblSet.ForeColor = System.Drawing.Color.White;
+            this.lblSet.Location = new System.Drawing.Point(900, 20);
+            this.lblSet.Name = "lblSet";
+            this.lblSet.Size = new System.Drawing.Size(80, 24);
+            this.lblSet.TabIndex = 4;
+            this.lblSet.Text = "设置";
+            this.lblSet.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblSet.Click += new System.EventHandler(this.LblSet_Click);
             // 
             // lblServiceName
             // 
@@ -115,14 +130,15 @@ namespace WinFrmTalk.reception
 
         private System.Windows.Forms.Panel pnlHead;
         /// <summary>
-        /// The agent's avatar: a plain grey square until the avatar loader comes.
+        /// The agent's avatar, kept current by "update_head".
         /// </summary>
         private System.Windows.Forms.PictureBox picHead;
         private System.Windows.Forms.Label lblServiceName;
         /// <summary>
-        /// The state button: the state's dot (cvState) and name; the settings button goes right of it.
+        /// The state button: the state's dot (cvState) and name; the settings button (FrmServerSet) right of it.
         /// </summary>
         private System.Windows.Forms.Label lblState;
+        private System.Windows.Forms.Label lblSet;
         private WinFrmTalk.reception.views.CircleView cvState;
         /// <summary>
         /// The visitor list (RecentMenuItem rows, Visitors in Tag). The rest of the window, right of it,

@@ -27,6 +27,8 @@ namespace WinFrmTalk.reception
             lblServiceName.Text = Applicate.MyService.serviceName;
             ShowState();
             Messenger.Default.Register<string>(this, "update_service_nickname", name => lblServiceName.Text = name);
+            ImageLoader.Instance.DisplayAvatar(Applicate.MyAccount.userId, picHead);
+            Messenger.Default.Register<string>(this, "update_head", userId => ImageLoader.Instance.DisplayAvatar(userId, picHead));
             Messenger.Default.Register<Visitors>(this, "update_service_remarkname", ShowRemark);
             LoadVisitors();
         }
@@ -93,6 +95,17 @@ namespace WinFrmTalk.reception
             frm.Location = lblState.PointToScreen(new Point(0, lblState.Height));
             frm.Owner = this;
             frm.Show();
+        }
+
+        /// <summary>
+        /// Opens the service settings below the settings button.
+        /// </summary>
+        private void LblSet_Click(object sender, System.EventArgs e)
+        {
+            var frm = Applicate.GetWindow<FrmServerSet>() ?? new FrmServerSet { Owner = this };
+            frm.Location = lblSet.PointToScreen(new Point(lblSet.Width - frm.Width, lblSet.Height));
+            frm.Show();
+            frm.Activate();
         }
 
         /// <summary>
