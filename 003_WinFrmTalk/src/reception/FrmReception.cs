@@ -9,9 +9,9 @@ using WinFrmTalk.View;
 namespace WinFrmTalk.reception
 {
     /// <summary>
-    /// The customer-service window: the agent's avatar, service name and state in the header, and the
-    /// visitors of the service's company; a clicked visitor's details float at the window's right edge
-    /// (FrmCustomerSet).
+    /// The customer-service window: the agent's avatar, service name, unread leave words and state in the
+    /// header, and the visitors of the service's company; a clicked visitor's details float at the
+    /// window's right edge (FrmCustomerSet). Right of the visitors, the leave-word board with the opened word.
     /// </summary>
     public partial class FrmReception : FrmBase
     {
@@ -30,6 +30,8 @@ namespace WinFrmTalk.reception
             ImageLoader.Instance.DisplayAvatar(Applicate.MyAccount.userId, picHead);
             Messenger.Default.Register<string>(this, "update_head", userId => ImageLoader.Instance.DisplayAvatar(userId, picHead));
             Messenger.Default.Register<Visitors>(this, "update_service_remarkname", ShowRemark);
+            Messenger.Default.Register<int>(this, "notify_leave_count", ShowLeaveCount);
+            kefuLeaveWord.LeaveWordDetail = leaveWordDetail;
             LoadVisitors();
         }
 
@@ -77,6 +79,20 @@ namespace WinFrmTalk.reception
             // Placed once loaded, when its width is scaled to the screen's font.
             frm.Load += (sender, e) => frm.Bounds = RectangleToScreen(new Rectangle(ClientSize.Width - frm.Width - 1, pnlHead.Bottom, frm.Width, ClientSize.Height - pnlHead.Bottom - 1));
             frm.Show(this);
+        }
+
+        /// <summary>
+        /// The badge shows the unread leave words; none hides it.
+        /// </summary>
+        private void ShowLeaveCount(int count)
+        {
+            lblLeaveCount.Text = count.ToString();
+            lblLeaveCount.Visible = count > 0;
+        }
+
+        private void LeaveWords_Click(object sender, System.EventArgs e)
+        {
+            pnlLeaveWords.BringToFront();
         }
 
         private void ShowState()
