@@ -46,8 +46,30 @@ namespace WinFrmTalk
             DBContextTransaction.Start();
             // The chat socket connects here; it joins the account's groups once they are stored.
             ChatClient.Connect();
+            DownService();
             DownFriends(success => { ChatClient.JoinGroups(); new SyncVisitorsData().StartDown(done); });
             IsRunning = true;
+        }
+
+        /// <summary>
+        /// Takes the service name the server keeps (the agent may have changed it in FrmServiceInfo) in
+        /// place of the configured one, and shows it.
+        /// </summary>
+        private static void DownService()
+        {
+            HttpUtils.Instance.Get()
+                .Url(Applicate.URLDATA.data.apiUrl + "customerService/getService")
+                .AddParams("access_token", Applicate.Access_Token)
+                .NoErrorTip()
+                .Build()
+                .Execute((success, data) =>
+                {
+                    if (success)
+                    {
+                        Applicate.MyService.serviceName = UIUtils.DecodeString(data, "serviceName");
+                        Messenger.Default.Send(Applicate.MyService.serviceName, "update_service_nickname");
+                    }
+                });
         }
 
         /// <summary>

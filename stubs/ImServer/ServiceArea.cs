@@ -10,7 +10,7 @@ namespace ImServer
             {
                 var user = call.NeedUser();
                 if (string.IsNullOrEmpty(user.CompanyMpId)) throw new ApiException(0, "not an agent");
-                return new { companyMpId = user.CompanyMpId, serviceName = user.ServiceName, state = user.State };
+                return new { serviceName = user.ServiceName, state = user.State };
             });
             // The agent sets its state (0 offline, 1 busy, 2 online) and its service name.
             api.Map("customerService/updateService", call =>

@@ -30,6 +30,7 @@ namespace WinFrmTalk.Tests
                 root = root.Parent;
             }
             var dll = Path.Combine(root.FullName, "stubs", "ImServer", "bin", bin.Parent.Name, "net10.0", "ImServer.dll");
+            DataFolder = Path.GetDirectoryName(dll);
             var listener = new TcpListener(IPAddress.Loopback, 0);
             var tcp = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -64,6 +65,10 @@ namespace WinFrmTalk.Tests
         /// </summary>
         public string DataFile { get; }
         public int TcpPort { get; }
+        /// <summary>
+        /// The folder of ImServer's data.json, with the avatars and files it keeps beside it.
+        /// </summary>
+        public string DataFolder { get; }
 
         private static string Home => Path.Combine(Path.GetTempPath(), "WinFrmTalk.Tests");
 

@@ -27,6 +27,7 @@ namespace WinFrmTalk.View
             reception.MouseClick += (sender, e) => OpenReception();
             pnlEntries.Controls.Add(reception);
             Messenger.Default.Register<Friend>(this, "update_friend_remarks", ShowRemark);
+            Messenger.Default.Register<string>(this, "update_service_nickname", name => lblServiceName.Text = name);
         }
 
         private void OpenReception()
