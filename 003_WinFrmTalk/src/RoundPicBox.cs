@@ -14,7 +14,25 @@ namespace WinFrmTalk
         public bool isDrawRound
         {
             get { return drawRound; }
-            set { drawRound = value; Invalidate(); }
+            set { drawRound = value; UpdateRegion(); Invalidate(); }
+        }
+
+        protected override void OnSizeChanged(System.EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            UpdateRegion();
+        }
+
+        /// <summary>
+        /// The box is shaped as the circle, so its background picture is round too.
+        /// </summary>
+        private void UpdateRegion()
+        {
+            using (var path = new GraphicsPath())
+            {
+                path.AddEllipse(0, 0, Width, Height);
+                Region = drawRound ? new Region(path) : null;
+            }
         }
 
         protected override void OnPaint(PaintEventArgs pe)
