@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using TestListView;
+using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.reception;
 using WinFrmTalk.View;
 using WinFrmTalk.View.list;
@@ -112,11 +113,12 @@ namespace WinFrmTalk.Tests
         });
 
         [Fact]
-        public void TheEditPageListsTheOwnRepliesAndAddsAndDeletesThroughImServer() => Run(async () =>
+        public void TheServiceSettingsEditPageListsTheOwnRepliesAndAddsAndDeletesThroughImServer() => Run(async () =>
         {
             server.SignIn();
-            var edit = new FrmShortcutEdit();
-            edit.Show();
+            new FrmServerSet().Show();
+            Raise(Find<FlowLayoutPanel>(Applicate.GetWindow<FrmServerSet>(), "pnlEntries").Controls.Cast<RecentMenuItem>().Single(row => row.LblName == "快捷回复"), "OnMouseClick", LeftClick);
+            var edit = Applicate.GetWindow<FrmShortcutEdit>();
             await Until(() => Rows(edit).Length > 0);
             Assert.Equal(OwnOnServer(), Texts(edit));
 

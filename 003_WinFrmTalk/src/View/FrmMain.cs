@@ -33,6 +33,7 @@ namespace WinFrmTalk.View
             settings.MouseClick += (sender, e) => OpenSettings();
             pnlEntries.Controls.Add(settings);
             Messenger.Default.Register<Friend>(this, "update_friend_remarks", ShowRemark);
+            Messenger.Default.Register<string>(this, "update_service_nickname", name => lblServiceName.Text = name);
         }
 
         private void OpenReception()
