@@ -30,6 +30,16 @@ namespace WinFrmTalk
         public static bool ENABLE_MULTI_LANGUAGE { get; set; } = true;
 
         /// <summary>
+        /// False while a meeting or a group's talk is open (MeetFormManager): another is refused.
+        /// </summary>
+        public static bool IsOpenFrom { get; set; } = true;
+
+        /// <summary>
+        /// Set by FrmSpeanking when its window closes.
+        /// </summary>
+        public static bool isaccept;
+
+        /// <summary>
         /// The user's home folder, ending in a separator; the account folders are made under it.
         /// </summary>
         public static string AppCurrentPerson = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + Path.DirectorySeparatorChar;
@@ -65,6 +75,19 @@ namespace WinFrmTalk
         public static T GetWindow<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// True, with a tip, while a voice message plays (FrmvoiceTest): a meeting waits until it is closed.
+        /// </summary>
+        public static bool IsOpenRecordView()
+        {
+            if (GetWindow<FrmvoiceTest>() == null)
+            {
+                return false;
+            }
+            HttpUtils.Instance.ShowTip("请先关闭语音播放", true);
+            return true;
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 // Stand-in for CefSharp's Chromium browser control (a renderer, not rebuilt): a plain control that keeps
-// the address it is given, raises FrameLoadEnd once its handle exists (and after each Load), and records
-// the scripts it is asked to run; it shows its address as text.
+// the address it is given, raises FrameLoadEnd once its handle exists (and after each Load) from its message
+// loop, as Chromium's page ends loading after the call, and records the scripts it is asked to run; it shows
+// its address as text.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -46,7 +47,7 @@ namespace CefSharp.WinForms
             Invalidate();
             if (IsHandleCreated)
             {
-                FrameLoadEnd?.Invoke(this, new FrameLoadEndEventArgs(Address));
+                Loaded();
             }
         }
 
@@ -58,7 +59,12 @@ namespace CefSharp.WinForms
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            FrameLoadEnd?.Invoke(this, new FrameLoadEndEventArgs(Address));
+            Loaded();
+        }
+
+        private void Loaded()
+        {
+            BeginInvoke(new Action(() => FrameLoadEnd?.Invoke(this, new FrameLoadEndEventArgs(Address))));
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -17,6 +17,7 @@ namespace WinFrmTalk.View
         {
             this.pnlMessages = new System.Windows.Forms.FlowLayoutPanel();
             this.pnlMembers = new System.Windows.Forms.FlowLayoutPanel();
+            this.btnTalk = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // pnlMessages
@@ -47,9 +48,21 @@ namespace WinFrmTalk.View
             this.pnlMembers.Visible = false;
             this.pnlMembers.WrapContents = false;
             // 
+            // btnTalk
+            // 
+            this.btnTalk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnTalk.Location = new System.Drawing.Point(510, 4);
+            this.btnTalk.Name = "btnTalk";
+            this.btnTalk.Size = new System.Drawing.Size(56, 24);
+            this.btnTalk.TabIndex = 3;
+            this.btnTalk.Text = "对讲";
+            this.btnTalk.Visible = false;
+            this.btnTalk.Click += new System.EventHandler(this.BtnTalk_Click);
+            // 
             // FrmHistoryChat
             // 
             this.ClientSize = new System.Drawing.Size(600, 640);
+            this.Controls.Add(this.btnTalk);
             this.Controls.Add(this.pnlMembers);
             this.Controls.Add(this.pnlMessages);
             this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
@@ -65,5 +78,9 @@ namespace WinFrmTalk.View
         /// A group's members (UserMembersinfo rows), shown for a group only.
         /// </summary>
         private System.Windows.Forms.FlowLayoutPanel pnlMembers;
+        /// <summary>
+        /// Opens the group's push-to-talk, shown for a group only.
+        /// </summary>
+        private System.Windows.Forms.Button btnTalk;
     }
 }

@@ -67,8 +67,14 @@ namespace WinFrmTalk.View
                 pnlMessages.Anchor |= AnchorStyles.Right;
                 pnlMembers.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Right;
                 pnlMembers.Visible = true;
+                btnTalk.Visible = true;
                 LoadMembers();
             }
+        }
+
+        private void BtnTalk_Click(object sender, EventArgs e)
+        {
+            MeetFormManager.Instance.OpenTalk(Friend, new Friend { UserId = Applicate.MyAccount.userId, NickName = Applicate.MyAccount.nickname }, false);
         }
 
         /// <summary>

@@ -15,6 +15,7 @@ namespace WinFrmTalk.View
     public partial class FrmMain : FrmBase
     {
         private readonly LodingUtils loding;
+        private LeftLayout_List moreMenu;
 
         public FrmMain()
         {
@@ -29,10 +30,12 @@ namespace WinFrmTalk.View
             var colleagues = new RecentMenuItem { LblName = "我的同事" };
             colleagues.MouseClick += (sender, e) => OpenColleagues();
             pnlEntries.Controls.Add(colleagues);
-            var settings = new RecentMenuItem { LblName = "设置" };
-            settings.MouseClick += (sender, e) => OpenSettings();
-            pnlEntries.Controls.Add(settings);
+            var more = new RecentMenuItem { LblName = "更多" };
+            more.MouseClick += (sender, e) => ShowMore(more);
+            pnlEntries.Controls.Add(more);
             Messenger.Default.Register<Friend>(this, "update_friend_remarks", ShowRemark);
+            // Another member's join opens the group's talk.
+            Messenger.Default.Register<MessageObject>(this, "update_meeting_message", MeetFormManager.Instance.TalkJoined);
         }
 
         private void OpenReception()
@@ -50,18 +53,19 @@ namespace WinFrmTalk.View
         }
 
         /// <summary>
-        /// Opens the settings window over the middle of this one, or brings the open one forward.
+        /// Shows the more menu (meetings, settings) above its entry; it hides itself once it loses focus.
         /// </summary>
-        private void OpenSettings()
+        private void ShowMore(Control entry)
         {
-            var frm = Applicate.GetWindow<FrmSet>();
-            if (frm == null)
+            if (moreMenu == null)
             {
-                frm = new FrmSet();
-                frm.Location = new Point(Left + (Width - frm.Width) / 2, Top + (Height - frm.Height) / 2);
+                moreMenu = new LeftLayout_List();
+                Controls.Add(moreMenu);
             }
-            frm.Show();
-            frm.Activate();
+            moreMenu.Location = new Point(pnlEntries.Left + entry.Left + 8, pnlEntries.Top + entry.Top - moreMenu.Height);
+            moreMenu.Visible = true;
+            moreMenu.BringToFront();
+            moreMenu.Focus();
         }
 
         /// <summary>

@@ -403,6 +403,7 @@ namespace WinFrmTalk.View
 
         private void FrmTalkingState_FormClosed(object sender, FormClosedEventArgs e)
         {
+            timer.Stop();
             MeetFormManager.Instance.InitFrom();
             WelleTecManager.SendExiteTalkMsg(Friend);
             ExitMeet();
