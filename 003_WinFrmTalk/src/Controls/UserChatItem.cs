@@ -8,6 +8,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using WinFrmTalk.Controls.CustomControls;
+using WinFrmTalk.Helper;
 using WinFrmTalk.Model;
 using WinFrmTalk.reception;
 using WinFrmTalk.View;

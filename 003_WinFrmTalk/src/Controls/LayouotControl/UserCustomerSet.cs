@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using WinFrmTalk.Model;
+using WinFrmTalk.Properties;
 using Newtonsoft.Json;
 using System.Text.RegularExpressions;
 using WinFrmTalk.Model.dao;
