@@ -51,7 +51,7 @@ namespace WinFrmTalk.Controls
             this.lblLsttalktime.Text = TimeUtils.FromatTime(Convert.ToInt64(this.RoomMember.createTime), "yyyy/MM/dd");
 
             string role = string.Empty;
-            // Only roles 1, 2 and 4 get a tooltip, shown when the pointer rests on picRole; any other role gets none.
+            // Only roles 1, 2 and 4 get tooltip text; any other role leaves it empty.
             switch (member.role)
             {
                 case 1:

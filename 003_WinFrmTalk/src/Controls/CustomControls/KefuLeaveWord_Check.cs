@@ -57,8 +57,8 @@ namespace WinFrmTalk.Controls.CustomControls
             }, false);
             Messenger.Default.Register<string>(this, "visitors_leave_add", delegate (string msg)
             {
-                // This reloads the first page for the current tab, so paging starts over from it. A
-                // TilteIndex other than -1, 0 or 2 reloads nothing.
+                // This reloads the first page for the current tab. A TilteIndex other than -1, 0
+                // or 2 reloads nothing.
                 page = 0;
                 GetAllDatas = false;
                 if (TilteIndex == -1)
