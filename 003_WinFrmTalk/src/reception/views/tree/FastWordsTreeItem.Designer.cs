@@ -73,6 +73,8 @@ namespace WinFrmTalk.reception.views.tree
             this.Controls.Add(this.lbltext);
             this.Name = "FastWordsTreeItem";
             this.Size = new System.Drawing.Size(244, 40);
+            this.MouseEnter += new System.EventHandler(this.FriendItem_MouseEnter);
+            this.MouseLeave += new System.EventHandler(this.FriendItem_MouseLeave);
             ((System.ComponentModel.ISupportInitialize)(this.PicDirection)).EndInit();
             this.ResumeLayout(false);
 
