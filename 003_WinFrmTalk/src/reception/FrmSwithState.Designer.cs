@@ -117,6 +117,7 @@ namespace WinFrmTalk.reception
             this.Name = "FrmSwithState";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Load += new System.EventHandler(this.FrmSwithState_Load);
             this.ResumeLayout(false);
         }
 
