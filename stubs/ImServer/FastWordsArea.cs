@@ -104,9 +104,7 @@ namespace ImServer
 
         private static int Company(Call call)
         {
-            var company = call.NeedUser().CompanyMpId;
-            if (string.IsNullOrEmpty(company)) throw new ApiException(0, "not an agent");
-            return int.Parse(company);
+            return int.Parse(call.NeedAgent().CompanyMpId);
         }
 
         /// <summary>

@@ -67,6 +67,26 @@ namespace ImServer
         {
             return User ?? throw new ApiException(1030101, "access_token is missing");
         }
+
+        /// <summary>
+        /// The signed-in agent (a user of a company); a plain user is refused.
+        /// </summary>
+        public User NeedAgent()
+        {
+            var user = NeedUser();
+            if (string.IsNullOrEmpty(user.CompanyMpId)) throw new ApiException(0, "not an agent");
+            return user;
+        }
+
+        /// <summary>
+        /// The call's companyMpId, which must be the signed-in agent's company.
+        /// </summary>
+        public string NeedOwnCompany()
+        {
+            var company = NeedUser().CompanyMpId;
+            if (company != Need("companyMpId")) throw new ApiException(0, "not an agent of this company");
+            return company;
+        }
     }
 
     /// <summary>

@@ -12,8 +12,7 @@ namespace ImServer
             // createTime (ms) from startTime to endTime; count is how many match in all.
             api.Map("customerService/leaveWordList", call =>
             {
-                if (call.NeedUser().CompanyMpId != call.Need("companyMpId")) throw new ApiException(0, "not an agent of this company");
-                var company = int.Parse(call.Need("companyMpId"));
+                var company = int.Parse(call.NeedOwnCompany());
                 var state = call.NeedLong("state");
                 var start = call.NeedLong("startTime");
                 var end = call.NeedLong("endTime");
@@ -35,8 +34,7 @@ namespace ImServer
             // agents are told, with the state as it was sent.
             api.Map("customerService/updateLeaveWord", call =>
             {
-                if (call.NeedUser().CompanyMpId != call.Need("companyMpId")) throw new ApiException(0, "not an agent of this company");
-                var word = Find(call, call.Need("companyMpId"));
+                var word = Find(call, call.NeedOwnCompany());
                 var state = call.Need("state");
                 if (state != "-1" && state != "0" && state != "2") throw new ApiException(0, "no such state: " + state);
                 word.State = state == "2" ? 2 : 0;

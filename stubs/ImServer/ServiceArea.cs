@@ -8,15 +8,13 @@ namespace ImServer
             // The agent's service as the server keeps it, for the client's start.
             api.Map("customerService/getService", call =>
             {
-                var user = call.NeedUser();
-                if (string.IsNullOrEmpty(user.CompanyMpId)) throw new ApiException(0, "not an agent");
+                var user = call.NeedAgent();
                 return new { serviceName = user.ServiceName, state = user.State };
             });
             // The agent sets its state (0 offline, 1 busy, 2 online) and its service name.
             api.Map("customerService/updateService", call =>
             {
-                var user = call.NeedUser();
-                if (string.IsNullOrEmpty(user.CompanyMpId)) throw new ApiException(0, "not an agent");
+                var user = call.NeedAgent();
                 var state = (int)call.NeedLong("state");
                 if (state < 0 || state > 2) throw new ApiException(0, "no such state: " + state);
                 user.ServiceName = call.Need("serviceName");

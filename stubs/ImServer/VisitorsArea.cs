@@ -82,7 +82,7 @@ namespace ImServer
             // The agent edits the given fields of a visitor of its company; an empty value clears one.
             api.Map("customerService/updateVisitor", call =>
             {
-                if (call.NeedUser().CompanyMpId != call.Need("companyMpId")) throw new ApiException(0, "not an agent of this company");
+                call.NeedOwnCompany();
                 var visitor = Find(call, "visitor_userId");
                 visitor.Note = call.Query["note"] ?? visitor.Note;
                 visitor.CompanyName = call.Query["companyName"] ?? visitor.CompanyName;
