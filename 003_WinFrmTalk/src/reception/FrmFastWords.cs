@@ -37,7 +37,10 @@ namespace WinFrmTalk.reception
             LoadChildren(root);
         }
 
-        private static RequestBuilder Api(string path)
+        /// <summary>
+        /// A request to ImServer's quick replies (customerService/fastWords/path) as the signed-in agent.
+        /// </summary>
+        internal static RequestBuilder Api(string path)
         {
             return HttpUtils.Instance.Get().Url(Applicate.URLDATA.data.apiUrl + "customerService/fastWords/" + path)
                 .AddParams("access_token", Applicate.Access_Token);

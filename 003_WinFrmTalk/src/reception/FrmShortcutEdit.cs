@@ -25,7 +25,7 @@ namespace WinFrmTalk.reception
                     Close();
                 }
             });
-            Api("search").AddParams("own", "1").Build().ExecuteJson<List<FastWords>>((success, list) =>
+            FrmFastWords.Api("search").AddParams("own", "1").Build().ExecuteJson<List<FastWords>>((success, list) =>
             {
                 if (success && !IsDisposed)
                 {
@@ -35,12 +35,6 @@ namespace WinFrmTalk.reception
             });
         }
 
-        private static RequestBuilder Api(string path)
-        {
-            return HttpUtils.Instance.Get().Url(Applicate.URLDATA.data.apiUrl + "customerService/fastWords/" + path)
-                .AddParams("access_token", Applicate.Access_Token);
-        }
-
         private void BtnAdd_Click(object sender, EventArgs e)
         {
             string content = txtContent.Text.Trim();
@@ -48,7 +42,7 @@ namespace WinFrmTalk.reception
             {
                 return;
             }
-            Api("add").AddParams("content", content).Build().ExecuteJson<FastWords>((success, word) =>
+            FrmFastWords.Api("add").AddParams("content", content).Build().ExecuteJson<FastWords>((success, word) =>
             {
                 if (success && !IsDisposed)
                 {
@@ -64,7 +58,7 @@ namespace WinFrmTalk.reception
         /// </summary>
         public void Picdeleate_Click(FastWords word)
         {
-            Api("delete").AddParams("id", word.id).Build().Execute((success, data) =>
+            FrmFastWords.Api("delete").AddParams("id", word.id).Build().Execute((success, data) =>
             {
                 int index = adapter.GetIndexByid(word.id);
                 if (success && !IsDisposed && index >= 0)

@@ -140,9 +140,7 @@ namespace WinFrmTalk.View.list
                 inputPrompt.Visible = false;
                 return;
             }
-            HttpUtils.Instance.Get().Url(Applicate.URLDATA.data.apiUrl + "customerService/fastWords/search")
-                .AddParams("access_token", Applicate.Access_Token)
-                .AddParams("keyword", text)
+            FrmFastWords.Api("search").AddParams("keyword", text)
                 .Build()
                 .ExecuteJson<List<FastWords>>((success, list) =>
                 {
