@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using WinFrmTalk.Model;
 
 namespace WinFrmTalk.View
@@ -38,14 +39,23 @@ namespace WinFrmTalk.View
         /// </summary>
         public void LoadServerListData()
         {
+            LoadServerList(this, list => ShowContacts(list ?? new List<Friend>()));
+        }
+
+        /// <summary>
+        /// Hands show the other agents of the account's company as the server has them (null when it
+        /// sends none), unless form is closed by then.
+        /// </summary>
+        internal static void LoadServerList(Form form, Action<List<Friend>> show)
+        {
             HttpUtils.Instance.Get().Url(Applicate.URLDATA.data.apiUrl + "customerService/serviceList")
                 .AddParams("access_token", Applicate.Access_Token)
                 .Build()
                 .ExecuteJson<List<Friend>>((success, list) =>
                 {
-                    if (success && !IsDisposed)
+                    if (success && !form.IsDisposed)
                     {
-                        ShowContacts(list ?? new List<Friend>());
+                        show(list);
                     }
                 });
         }

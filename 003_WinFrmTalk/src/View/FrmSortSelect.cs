@@ -49,16 +49,13 @@ namespace WinFrmTalk.View
             }
             if (colleagues)
             {
-                HttpUtils.Instance.Get().Url(Applicate.URLDATA.data.apiUrl + "customerService/serviceList")
-                    .AddParams("access_token", Applicate.Access_Token)
-                    .Build()
-                    .ExecuteJson<List<Friend>>((success, list) =>
+                FrmFriendSelect.LoadServerList(this, list =>
+                {
+                    if (list != null)
                     {
-                        if (success && list != null && !IsDisposed)
-                        {
-                            AddSort("同事", list);
-                        }
-                    });
+                        AddSort("同事", list);
+                    }
+                });
             }
         }
 
