@@ -78,6 +78,17 @@ namespace WinFrmTalk
         }
 
         /// <summary>
+        /// Shows the open window of type T, or a new one, in front.
+        /// </summary>
+        public static T ShowWindow<T>() where T : Form, new()
+        {
+            var frm = GetWindow<T>() ?? new T();
+            frm.Show();
+            frm.Activate();
+            return frm;
+        }
+
+        /// <summary>
         /// True, with a tip, while a voice message plays (FrmvoiceTest): a meeting waits until it is closed.
         /// </summary>
         public static bool IsOpenRecordView()

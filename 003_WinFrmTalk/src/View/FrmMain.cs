@@ -25,10 +25,10 @@ namespace WinFrmTalk.View
             loding = new LodingUtils { parent = pnlContacts, Title = "加载中" };
             loding.start();
             var reception = new RecentMenuItem { LblName = "客服接待" };
-            reception.MouseClick += (sender, e) => OpenReception();
+            reception.MouseClick += (sender, e) => Applicate.ShowWindow<FrmReception>();
             pnlEntries.Controls.Add(reception);
             var colleagues = new RecentMenuItem { LblName = "我的同事" };
-            colleagues.MouseClick += (sender, e) => OpenColleagues();
+            colleagues.MouseClick += (sender, e) => Applicate.ShowWindow<FrmMycoolleageSearch>();
             pnlEntries.Controls.Add(colleagues);
             var more = new RecentMenuItem { LblName = "更多" };
             more.MouseClick += (sender, e) => ShowMore(more);
@@ -37,20 +37,6 @@ namespace WinFrmTalk.View
             Messenger.Default.Register<string>(this, "update_service_nickname", name => lblServiceName.Text = name);
             // Another member's join opens the group's talk.
             Messenger.Default.Register<MessageObject>(this, "update_meeting_message", MeetFormManager.Instance.TalkJoined);
-        }
-
-        private void OpenReception()
-        {
-            var frm = Applicate.GetWindow<FrmReception>() ?? new FrmReception();
-            frm.Show();
-            frm.Activate();
-        }
-
-        private void OpenColleagues()
-        {
-            var frm = Applicate.GetWindow<FrmMycoolleageSearch>() ?? new FrmMycoolleageSearch();
-            frm.Show();
-            frm.Activate();
         }
 
         /// <summary>

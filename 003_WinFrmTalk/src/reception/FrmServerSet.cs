@@ -14,20 +14,10 @@ namespace WinFrmTalk.reception
         public FrmServerSet()
         {
             InitializeComponent();
-            AddEntry("个人信息", () =>
-            {
-                var frm = Applicate.GetWindow<FrmServiceInfo>() ?? new FrmServiceInfo();
-                frm.Show();
-                frm.Activate();
-            });
+            AddEntry("个人信息", () => Applicate.ShowWindow<FrmServiceInfo>());
             AddEntry("迎宾语", () => OpenWelcomeText(true));
             AddEntry("迎宾菜单语", () => OpenWelcomeText(false));
-            AddEntry("快捷回复", () =>
-            {
-                var frm = Applicate.GetWindow<FrmShortcutEdit>() ?? new FrmShortcutEdit();
-                frm.Show();
-                frm.Activate();
-            });
+            AddEntry("快捷回复", () => Applicate.ShowWindow<FrmShortcutEdit>());
         }
 
         /// <summary>
