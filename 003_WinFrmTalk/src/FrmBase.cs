@@ -1,6 +1,6 @@
+using BaseControls;
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace WinFrmTalk
@@ -152,14 +152,10 @@ namespace WinFrmTalk
                 form.Region = null;
                 return;
             }
-            int d = radius * 2;
-            var path = new GraphicsPath();
-            path.AddArc(0, 0, d, d, 180, 90);
-            path.AddArc(form.Width - d, 0, d, d, 270, 90);
-            path.AddArc(form.Width - d, form.Height - d, d, d, 0, 90);
-            path.AddArc(0, form.Height - d, d, d, 90, 90);
-            path.CloseFigure();
-            form.Region = new Region(path);
+            using (var path = ButtonEx.RoundRect(new Rectangle(0, 0, form.Width, form.Height), radius))
+            {
+                form.Region = new Region(path);
+            }
         }
     }
 }
