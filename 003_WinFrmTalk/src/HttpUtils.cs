@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace WinFrmTalk
 {
     /// <summary>
-    /// GET requests to the API: HttpUtils.Instance.Get().Url(..).AddParams(..).Build().Execute(..).
+    /// Requests to the API (a GET, or a POST of a body): HttpUtils.Instance.Get().Url(..).AddParams(..).Build().Execute(..).
     /// The server answers {"resultCode":1,"resultMsg":"..","data":..}; resultCode 1 is success.
     /// Callbacks run on the UI thread once InitHttp has been called there, else on a worker thread.
     /// </summary>
@@ -114,6 +114,10 @@ namespace WinFrmTalk
         internal readonly Dictionary<string, string> parameters = new Dictionary<string, string>();
         internal bool errorTip = true;
         internal Action<int, string> errorListener;
+        /// <summary>
+        /// Sent as the body of a POST in place of a GET (an upload); null for a GET.
+        /// </summary>
+        internal byte[] body;
 
         public RequestBuilder Url(string url)
         {
@@ -195,10 +199,14 @@ namespace WinFrmTalk
         {
             Task.Run(() =>
             {
-                var request = new RestRequest(Method.GET);
+                var request = new RestRequest(builder.body == null ? Method.GET : Method.POST);
                 foreach (var param in builder.parameters)
                 {
                     request.AddQueryParameter(param.Key, param.Value);
+                }
+                if (builder.body != null)
+                {
+                    request.AddParameter("application/octet-stream", builder.body, ParameterType.RequestBody);
                 }
                 var response = new RestClient(builder.url).Execute(request);
                 JObject envelope = null;

@@ -1,9 +1,5 @@
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
-using RestSharp;
 using System;
 using System.IO;
-using System.Threading.Tasks;
 
 namespace WinFrmTalk
 {
@@ -40,34 +36,20 @@ namespace WinFrmTalk
         /// </summary>
         public void UploadAvatar(string userId, Action<bool> done)
         {
-            Task.Run(() =>
+            var request = HttpUtils.Instance.Get().Url(Applicate.URLDATA.data.apiUrl + "upload/avatar")
+                .AddParams("access_token", Applicate.Access_Token)
+                .AddParams("userId", userId);
+            try
             {
-                string msg = null;
-                bool success = false;
-                try
-                {
-                    var request = new RestRequest(Method.POST);
-                    request.AddQueryParameter("access_token", Applicate.Access_Token);
-                    request.AddQueryParameter("userId", userId);
-                    request.AddParameter("application/octet-stream", File.ReadAllBytes(path), ParameterType.RequestBody);
-                    var response = new RestClient(Applicate.URLDATA.data.apiUrl + "upload/avatar").Execute(request);
-                    msg = response.ErrorMessage ?? response.StatusDescription;
-                    var envelope = JObject.Parse(response.Content ?? "");
-                    success = envelope.Value<int>("resultCode") == 1;
-                    msg = envelope.Value<string>("resultMsg");
-                }
-                catch (Exception ex) when (ex is IOException || ex is JsonException)
-                {
-                    // Unreadable file, or no envelope: the transport's message comes first.
-                    msg = msg ?? ex.Message;
-                }
-                LogUtils.Save("upload avatar " + path + " " + success + " " + msg);
-                if (!success)
-                {
-                    HttpUtils.Instance.ShowTip(msg);
-                }
-                HttpUtils.Instance.Invoke(done, success);
-            });
+                request.body = File.ReadAllBytes(path);
+            }
+            catch (IOException ex)
+            {
+                HttpUtils.Instance.ShowTip(ex.Message);
+                HttpUtils.Instance.Invoke(done, false);
+                return;
+            }
+            request.Build().Execute((success, data) => done(success));
         }
     }
 }
