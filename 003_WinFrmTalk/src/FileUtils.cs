@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Net;
 
 namespace WinFrmTalk
 {
@@ -31,6 +32,26 @@ namespace WinFrmTalk
         public static bool IsGif(string pathOrUrl)
         {
             return GetFileExtension(pathOrUrl).ToLowerInvariant() == ".gif";
+        }
+
+        /// <summary>
+        /// Downloads url to path through path + ".part", so path never holds half a file.
+        /// </summary>
+        public static void DownloadFile(string url, string path)
+        {
+            string part = path + ".part";
+            try
+            {
+                using (var web = new WebClient())
+                {
+                    web.DownloadFile(url, part);
+                }
+                File.Copy(part, path, true);
+            }
+            finally
+            {
+                File.Delete(part);
+            }
         }
 
         /// <summary>

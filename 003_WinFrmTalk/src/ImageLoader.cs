@@ -146,14 +146,9 @@ namespace WinFrmTalk
                 {
                     task = Task.Run(() =>
                     {
-                        string part = path + ".part";
                         try
                         {
-                            using (var web = new WebClient())
-                            {
-                                web.DownloadFile(urlOrPath, part);
-                            }
-                            File.Copy(part, path, true);
+                            FileUtils.DownloadFile(urlOrPath, path);
                             return true;
                         }
                         catch (Exception ex) when (ex is WebException || ex is IOException)
@@ -163,7 +158,6 @@ namespace WinFrmTalk
                         }
                         finally
                         {
-                            File.Delete(part);
                             lock (downloads)
                             {
                                 downloads.Remove(path);

@@ -38,10 +38,7 @@ namespace WinFrmTalk.Controls
                 {
                     if (!File.Exists(voicePath))
                     {
-                        using (var web = new WebClient())
-                        {
-                            web.DownloadFile(url, voicePath);
-                        }
+                        FileUtils.DownloadFile(url, voicePath);
                     }
                     HttpUtils.Instance.Post(Play);
                 }

@@ -227,14 +227,9 @@ namespace WinFrmTalk.View
             HttpUtils.Instance.ShowTip("正在下载 " + FileUtils.GetFileName(savePath));
             Task.Run(() =>
             {
-                string part = savePath + ".part";
                 try
                 {
-                    using (var web = new WebClient())
-                    {
-                        web.DownloadFile(url, part);
-                    }
-                    File.Move(part, savePath);
+                    FileUtils.DownloadFile(url, savePath);
                     HttpUtils.Instance.Post(() =>
                     {
                         if (open)
@@ -249,7 +244,6 @@ namespace WinFrmTalk.View
                 }
                 catch (Exception ex) when (ex is WebException || ex is IOException)
                 {
-                    File.Delete(part);
                     LogUtils.Error("download " + url + ": " + ex.Message);
                     HttpUtils.Instance.ShowTip("下载失败");
                 }
