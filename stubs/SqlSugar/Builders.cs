@@ -28,7 +28,6 @@ namespace SqlSugar
         }
 
         public int Count() => Convert.ToInt32(Select("COUNT(*)", "", c => c.ExecuteScalar()));
-        public bool Any() => Select("1", " LIMIT 1", c => c.ExecuteScalar()) != null;
         public List<T> ToList() => Rows("");
         public T First() => Rows(" LIMIT 1").FirstOrDefault();
 

@@ -121,7 +121,7 @@ namespace SqlSugar
 
         public string Where(IEnumerable<LambdaExpression> filters)
         {
-            var all = filters.Select(f => Cond(f.Body)).ToList();
+            var all = filters.Select(f => Term(f.Body)).ToList();
             return all.Count == 0 ? "" : " WHERE " + string.Join(" AND ", all);
         }
 
@@ -133,13 +133,6 @@ namespace SqlSugar
             throw new NotSupportedException("SqlSugar stand-in: not a column: " + l);
         }
 
-        // A condition: a bool column alone means "column = 1".
-        string Cond(Expression e)
-        {
-            var m = (e is UnaryExpression u && u.NodeType == ExpressionType.Convert ? u.Operand : e) as MemberExpression;
-            return m != null && m.Expression is ParameterExpression && e.Type == typeof(bool) ? $"({Term(e)} = 1)" : Term(e);
-        }
-
         string Term(Expression e)
         {
             if (!Uses(e)) return P(Eval(e));
@@ -147,26 +140,19 @@ namespace SqlSugar
             {
                 case UnaryExpression u when u.NodeType == ExpressionType.Convert:
                     return Term(u.Operand);
-                case UnaryExpression u when u.NodeType == ExpressionType.Not && u.Type == typeof(bool):
-                    return $"(NOT {Cond(u.Operand)})";
                 case MemberExpression m when m.Expression is ParameterExpression:
                     return "[" + m.Member.Name + "]";
                 case BinaryExpression b when ops.ContainsKey(b.NodeType):
                     return Binary(b.NodeType, b.Left, b.Right);
                 case MethodCallExpression c when c.Method.DeclaringType == typeof(SqlFunc) && c.Method.Name == "Equals":
                     return Binary(ExpressionType.Equal, c.Arguments[0], c.Arguments[1]);
-                case MethodCallExpression c when c.Method.DeclaringType == typeof(string) && c.Arguments.Count == 1
-                    && (c.Method.Name == "Contains" || c.Method.Name == "StartsWith") && Uses(c.Object) && !Uses(c.Arguments[0]):
-                    var text = ((string)Eval(c.Arguments[0])).Replace("\\", "\\\\").Replace("%", "\\%").Replace("_", "\\_");
-                    return $"({Term(c.Object)} LIKE {P((c.Method.Name == "Contains" ? "%" : "") + text + "%")} ESCAPE '\\')";
             }
             throw new NotSupportedException($"SqlSugar stand-in cannot translate the {e.NodeType} node {e}");
         }
 
         string Binary(ExpressionType t, Expression l, Expression r)
         {
-            var logic = t == ExpressionType.AndAlso || t == ExpressionType.OrElse;
-            string a = logic ? Cond(l) : Term(l), b = logic ? Cond(r) : Term(r);
+            string a = Term(l), b = Term(r);
             if ((a == "NULL" || b == "NULL") && (t == ExpressionType.Equal || t == ExpressionType.NotEqual))
                 return $"({(a == "NULL" ? b : a)} IS {(t == ExpressionType.Equal ? "" : "NOT ")}NULL)";
             return $"({a} {ops[t]} {b})";
