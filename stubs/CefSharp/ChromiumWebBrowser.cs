@@ -16,12 +16,6 @@ namespace CefSharp
 
     public class FrameLoadEndEventArgs : EventArgs
     {
-        public FrameLoadEndEventArgs(string url)
-        {
-            Url = url;
-        }
-
-        public string Url { get; }
     }
 }
 
@@ -64,7 +58,7 @@ namespace CefSharp.WinForms
 
         private void Loaded()
         {
-            BeginInvoke(new Action(() => FrameLoadEnd?.Invoke(this, new FrameLoadEndEventArgs(Address))));
+            BeginInvoke(new Action(() => FrameLoadEnd?.Invoke(this, new FrameLoadEndEventArgs())));
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -77,7 +77,7 @@ namespace WinFrmTalk.Tests
             Assert.Equal("新版说明 " + Link, text.Text);
             Assert.Equal(new[] { "复制", "转发", "收藏" }, rows[0].cm.MenuItems.Cast<MenuItem>().Select(item => item.Text));
             UiThread.Raise(text, "OnLinkClicked", new LinkClickedEventArgs(Link));
-            Assert.Equal(Link, Application.OpenForms.OfType<FrmBrowser>().Single().Address);
+            Assert.Equal(Link, UiThread.Find<CefSharp.WinForms.ChromiumWebBrowser>(Application.OpenForms.OfType<FrmBrowser>().Single(), "browser").Address);
 
             var file = Part<UserFileLeft>(rows[1]);
             Assert.Equal("report.txt", file.lab_fileName.Text);

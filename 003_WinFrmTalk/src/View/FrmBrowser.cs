@@ -19,14 +19,6 @@ namespace WinFrmTalk.View
         }
 
         /// <summary>
-        /// The page the window shows.
-        /// </summary>
-        public string Address
-        {
-            get { return browser.Address; }
-        }
-
-        /// <summary>
         /// Opens the map of a location message (its address in objectId), or the link that is the
         /// content of any other; dialog shows the window modally.
         /// </summary>
