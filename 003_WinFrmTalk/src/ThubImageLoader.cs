@@ -14,11 +14,6 @@ namespace WinFrmTalk
 
         private ThubImageLoader() { }
 
-        public static string ThumbnailUrl(string videoUrl)
-        {
-            return Path.ChangeExtension(videoUrl.Split('?')[0], ".jpg");
-        }
-
         /// <summary>
         /// Shows the thumbnail of the video at url in box; the box keeps its play mark when there is none.
         /// </summary>
@@ -29,7 +24,7 @@ namespace WinFrmTalk
                 return;
             }
             box.SizeMode = PictureBoxSizeMode.Zoom;
-            ImageLoader.Instance.Load(ThumbnailUrl(url)).NoCache().Into(box);
+            ImageLoader.Instance.Load(Path.ChangeExtension(url.Split('?')[0], ".jpg")).NoCache().Into(box);
         }
     }
 }
