@@ -109,6 +109,17 @@ namespace ImServer
             return open.Count > 0;
         }
 
+        /// <summary>
+        /// Tells the user of a change over its connections (notice: from, type and content); not stored.
+        /// </summary>
+        public static void Notify(string userId, ChatMessage notice)
+        {
+            notice.messageHead = new MessageHead { from = notice.fromUserId, to = userId, messageId = Guid.NewGuid().ToString("N"), chatType = 1 };
+            notice.toUserId = userId;
+            notice.timeSend = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+            Send(userId, notice);
+        }
+
         private static List<Connection> Open(Func<Connection, bool> filter)
         {
             lock (connections)

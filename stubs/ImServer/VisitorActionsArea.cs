@@ -100,12 +100,9 @@ namespace ImServer
         {
             foreach (var agent in store.Users.Where(u => u.CompanyMpId == word.CompanyMpId.ToString()))
             {
-                ChatSocket.Send(agent.UserId, new ChatMessage
+                ChatSocket.Notify(agent.UserId, new ChatMessage
                 {
-                    messageHead = new MessageHead { to = agent.UserId, messageId = Guid.NewGuid().ToString("N"), chatType = 1 },
                     fromUserId = word.Visitor_userId.ToString(),
-                    toUserId = agent.UserId,
-                    timeSend = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
                     type = type,
                     objectId = word.Id,
                     content = content ?? word.State.ToString(),

@@ -59,12 +59,9 @@ namespace ImServer
                 visitor.ModifyTime = now;
                 foreach (var agent in new[] { me.UserId, to.UserId })
                 {
-                    ChatSocket.Send(agent, new ChatMessage
+                    ChatSocket.Notify(agent, new ChatMessage
                     {
-                        messageHead = new MessageHead { from = me.UserId, to = agent, messageId = Guid.NewGuid().ToString("N"), chatType = 1 },
                         fromUserId = me.UserId,
-                        toUserId = agent,
-                        timeSend = now,
                         type = VisitorTransferred,
                         content = JsonSerializer.Serialize(item, HttpApi.Json),
                         other = visitor.CompanyMpId,
