@@ -86,7 +86,7 @@ namespace WinFrmTalk
 
         /// <summary>
         /// Takes the service name the server keeps (the agent may have changed it in FrmServiceInfo) in
-        /// place of the configured one, and shows it.
+        /// place of the configured one, and shows it; and the agent's state kept there.
         /// </summary>
         private static void DownService()
         {
@@ -100,6 +100,7 @@ namespace WinFrmTalk
                     if (success)
                     {
                         Applicate.MyService.serviceName = UIUtils.DecodeString(data, "serviceName");
+                        Applicate.MyService.state = UIUtils.DecodeInt(data, "state");
                         Messenger.Default.Send(Applicate.MyService.serviceName, "update_service_nickname");
                     }
                 });
