@@ -119,10 +119,13 @@ namespace SqlSugar
             readonly SqlSugarClient db;
             internal AdoProvider(SqlSugarClient db) { this.db = db; }
 
+            // SQLite isolates every transaction fully, whatever level is asked. Each takes the write lock at its
+            // start (BEGIN IMMEDIATE): begun deferred, as Mono.Data.Sqlite begins ReadCommitted, one that reads
+            // before it writes deadlocks with another writer until the busy timeout (30 s) fails one of them.
             public void BeginTran(IsolationLevel level)
             {
                 db.Open();
-                db.tran = db.conn.BeginTransaction(level);
+                db.tran = db.conn.BeginTransaction(IsolationLevel.Serializable);
             }
 
             public void CommitTran() => End(t => t.Commit());
