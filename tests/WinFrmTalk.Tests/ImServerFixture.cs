@@ -5,8 +5,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Threading.Tasks;
 using WinFrmTalk;
+using WinFrmTalk.Web.Tcp;
 using Xunit;
 
 namespace WinFrmTalk.Tests
@@ -53,7 +55,7 @@ namespace WinFrmTalk.Tests
             ApiUrl = "http://127.0.0.1:" + port + "/";
             // The messages data.json keeps for the account while it is offline go to this sign-in, not to a test's.
             var account = ConfigurationManager.OpenExeConfiguration(typeof(Applicate).Assembly.Location).AppSettings.Settings;
-            var socket = new Web.Tcp.ChatSocket(account["userId"].Value, account["access_token"].Value);
+            var socket = new ChatSocket(account["userId"].Value, account["access_token"].Value);
             socket.Connect("127.0.0.1", TcpPort);
             socket.Close();
             DataFile = Path.Combine(root.FullName, "stubs", "ImServer", "data.json");
@@ -70,13 +72,17 @@ namespace WinFrmTalk.Tests
         /// </summary>
         public string DataFolder { get; }
 
-        private static string Home => Path.Combine(Path.GetTempPath(), "WinFrmTalk.Tests");
+        /// <summary>
+        /// This run's homes: other runs on the machine have their own.
+        /// </summary>
+        private readonly string home = Path.Combine(Path.GetTempPath(), "WinFrmTalk.Tests-" + Path.GetRandomFileName());
 
         /// <summary>
         /// Signs in as App.config's account against this server, its folders in a new empty home.
         /// </summary>
         public void SignIn(string accessToken = null)
         {
+            Quiet();
             var config = ConfigurationManager.OpenExeConfiguration(typeof(Applicate).Assembly.Location);
             var settings = new NameValueCollection();
             foreach (KeyValueConfigurationElement item in config.AppSettings.Settings)
@@ -86,15 +92,31 @@ namespace WinFrmTalk.Tests
             settings["apiUrl"] = ApiUrl;
             settings["imPort"] = TcpPort.ToString();
             settings["access_token"] = accessToken ?? settings["access_token"];
-            Applicate.AppCurrentPerson = Path.Combine(Home, Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
+            Applicate.AppCurrentPerson = Path.Combine(home, Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
             Applicate.Init(settings);
+        }
+
+        /// <summary>
+        /// Closes the last sign-in's socket and waits for what it queued to be stored, so nothing of an
+        /// earlier test comes into the next one's database.
+        /// </summary>
+        private static void Quiet()
+        {
+            ChatClient.Socket?.Close();
+            if (Program.IsRunning)
+            {
+                var drained = new ManualResetEventSlim();
+                DBContextTransaction.Add(db => drained.Set());
+                drained.Wait(60000);
+            }
         }
 
         public void Dispose()
         {
+            Quiet();
             server.Kill();
             server.WaitForExit();
-            Directory.Delete(Home, true);
+            Directory.Delete(home, true);
         }
     }
 }
