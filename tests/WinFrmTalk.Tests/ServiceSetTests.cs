@@ -52,6 +52,11 @@ namespace WinFrmTalk.Tests
         /// </summary>
         private static void PickFile(string file, Action open)
         {
+            // It opens in the folder it showed last, kept in ~/.mono/mwf_config: one missing there (Desktop://
+            // without ~/Desktop) refuses the pick, and in one with pictures a pick while it makes their
+            // thumbnails hangs. So it opens in the tests' folder, which has neither.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", AppDomain.CurrentDomain.BaseDirectory });
             var timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
