@@ -2,15 +2,14 @@ using Newtonsoft.Json.Linq;
 using PBMessage;
 using RichTextBoxLinks;
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinFrmTalk.Controls;
 using WinFrmTalk.Model;
 using WinFrmTalk.View;
-using WinFrmTalk.Web.Tcp;
 using Xunit;
 
 namespace WinFrmTalk.Tests
@@ -24,19 +23,6 @@ namespace WinFrmTalk.Tests
         public ChatHistoryTests(ImServerFixture server)
         {
             this.server = server;
-        }
-
-        private async Task SignIn(bool start)
-        {
-            server.SignIn();
-            if (!start)
-            {
-                DBSetting.Init();
-                return;
-            }
-            var started = new TaskCompletionSource<bool>();
-            Program.Start(started.SetResult);
-            await started.Task;
         }
 
         /// <summary>
@@ -69,7 +55,8 @@ namespace WinFrmTalk.Tests
         [Fact]
         public void RowsOfALinkAFileAndAnImageShowAndOpenTheirContent() => UiThread.Run(async () =>
         {
-            await SignIn(false);
+            server.SignIn();
+            DBSetting.Init();
             var rows = Rows(Tuple.Create(kWCMessageType.Text, "新版说明 " + Link), Tuple.Create(kWCMessageType.File, server.ApiUrl + "files/report.txt"),
                 Tuple.Create(kWCMessageType.Image, server.ApiUrl + "files/photo.png"));
 
@@ -95,22 +82,22 @@ namespace WinFrmTalk.Tests
         [Fact]
         public void CopyPutsTheTextOnTheClipboard() => UiThread.Run(async () =>
         {
-            await SignIn(false);
+            server.SignIn();
+            DBSetting.Init();
             var row = Rows(Tuple.Create(kWCMessageType.Text, "订单号 20251009 " + Link)).Single();
 
             Menu(row, "复制").PerformClick();
 
             Assert.Equal("订单号 20251009 " + Link, Clipboard.GetText());
+            await Task.CompletedTask;
         });
 
         [Fact]
         public void ForwardSendsTheMessageToThePickedContact() => UiThread.Run(async () =>
         {
-            await SignIn(true);
-            var other = new ChatSocket("10002", "3b9e5d7a1c2f4680");
-            var received = new TaskCompletionSource<ChatMessage>();
-            other.MessageReceived += message => received.TrySetResult(message);
-            Assert.True(other.Connect("127.0.0.1", server.TcpPort));
+            await server.Start();
+            var received = new ConcurrentQueue<ChatMessage>();
+            var other = server.SecondAgent(received);
             var row = Rows(Tuple.Create(kWCMessageType.Image, server.ApiUrl + "files/photo.png")).Single();
 
             Menu(row, "转发").PerformClick();
@@ -119,26 +106,26 @@ namespace WinFrmTalk.Tests
             list.SetItemChecked(list.Items.IndexOf("小李"), true);
             UiThread.Find<Button>(picker, "btnOk").PerformClick();
 
-            Assert.Same(received.Task, await Task.WhenAny(received.Task, Task.Delay(10000)));
-            Assert.Equal((int)kWCMessageType.Image, received.Task.Result.type);
-            Assert.Equal(server.ApiUrl + "files/photo.png", received.Task.Result.content);
-            Assert.Equal("10001", received.Task.Result.fromUserId);
+            await UiThread.Until(() => !received.IsEmpty);
+            Assert.Equal((int)kWCMessageType.Image, received.First().type);
+            Assert.Equal(server.ApiUrl + "files/photo.png", received.First().content);
+            Assert.Equal("10001", received.First().fromUserId);
             other.Close();
         });
 
         [Fact]
         public void CollectKeepsTheMessageInTheAccountsFavourites() => UiThread.Run(async () =>
         {
-            await SignIn(false);
+            server.SignIn();
+            DBSetting.Init();
             var row = Rows(Tuple.Create(kWCMessageType.Text, "记得周五开会")).Single();
 
             Menu(row, "收藏").PerformClick();
 
-            var web = new WebClient { Encoding = System.Text.Encoding.UTF8 };
             JToken favourites = null;
             await UiThread.Until(() =>
             {
-                favourites = JObject.Parse(web.DownloadString(server.ApiUrl + "favorites/list?access_token=" + Applicate.Access_Token))["data"];
+                favourites = server.Get("favorites/list?access_token=" + Applicate.Access_Token)["data"];
                 return favourites.Any(f => (string)f["content"] == "记得周五开会");
             });
             Assert.Equal((int)kWCMessageType.Text, (int)favourites.Last()["type"]);

@@ -1,9 +1,7 @@
-using Newtonsoft.Json.Linq;
 using PBMessage;
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
-using System.Net;
-using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using WinFrmTalk.Model;
@@ -24,10 +22,7 @@ namespace WinFrmTalk.Tests
 
         private void Start()
         {
-            server.SignIn();
-            var done = new ManualResetEventSlim();
-            Program.Start(success => done.Set());
-            Assert.True(done.Wait(30000));
+            Assert.True(server.Start().Wait(30000));
         }
 
         private Task<T> Announced<T>(string token)
@@ -52,15 +47,14 @@ namespace WinFrmTalk.Tests
         public void MessagesBetweenTwoSignedInAccountsAreRelayedStoredAndAnnounced()
         {
             Start();
-            var other = new ChatSocket("10002", "3b9e5d7a1c2f4680");
-            var received = new TaskCompletionSource<ChatMessage>();
-            other.MessageReceived += message => received.TrySetResult(message);
-            Assert.True(other.Connect("127.0.0.1", server.TcpPort));
+            var received = new ConcurrentQueue<ChatMessage>();
+            var other = server.SecondAgent(received);
             var announced = Announced<MessageObject>("update_normal_message");
 
             var sent = WelleTecManager.SendMessage(new Friend { UserId = "10002", NickName = "李娜" }, new MessageObject { type = kWCMessageType.Text, content = "你好" });
-            Assert.Equal("你好", Done(received.Task).content);
-            Assert.Equal("10001", received.Task.Result.fromUserId);
+            Assert.True(SpinWait.SpinUntil(() => !received.IsEmpty, 10000));
+            Assert.Equal("你好", received.First().content);
+            Assert.Equal("10001", received.First().fromUserId);
             other.Send(new ChatMessage
             {
                 messageHead = new MessageHead { from = "10002", to = "10001", messageId = "reply-1", chatType = 1 },
@@ -96,15 +90,14 @@ namespace WinFrmTalk.Tests
             Start();
             var message = Announced<MessageObject>("update_normal_message");
             var word = Announced<string>("visitors_leave_add");
-            var web = new WebClient { Encoding = Encoding.UTF8 };
 
-            web.DownloadString(server.ApiUrl + "visitor/sendMsg?visitorId=50002&content=" + Uri.EscapeDataString("在吗"));
+            server.Get("visitor/sendMsg?visitorId=50002&content=" + Uri.EscapeDataString("在吗"));
             Assert.Equal("20001", Done(message).srvId);
             Assert.Equal("在吗", Stored("50002").Single().content);
 
-            var left = JObject.Parse(web.DownloadString(server.ApiUrl + "visitor/leaveWord?visitorId=50001&content=" + Uri.EscapeDataString("请回电")));
+            var left = server.Get("visitor/leaveWord?visitorId=50001&content=" + Uri.EscapeDataString("请回电"));
             Assert.Equal((string)left["data"]["id"], Done(word));
-            web.DownloadString(server.ApiUrl + "customerService/deleteLeaveWord?companyMpId=20001&leaveWordId=" + left["data"]["id"]);
+            server.Get("customerService/deleteLeaveWord?companyMpId=20001&leaveWordId=" + left["data"]["id"]);
         }
 
         [Fact]

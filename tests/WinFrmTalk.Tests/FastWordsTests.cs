@@ -1,14 +1,10 @@
-using Newtonsoft.Json.Linq;
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Net;
 using System.Reflection;
-using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using TestListView;
-using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.reception;
 using WinFrmTalk.View;
 using WinFrmTalk.View.list;
@@ -25,7 +21,6 @@ namespace WinFrmTalk.Tests
     public class FastWordsTests
     {
         private readonly ImServerFixture server;
-        private readonly WebClient web = new WebClient { Encoding = Encoding.UTF8 };
 
         public FastWordsTests(ImServerFixture server)
         {
@@ -45,7 +40,7 @@ namespace WinFrmTalk.Tests
         /// </summary>
         private static Control[] Rows(Control window, string list = "xListView", string adapter = "adapter")
         {
-            var rows = (IBaseAdapter)window.GetType().GetField(adapter, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
+            var rows = Field<IBaseAdapter>(window, adapter);
             return Enumerable.Range(0, rows.GetItemCount()).Select(Find<XListView>(window, list).GetItemControl).ToArray();
         }
 
@@ -56,7 +51,7 @@ namespace WinFrmTalk.Tests
 
         private string[] OwnOnServer()
         {
-            return JObject.Parse(web.DownloadString(server.ApiUrl + "customerService/fastWords/search?own=1&access_token=7c1f0a2e9b8d4e6f"))["data"]
+            return server.Get("customerService/fastWords/search?own=1&access_token=7c1f0a2e9b8d4e6f")["data"]
                 .Select(word => (string)word["content"]).ToArray();
         }
 
@@ -117,7 +112,7 @@ namespace WinFrmTalk.Tests
         {
             server.SignIn();
             new FrmServerSet().Show();
-            Raise(Find<FlowLayoutPanel>(Applicate.GetWindow<FrmServerSet>(), "pnlEntries").Controls.Cast<RecentMenuItem>().Single(row => row.LblName == "快捷回复"), "OnMouseClick", LeftClick);
+            Entry(Applicate.GetWindow<FrmServerSet>(), "快捷回复");
             var edit = Applicate.GetWindow<FrmShortcutEdit>();
             await Until(() => Rows(edit).Length > 0);
             Assert.Equal(OwnOnServer(), Texts(edit));

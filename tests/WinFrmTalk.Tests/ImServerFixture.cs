@@ -1,13 +1,17 @@
+using Newtonsoft.Json.Linq;
+using PBMessage;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Specialized;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using WinFrmTalk;
+using WinFrmTalk.reception;
 using WinFrmTalk.Web.Tcp;
 using Xunit;
 
@@ -94,6 +98,47 @@ namespace WinFrmTalk.Tests
             settings["access_token"] = accessToken ?? settings["access_token"];
             Applicate.AppCurrentPerson = Path.Combine(home, Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
             Applicate.Init(settings);
+        }
+
+        /// <summary>
+        /// Signs in and runs the start (database, socket, friends, visitors) to its end.
+        /// </summary>
+        public Task Start()
+        {
+            SignIn();
+            var started = new TaskCompletionSource<bool>();
+            Program.Start(started.SetResult);
+            return started.Task;
+        }
+
+        /// <summary>
+        /// The reception window, shown after a start.
+        /// </summary>
+        public async Task<FrmReception> OpenReception()
+        {
+            await Start();
+            var reception = new FrmReception();
+            reception.Show();
+            return reception;
+        }
+
+        /// <summary>
+        /// The company's second agent, 10002, signed in on a socket of its own; what it receives goes into received.
+        /// </summary>
+        public ChatSocket SecondAgent(ConcurrentQueue<ChatMessage> received)
+        {
+            var other = new ChatSocket("10002", "3b9e5d7a1c2f4680");
+            other.MessageReceived += received.Enqueue;
+            Assert.True(other.Connect("127.0.0.1", TcpPort));
+            return other;
+        }
+
+        /// <summary>
+        /// ImServer's answer to a GET of path (with its query), as a visitor's page or another agent asks.
+        /// </summary>
+        public JObject Get(string path)
+        {
+            return JObject.Parse(new WebClient { Encoding = Encoding.UTF8 }.DownloadString(ApiUrl + path));
         }
 
         /// <summary>

@@ -2,14 +2,10 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Reflection;
-using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using TestListView;
 using WinFrmTalk.Controls.CustomControls;
-using WinFrmTalk.reception;
 using WinFrmTalk.View.list;
 using Xunit;
 using static WinFrmTalk.Tests.UiThread;
@@ -24,7 +20,6 @@ namespace WinFrmTalk.Tests
     public class LeaveWordTests
     {
         private readonly ImServerFixture server;
-        private readonly WebClient web = new WebClient { Encoding = Encoding.UTF8 };
 
         public LeaveWordTests(ImServerFixture server)
         {
@@ -33,20 +28,9 @@ namespace WinFrmTalk.Tests
 
         private async Task<KefuLeaveWord_Check> OpenBoard()
         {
-            server.SignIn();
-            var started = new TaskCompletionSource<bool>();
-            Program.Start(started.SetResult);
-            await started.Task;
-            var reception = new FrmReception();
-            reception.Show();
-            var board = Find<KefuLeaveWord_Check>(reception, "kefuLeaveWord");
+            var board = Find<KefuLeaveWord_Check>(await server.OpenReception(), "kefuLeaveWord");
             await Until(() => Ids(board).Length > 0);
             return board;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private static KefuCheckItem Row(KefuLeaveWord_Check board, int index)
@@ -90,13 +74,12 @@ namespace WinFrmTalk.Tests
 
         private string LeaveWord(string content)
         {
-            var left = JObject.Parse(web.DownloadString(server.ApiUrl + "visitor/leaveWord?visitorId=50002&content=" + Uri.EscapeDataString(content)));
-            return (string)left["data"]["id"];
+            return (string)server.Get("visitor/leaveWord?visitorId=50002&content=" + Uri.EscapeDataString(content))["data"]["id"];
         }
 
         private JObject Stored(string id)
         {
-            return JObject.Parse(web.DownloadString(server.ApiUrl + "customerService/getLeaveWord?access_token=7c1f0a2e9b8d4e6f&leaveWordId=" + id));
+            return server.Get("customerService/getLeaveWord?access_token=7c1f0a2e9b8d4e6f&leaveWordId=" + id);
         }
 
         [Fact]
@@ -185,7 +168,7 @@ namespace WinFrmTalk.Tests
             }
             finally
             {
-                web.DownloadString(server.ApiUrl + "customerService/deleteLeaveWord?companyMpId=20001&leaveWordId=" + id);
+                server.Get("customerService/deleteLeaveWord?companyMpId=20001&leaveWordId=" + id);
             }
         });
     }

@@ -37,7 +37,7 @@ namespace WinFrmTalk.Tests
             DBSetting.Init();
             var main = new FrmMain();
             main.Show();
-            Raise(Find<FlowLayoutPanel>(main, "pnlEntries").Controls.OfType<RecentMenuItem>().Single(row => row.LblName == "更多"), "OnMouseClick", LeftClick);
+            Entry(main, "更多");
             return main.Controls.OfType<LeftLayout_List>().Single();
         }
 
@@ -65,13 +65,8 @@ namespace WinFrmTalk.Tests
 
         private async Task<ChatSocket> StartWithOtherMember(ConcurrentQueue<ChatMessage> received)
         {
-            server.SignIn();
-            var started = new TaskCompletionSource<bool>();
-            Program.Start(started.SetResult);
-            await started.Task;
-            var other = new ChatSocket("10002", "3b9e5d7a1c2f4680");
-            other.MessageReceived += received.Enqueue;
-            Assert.True(other.Connect("127.0.0.1", server.TcpPort));
+            await server.Start();
+            var other = server.SecondAgent(received);
             other.JoinGroup("g30001");
             return other;
         }

@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TestListView;
 using WinFrmTalk.Controls;
-using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.Model;
 using WinFrmTalk.View;
 using Xunit;
@@ -32,8 +30,7 @@ namespace WinFrmTalk.Tests
 
             var rows = list.Controls.Cast<UserMembersinfo>().ToArray();
             Assert.Equal(new[] { "小李", "王芳", "王小明" }, rows.Select(row => UiThread.Find<LabelEx>(row, "lblNickname").Text));
-            var tips = typeof(UserMembersinfo).GetField("toolTip1", BindingFlags.NonPublic | BindingFlags.Instance);
-            Assert.Equal(new[] { "群主", "管理员", "" }, rows.Select(row => ((ToolTip)tips.GetValue(row)).GetToolTip(row.picRole)));
+            Assert.Equal(new[] { "群主", "管理员", "" }, rows.Select(row => UiThread.Field<ToolTip>(row, "toolTip1").GetToolTip(row.picRole)));
         });
 
         [Fact]
@@ -43,8 +40,7 @@ namespace WinFrmTalk.Tests
             DBSetting.Init();
             var main = new FrmMain();
             main.Show();
-            var entry = UiThread.Find<FlowLayoutPanel>(main, "pnlEntries").Controls.OfType<RecentMenuItem>().Single(row => row.LblName == "我的同事");
-            UiThread.Raise(entry, "OnMouseClick", UiThread.LeftClick);
+            UiThread.Entry(main, "我的同事");
             var search = Applicate.GetWindow<FrmMycoolleageSearch>();
             var list = UiThread.Find<XListView>(search, "xListView");
             UiThread.Find<TextBox>(search, "txtSearch").Text = "王";

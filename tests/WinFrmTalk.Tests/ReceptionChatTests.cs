@@ -2,9 +2,6 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Net;
-using System.Reflection;
-using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinFrmTalk.Model;
@@ -23,7 +20,6 @@ namespace WinFrmTalk.Tests
     public class ReceptionChatTests
     {
         private readonly ImServerFixture server;
-        private readonly WebClient web = new WebClient { Encoding = Encoding.UTF8 };
 
         public ReceptionChatTests(ImServerFixture server)
         {
@@ -32,19 +28,9 @@ namespace WinFrmTalk.Tests
 
         private async Task<WaitVisitorMsg> OpenChat()
         {
-            server.SignIn();
-            var started = new TaskCompletionSource<bool>();
-            Program.Start(started.SetResult);
-            await started.Task;
-            var reception = new FrmReception();
-            reception.Show();
-            Raise(Rows(reception).Single(row => ((Visitors)row.Tag).UserId == "50002"), "OnMouseClick", LeftClick);
+            var reception = await server.OpenReception();
+            Raise(ReceptionTests.Row(reception, "50002"), "OnMouseClick", LeftClick);
             return Find<WaitVisitorMsg>(reception, "waitVisitorMsg");
-        }
-
-        private static Control[] Rows(FrmReception reception)
-        {
-            return Find<FlowLayoutPanel>(reception, "pnlVisitors").Controls.Cast<Control>().ToArray();
         }
 
         /// <summary>
@@ -52,13 +38,13 @@ namespace WinFrmTalk.Tests
         /// </summary>
         private static Control[] Shown(WaitVisitorMsg pane)
         {
-            var adapter = (WaitMsgAdapter)typeof(WaitVisitorMsg).GetField("adapter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pane);
+            var adapter = Field<WaitMsgAdapter>(pane, "adapter");
             return Enumerable.Range(0, adapter.GetItemCount()).Select(pane.xListView.GetItemControl).ToArray();
         }
 
         private JToken[] SentToVisitor()
         {
-            return JObject.Parse(web.DownloadString(server.ApiUrl + "visitor/messages?visitorId=50002"))["data"].ToArray();
+            return server.Get("visitor/messages?visitorId=50002")["data"].ToArray();
         }
 
         private void More(WaitVisitorMsg pane, string item)
@@ -71,7 +57,7 @@ namespace WinFrmTalk.Tests
         public void AVisitorsMessageShowsInThePaneAndTheReplyReachesTheVisitor() => Run(async () =>
         {
             var pane = await OpenChat();
-            web.DownloadString(server.ApiUrl + "visitor/sendMsg?visitorId=50002&content=" + Uri.EscapeDataString("订单发货了吗"));
+            server.Get("visitor/sendMsg?visitorId=50002&content=" + Uri.EscapeDataString("订单发货了吗"));
             await Until(() => (string)Shown(pane).LastOrDefault()?.Tag == "订单发货了吗");
 
             Find<TextBox>(pane, "txtReply").Text = "明天发货";
@@ -104,16 +90,16 @@ namespace WinFrmTalk.Tests
                 agents.SetItemChecked(0, true);
                 Raise(Find<Button>(agents.FindForm(), "btnOk"), "OnClick", EventArgs.Empty);
 
-                await Until(() => Rows(reception).All(row => ((Visitors)row.Tag).UserId != "50002"));
-                var visitor = JObject.Parse(web.DownloadString(server.ApiUrl + "customerService/getVisitorInfo?companyMpId=20001&visitor_userId=50002"));
+                await Until(() => !ReceptionTests.Ids(reception).Contains("50002"));
+                var visitor = server.Get("customerService/getVisitorInfo?companyMpId=20001&visitor_userId=50002");
                 Assert.Equal("10002", (string)visitor["data"]["currentService_userId"]);
                 Assert.True(reception.Controls.GetChildIndex(Find<Panel>(reception, "pnlLeaveWords")) < reception.Controls.GetChildIndex(pane));
             }
             finally
             {
-                web.DownloadString(server.ApiUrl + "customerService/transfer?access_token=3b9e5d7a1c2f4680&visitor_userId=50002&service_userId=10001");
+                server.Get("customerService/transfer?access_token=3b9e5d7a1c2f4680&visitor_userId=50002&service_userId=10001");
             }
-            await Until(() => Rows(reception).Any(row => ((Visitors)row.Tag).UserId == "50002"));
+            await Until(() => ReceptionTests.Ids(reception).Contains("50002"));
         });
 
         [Fact]

@@ -1,9 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.Controls.LayouotControl;
@@ -24,20 +20,20 @@ namespace WinFrmTalk.Tests
             this.server = server;
         }
 
-        private async Task SignInAndStart()
-        {
-            server.SignIn();
-            var started = new TaskCompletionSource<bool>();
-            Program.Start(started.SetResult);
-            await started.Task;
-        }
-
-        private static RecentMenuItem[] Rows(FrmReception reception)
+        /// <summary>
+        /// The visitor rows of the reception window, and their visitors' ids.
+        /// </summary>
+        internal static RecentMenuItem[] Rows(FrmReception reception)
         {
             return UiThread.Find<FlowLayoutPanel>(reception, "pnlVisitors").Controls.Cast<RecentMenuItem>().ToArray();
         }
 
-        private static RecentMenuItem Row(FrmReception reception, string userId)
+        internal static string[] Ids(FrmReception reception)
+        {
+            return Rows(reception).Select(row => ((Visitors)row.Tag).UserId).ToArray();
+        }
+
+        internal static RecentMenuItem Row(FrmReception reception, string userId)
         {
             return Rows(reception).Single(row => ((Visitors)row.Tag).UserId == userId);
         }
@@ -69,7 +65,7 @@ namespace WinFrmTalk.Tests
         [Fact]
         public void TheVisitorListShowsTheCompanysStoredVisitorsInComparableOrder() => UiThread.Run(async () =>
         {
-            await SignInAndStart();
+            await server.Start();
             foreach (var pin in new[] { Tuple.Create("50004", 200L), Tuple.Create("50001", 100L) })
             {
                 var visitor = Stored(pin.Item1);
@@ -80,18 +76,16 @@ namespace WinFrmTalk.Tests
                 }
             }
 
-            var rows = Rows(new FrmReception());
-            Assert.Equal(new[] { "50004", "50001" }, rows.Take(2).Select(row => ((Visitors)row.Tag).UserId));
-            Assert.Equal(new[] { "50002", "50006" }, rows.Skip(2).Select(row => ((Visitors)row.Tag).UserId).OrderBy(id => id));
-            Assert.Equal("访客8192", rows[0].LblName);
+            var reception = new FrmReception();
+            Assert.Equal(new[] { "50004", "50001" }, Ids(reception).Take(2));
+            Assert.Equal(new[] { "50002", "50006" }, Ids(reception).Skip(2).OrderBy(id => id));
+            Assert.Equal("访客8192", Rows(reception)[0].LblName);
         });
 
         [Fact]
         public void AVisitorsPanelShowsItsDetailsAndPathAndTheServerNoteWinsLocally() => UiThread.Run(async () =>
         {
-            await SignInAndStart();
-            var reception = new FrmReception();
-            reception.Show();
+            var reception = await server.OpenReception();
             var panel = OpenPanel(reception, "50002");
 
             await UiThread.Until(() => UiThread.Find<Label>(panel, "lblRemarks").Text == "老客户");
@@ -119,9 +113,7 @@ namespace WinFrmTalk.Tests
         [Fact]
         public void AnEditedFieldIsSentAndKeptAndAClearedOneShowsItsPlaceholder() => UiThread.Run(async () =>
         {
-            await SignInAndStart();
-            var reception = new FrmReception();
-            reception.Show();
+            var reception = await server.OpenReception();
             var panel = OpenPanel(reception, "50001");
             await UiThread.Until(() => UiThread.Find<Label>(panel, "lblIP").Text == "113.88.12.40");
 

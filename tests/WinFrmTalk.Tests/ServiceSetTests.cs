@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using BaseControls;
 using WinFrmTalk.Controls;
-using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.reception;
 using Xunit;
 using static WinFrmTalk.Tests.UiThread;
@@ -30,20 +29,14 @@ namespace WinFrmTalk.Tests
 
         private async Task<FrmReception> OpenSettings()
         {
-            server.SignIn();
-            var started = new TaskCompletionSource<bool>();
-            Program.Start(started.SetResult);
-            await started.Task;
-            var reception = new FrmReception();
-            reception.Show();
+            var reception = await server.OpenReception();
             Raise(Find<Label>(reception, "lblSet"), "OnClick", EventArgs.Empty);
             return reception;
         }
 
         private static T OpenEntry<T>(string name) where T : Form
         {
-            var rows = Find<FlowLayoutPanel>(Applicate.GetWindow<FrmServerSet>(), "pnlEntries").Controls.Cast<RecentMenuItem>();
-            Raise(rows.Single(row => row.LblName == name), "OnMouseClick", LeftClick);
+            Entry(Applicate.GetWindow<FrmServerSet>(), name);
             return Application.OpenForms.OfType<T>().Single();
         }
 

@@ -11,7 +11,6 @@ using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.Model;
 using WinFrmTalk.View;
 using WinFrmTalk.View.Common;
-using WinFrmTalk.Web.Tcp;
 using Xunit;
 
 namespace WinFrmTalk.Tests
@@ -39,11 +38,6 @@ namespace WinFrmTalk.Tests
         private static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
         }
 
         /// <summary>
@@ -107,17 +101,12 @@ namespace WinFrmTalk.Tests
         [Fact]
         public void AMassMessageReachesEveryPickedFriendAndGroupThroughTheServer() => UiThread.Run(async () =>
         {
-            server.SignIn();
-            var started = new TaskCompletionSource<bool>();
-            Program.Start(started.SetResult);
-            await started.Task;
-            var other = new ChatSocket("10002", "3b9e5d7a1c2f4680");
+            await server.Start();
             var received = new ConcurrentQueue<ChatMessage>();
-            other.MessageReceived += received.Enqueue;
-            Assert.True(other.Connect("127.0.0.1", server.TcpPort));
+            var other = server.SecondAgent(received);
             other.JoinGroup("g30001");
 
-            UiThread.Raise(Field<Control>(OpenGeneral(), "btnmuchSend"), "OnClick", EventArgs.Empty);
+            UiThread.Raise(UiThread.Field<Control>(OpenGeneral(), "btnmuchSend"), "OnClick", EventArgs.Empty);
             var picker = Applicate.GetWindow<FrmSortSelect>();
             foreach (TreeNode sort in UiThread.Find<TreeView>(picker, "tvContacts").Nodes)
             {
@@ -146,7 +135,7 @@ namespace WinFrmTalk.Tests
             var general = OpenGeneral();
 
             var ok = Press("OK");
-            UiThread.Raise(Field<Control>(general, "btnDeleteChat"), "OnClick", EventArgs.Empty);
+            UiThread.Raise(UiThread.Field<Control>(general, "btnDeleteChat"), "OnClick", EventArgs.Empty);
             await ok;
 
             await UiThread.Until(() => Applicate.GetWindow<FrmSchedule>() == null);
@@ -164,13 +153,13 @@ namespace WinFrmTalk.Tests
             string Configured() => UIUtils.OpenAppConfig().AppSettings.Settings["language"].Value;
             try
             {
-                Field<ToolStripMenuItem>(general, "chinese").PerformClick();
+                UiThread.Field<ToolStripMenuItem>(general, "chinese").PerformClick();
                 Assert.Equal("zh-CN", Configured());
                 Assert.False(general.FrmSet.IsDisposed);
                 Assert.False(Program.ReloginAsked);
 
                 var ok = Press("确定");
-                Field<ToolStripMenuItem>(general, "English").PerformClick();
+                UiThread.Field<ToolStripMenuItem>(general, "English").PerformClick();
                 await ok;
                 Assert.Equal("en-US", Configured());
                 Assert.True(general.FrmSet.IsDisposed);

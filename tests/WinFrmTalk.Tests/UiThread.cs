@@ -5,6 +5,7 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using WinFrmTalk.Controls.CustomControls;
 using Xunit;
 
 namespace WinFrmTalk.Tests
@@ -85,6 +86,22 @@ namespace WinFrmTalk.Tests
         public static void Raise(Control control, string on, EventArgs e)
         {
             control.GetType().GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// Clicks the entry row named name in window's list of entries (pnlEntries).
+        /// </summary>
+        public static void Entry(Control window, string name)
+        {
+            Raise(Find<Control>(window, "pnlEntries").Controls.OfType<RecentMenuItem>().Single(row => row.LblName == name), "OnMouseClick", LeftClick);
+        }
+
+        /// <summary>
+        /// The value of owner's private field name.
+        /// </summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
     }
 }
