@@ -127,24 +127,33 @@ namespace WinFrmTalk.Tests
         public void StateChangesFromTheMenuAndTheDetailAndADeleteReachImServerAndTheList() => Run(async () =>
         {
             var id = LeaveWord("请寄一份样品");
-            var board = await OpenBoard();
-            var shown = Ids(board);
-            var row = Row(board, 0);
-            Assert.Equal(id, row.LeaveWord.LeaveWordId);
+            try
+            {
+                var board = await OpenBoard();
+                var shown = Ids(board);
+                var row = Row(board, 0);
+                Assert.Equal(id, row.LeaveWord.LeaveWordId);
 
-            row.ContextMenuStrip.Items[0].PerformClick();
-            await Until(() => (int)Stored(id)["data"]["state"] == 2 && Row(board, 0).LeaveWord.Status == 2);
+                row.ContextMenuStrip.Items[0].PerformClick();
+                await Until(() => (int)Stored(id)["data"]["state"] == 2 && Row(board, 0).LeaveWord.Status == 2);
 
-            Raise(Row(board, 0), "OnMouseClick", LeftClick);
-            var detail = Find<KefuLeaveWordDetail>(board.Parent, "leaveWordDetail");
-            await Until(() => detail.Visible && Find<TextBox>(detail, "txtContent").Text == "请寄一份样品");
-            Raise(Find<Button>(detail, "btnState"), "OnClick", EventArgs.Empty);
-            await Until(() => (int)Stored(id)["data"]["state"] == 0 && Row(board, 0).LeaveWord.Status == 0);
-            Assert.Equal("状态：未处理", Find<Label>(detail, "lblWordState").Text);
+                Raise(Row(board, 0), "OnMouseClick", LeftClick);
+                var detail = Find<KefuLeaveWordDetail>(board.Parent, "leaveWordDetail");
+                await Until(() => detail.Visible && Find<TextBox>(detail, "txtContent").Text == "请寄一份样品");
+                Raise(Find<Button>(detail, "btnState"), "OnClick", EventArgs.Empty);
+                // The pane may show a copy the board fetched again on ImServer's notice: it follows that one.
+                var state = Find<Label>(detail, "lblWordState");
+                await Until(() => (int)Stored(id)["data"]["state"] == 0 && Row(board, 0).LeaveWord.Status == 0 && state.Text == "状态：未处理");
 
-            Row(board, 0).ContextMenuStrip.Items[1].PerformClick();
-            await Shows(board, shown.Skip(1).ToArray());
-            Assert.NotEqual(1, (int)Stored(id)["resultCode"]);
+                Row(board, 0).ContextMenuStrip.Items[1].PerformClick();
+                await Shows(board, shown.Skip(1).ToArray());
+                Assert.NotEqual(1, (int)Stored(id)["resultCode"]);
+            }
+            finally
+            {
+                // Deleted whatever failed, so the other tests see only the seed words.
+                server.Get("customerService/deleteLeaveWord?companyMpId=20001&leaveWordId=" + id);
+            }
         });
 
         [Fact]
