@@ -2,14 +2,10 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Reflection;
-using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using TestListView;
 using WinFrmTalk.Controls.CustomControls;
-using WinFrmTalk.reception;
 using WinFrmTalk.View.list;
 using Xunit;
 using static WinFrmTalk.Tests.UiThread;
@@ -24,7 +20,6 @@ namespace WinFrmTalk.Tests
     public class LeaveWordTests
     {
         private readonly ImServerFixture server;
-        private readonly WebClient web = new WebClient { Encoding = Encoding.UTF8 };
 
         public LeaveWordTests(ImServerFixture server)
         {
@@ -33,20 +28,9 @@ namespace WinFrmTalk.Tests
 
         private async Task<KefuLeaveWord_Check> OpenBoard()
         {
-            server.SignIn();
-            var started = new TaskCompletionSource<bool>();
-            Program.Start(started.SetResult);
-            await started.Task;
-            var reception = new FrmReception();
-            reception.Show();
-            var board = Find<KefuLeaveWord_Check>(reception, "kefuLeaveWord");
+            var board = Find<KefuLeaveWord_Check>(await server.OpenReception(), "kefuLeaveWord");
             await Until(() => Ids(board).Length > 0);
             return board;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private static KefuCheckItem Row(KefuLeaveWord_Check board, int index)
@@ -90,13 +74,12 @@ namespace WinFrmTalk.Tests
 
         private string LeaveWord(string content)
         {
-            var left = JObject.Parse(web.DownloadString(server.ApiUrl + "visitor/leaveWord?visitorId=50002&content=" + Uri.EscapeDataString(content)));
-            return (string)left["data"]["id"];
+            return (string)server.Get("visitor/leaveWord?visitorId=50002&content=" + Uri.EscapeDataString(content))["data"]["id"];
         }
 
         private JObject Stored(string id)
         {
-            return JObject.Parse(web.DownloadString(server.ApiUrl + "customerService/getLeaveWord?access_token=7c1f0a2e9b8d4e6f&leaveWordId=" + id));
+            return server.Get("customerService/getLeaveWord?access_token=7c1f0a2e9b8d4e6f&leaveWordId=" + id);
         }
 
         [Fact]
@@ -144,24 +127,33 @@ namespace WinFrmTalk.Tests
         public void StateChangesFromTheMenuAndTheDetailAndADeleteReachImServerAndTheList() => Run(async () =>
         {
             var id = LeaveWord("请寄一份样品");
-            var board = await OpenBoard();
-            var shown = Ids(board);
-            var row = Row(board, 0);
-            Assert.Equal(id, row.LeaveWord.LeaveWordId);
+            try
+            {
+                var board = await OpenBoard();
+                var shown = Ids(board);
+                var row = Row(board, 0);
+                Assert.Equal(id, row.LeaveWord.LeaveWordId);
 
-            row.ContextMenuStrip.Items[0].PerformClick();
-            await Until(() => (int)Stored(id)["data"]["state"] == 2 && Row(board, 0).LeaveWord.Status == 2);
+                row.ContextMenuStrip.Items[0].PerformClick();
+                await Until(() => (int)Stored(id)["data"]["state"] == 2 && Row(board, 0).LeaveWord.Status == 2);
 
-            Raise(Row(board, 0), "OnMouseClick", LeftClick);
-            var detail = Find<KefuLeaveWordDetail>(board.Parent, "leaveWordDetail");
-            await Until(() => detail.Visible && Find<TextBox>(detail, "txtContent").Text == "请寄一份样品");
-            Raise(Find<Button>(detail, "btnState"), "OnClick", EventArgs.Empty);
-            await Until(() => (int)Stored(id)["data"]["state"] == 0 && Row(board, 0).LeaveWord.Status == 0);
-            Assert.Equal("状态：未处理", Find<Label>(detail, "lblWordState").Text);
+                Raise(Row(board, 0), "OnMouseClick", LeftClick);
+                var detail = Find<KefuLeaveWordDetail>(board.Parent, "leaveWordDetail");
+                await Until(() => detail.Visible && Find<TextBox>(detail, "txtContent").Text == "请寄一份样品");
+                Raise(Find<Button>(detail, "btnState"), "OnClick", EventArgs.Empty);
+                // The pane may show a copy the board fetched again on ImServer's notice: it follows that one.
+                var state = Find<Label>(detail, "lblWordState");
+                await Until(() => (int)Stored(id)["data"]["state"] == 0 && Row(board, 0).LeaveWord.Status == 0 && state.Text == "状态：未处理");
 
-            Row(board, 0).ContextMenuStrip.Items[1].PerformClick();
-            await Shows(board, shown.Skip(1).ToArray());
-            Assert.NotEqual(1, (int)Stored(id)["resultCode"]);
+                Row(board, 0).ContextMenuStrip.Items[1].PerformClick();
+                await Shows(board, shown.Skip(1).ToArray());
+                Assert.NotEqual(1, (int)Stored(id)["resultCode"]);
+            }
+            finally
+            {
+                // Deleted whatever failed, so the other tests see only the seed words.
+                server.Get("customerService/deleteLeaveWord?companyMpId=20001&leaveWordId=" + id);
+            }
         });
 
         [Fact]
@@ -185,7 +177,7 @@ namespace WinFrmTalk.Tests
             }
             finally
             {
-                web.DownloadString(server.ApiUrl + "customerService/deleteLeaveWord?companyMpId=20001&leaveWordId=" + id);
+                server.Get("customerService/deleteLeaveWord?companyMpId=20001&leaveWordId=" + id);
             }
         });
     }

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using BaseControls;
 using WinFrmTalk.Controls;
-using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.reception;
 using Xunit;
 using static WinFrmTalk.Tests.UiThread;
@@ -30,20 +29,14 @@ namespace WinFrmTalk.Tests
 
         private async Task<FrmReception> OpenSettings()
         {
-            server.SignIn();
-            var started = new TaskCompletionSource<bool>();
-            Program.Start(started.SetResult);
-            await started.Task;
-            var reception = new FrmReception();
-            reception.Show();
+            var reception = await server.OpenReception();
             Raise(Find<Label>(reception, "lblSet"), "OnClick", EventArgs.Empty);
             return reception;
         }
 
         private static T OpenEntry<T>(string name) where T : Form
         {
-            var rows = Find<FlowLayoutPanel>(Applicate.GetWindow<FrmServerSet>(), "pnlEntries").Controls.Cast<RecentMenuItem>();
-            Raise(rows.Single(row => row.LblName == name), "OnMouseClick", LeftClick);
+            Entry(Applicate.GetWindow<FrmServerSet>(), name);
             return Application.OpenForms.OfType<T>().Single();
         }
 
@@ -52,6 +45,11 @@ namespace WinFrmTalk.Tests
         /// </summary>
         private static void PickFile(string file, Action open)
         {
+            // It opens in the folder it showed last, kept in ~/.mono/mwf_config: one missing there (Desktop://
+            // without ~/Desktop) refuses the pick, and in one with pictures a pick while it makes their
+            // thumbnails hangs. So it opens in the tests' folder, which has neither.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", AppDomain.CurrentDomain.BaseDirectory });
             var timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
