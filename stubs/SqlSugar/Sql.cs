@@ -79,6 +79,7 @@ namespace SqlSugar
                 var v = r.GetValue(i);
                 if (v is DBNull) continue;
                 var t = Bare(Cols[i].PropertyType);
+                if (t == typeof(double)) v = r.GetDouble(i); // GetValue gives a REAL column back as a float
                 Cols[i].SetValue(o, t.IsEnum ? Enum.ToObject(t, Convert.ToInt64(v)) : Convert.ChangeType(v, t, CultureInfo.InvariantCulture));
             }
             return o;

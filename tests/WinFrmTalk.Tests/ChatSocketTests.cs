@@ -67,6 +67,7 @@ namespace WinFrmTalk.Tests
 
             Assert.Equal("收到", Done(announced).content);
             Assert.Equal(new[] { "你好", "收到" }, Stored("10002").Select(m => m.content));
+            Assert.Equal(sent.timeSend, Stored("10002")[0].timeSend);
             other.Close();
         }
 
