@@ -61,30 +61,38 @@ namespace FFmpeg.AutoGen.Native
         }
     }
 
-    public static class LinuxNativeMethods
+    // The bindings are LibraryImport's managed bodies, not extern methods, so that a shim behaviour can detour
+    // them; they stay out of line for the same reason.
+    public static partial class LinuxNativeMethods
     {
-        [DllImport("libdl.so.2")]
-        public static extern IntPtr dlopen(string fileName, int flags);
+        [LibraryImport("libdl.so.2", StringMarshalling = StringMarshalling.Utf8)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static partial IntPtr dlopen(string fileName, int flags);
 
-        [DllImport("libdl.so.2")]
-        public static extern IntPtr dlsym(IntPtr handle, string symbol);
+        [LibraryImport("libdl.so.2", StringMarshalling = StringMarshalling.Utf8)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static partial IntPtr dlsym(IntPtr handle, string symbol);
     }
 
-    public static class MacNativeMethods
+    public static partial class MacNativeMethods
     {
-        [DllImport("/usr/lib/libSystem.dylib")]
-        public static extern IntPtr dlopen(string fileName, int flags);
+        [LibraryImport("/usr/lib/libSystem.dylib", StringMarshalling = StringMarshalling.Utf8)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static partial IntPtr dlopen(string fileName, int flags);
 
-        [DllImport("/usr/lib/libSystem.dylib")]
-        public static extern IntPtr dlsym(IntPtr handle, string symbol);
+        [LibraryImport("/usr/lib/libSystem.dylib", StringMarshalling = StringMarshalling.Utf8)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static partial IntPtr dlsym(IntPtr handle, string symbol);
     }
 
-    public static class WindowsNativeMethods
+    public static partial class WindowsNativeMethods
     {
-        [DllImport("kernel32", CharSet = CharSet.Unicode, SetLastError = true)]
-        public static extern IntPtr LoadLibrary(string fileName);
+        [LibraryImport("kernel32", EntryPoint = "LoadLibraryW", StringMarshalling = StringMarshalling.Utf16, SetLastError = true)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static partial IntPtr LoadLibrary(string fileName);
 
-        [DllImport("kernel32", CharSet = CharSet.Ansi, SetLastError = true)]
-        public static extern IntPtr GetProcAddress(IntPtr module, string procName);
+        [LibraryImport("kernel32", StringMarshalling = StringMarshalling.Utf8, SetLastError = true)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static partial IntPtr GetProcAddress(IntPtr module, string procName);
     }
 }

@@ -22,11 +22,11 @@ namespace FFmpeg.AutoGen
             ["avfilter"] = 8, ["swscale"] = 6, ["swresample"] = 4, ["postproc"] = 56,
         };
 
+        // Sets the stored values, not the properties: a shim behaviour that refuses the setters must not fail the type.
         static ffmpeg()
         {
-            RootPath = string.Empty;
             var loaded = new Dictionary<string, IntPtr>();
-            GetOrLoadLibrary = libraryName =>
+            getOrLoadLibrary = libraryName =>
             {
                 lock (loaded)
                 {
@@ -39,9 +39,11 @@ namespace FFmpeg.AutoGen
 
         // The folder of the FFmpeg libraries; empty: the system's library search. The loader's members stay out
         // of line so that a shim set on them reaches callers compiled before it.
-        public static string RootPath { [MethodImpl(MethodImplOptions.NoInlining)] get; set; }
+        public static string RootPath { [MethodImpl(MethodImplOptions.NoInlining)] get; set; } = string.Empty;
 
-        public static GetOrLoadLibrary GetOrLoadLibrary { [MethodImpl(MethodImplOptions.NoInlining)] get; set; }
+        static GetOrLoadLibrary getOrLoadLibrary;
+
+        public static GetOrLoadLibrary GetOrLoadLibrary { [MethodImpl(MethodImplOptions.NoInlining)] get => getOrLoadLibrary; set => getOrLoadLibrary = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         static IntPtr LoadLibrary(string libraryName) =>

@@ -1,4 +1,6 @@
 using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Loader;
 using FFmpeg.AutoGen.Native;
 using FFmpeg.AutoGen.Native.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
@@ -141,6 +143,32 @@ namespace FFmpeg.AutoGen.Fakes.Tests
                 Shimlong_array4.BehaveAsCurrent();
                 Assert.Equal(new long[4], (long[])new long_array4());
             }
+        }
+
+        [Fact]
+        public void NotImplementedBehaviorReachesTheNativeBindings()
+        {
+            using (ShimsContext.Create())
+            {
+                ShimLinuxNativeMethods.BehaveAsNotImplemented();
+                Assert.Throws<ShimNotImplementedException>(() => LinuxNativeMethods.dlopen("libavutil.so.57", 2));
+            }
+            Assert.NotEqual(IntPtr.Zero, LinuxNativeMethods.dlopen("libavutil.so.57", 2));
+        }
+
+        [Fact]
+        public void NotImplementedBehaviorSetBeforeFirstUseLeavesFFmpegWorking()
+        {
+            // A load of its own, where ffmpeg is not initialised yet, as in a test process that first uses it here.
+            var load = new AssemblyLoadContext("ffmpeg not used yet");
+            var ffmpegType = load.LoadFromAssemblyPath(typeof(ffmpeg).Assembly.Location).GetType(typeof(ffmpeg).FullName);
+            var shimType = load.LoadFromAssemblyPath(typeof(Shimffmpeg).Assembly.Location).GetType(typeof(Shimffmpeg).FullName);
+            using (ShimsContext.Create())
+            {
+                shimType.GetMethod(nameof(Shimffmpeg.BehaveAsNotImplemented)).Invoke(null, null);
+                RuntimeHelpers.RunClassConstructor(ffmpegType.TypeHandle);
+            }
+            Assert.Equal(ffmpeg.av_version_info(), ffmpegType.GetMethod(nameof(ffmpeg.av_version_info)).Invoke(null, null));
         }
 
         [Fact]
