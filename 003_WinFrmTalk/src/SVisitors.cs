@@ -16,6 +16,10 @@ namespace WinFrmTalk
         public int state { get; set; }
         public string visitorName { get; set; }
         public string keyword { get; set; }
+        /// <summary>
+        /// The agents' remark on the visitor.
+        /// </summary>
+        public string note { get; set; }
         public int realUser { get; set; }
     }
 }

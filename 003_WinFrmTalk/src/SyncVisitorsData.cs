@@ -77,6 +77,7 @@ namespace WinFrmTalk
                     vis.IsSendMsg = item.isSendMsg;
                     vis.FromDevice = item.ispc;
                     vis.Keyword = item.keyword;
+                    vis.RemarkName = item.note;
                     vis.realUser = item.realUser;
                     // Visitors in state 3 are kept only when assigned to this agent.
                     if (item.state != 3 || string.Equals(item.currentService_userId, Applicate.MyAccount.userId))

@@ -68,12 +68,18 @@ namespace WinFrmTalk.Tests
         });
 
         [Fact]
-        public void TheRatingRequestOfTheMoreMenuReachesTheVisitor() => Run(async () =>
+        public void TheRatingRequestOfTheMoreMenuReachesTheVisitorAndLeavesNoRow() => Run(async () =>
         {
             var pane = await OpenChat();
+            var rows = Shown(pane).Length;
             More(pane, "item_assess");
             await Until(() => SentToVisitor().Any(m => (int)m["type"] == (int)kWCMessageType.TYPE_SERVICE_ASSESS));
             Assert.Null(Applicate.GetWindow<FrmServiceChatTool>());
+            // The adapter has no row for it, in the chat as sent nor as stored.
+            Assert.Equal(rows, Shown(pane).Length);
+            await Until(() => new MessageObject { FromId = Applicate.MyAccount.userId, ToId = "50002" }.LoadRecordMsg().Any(m => m.type == kWCMessageType.TYPE_SERVICE_ASSESS));
+            pane.ShowVisitor(pane.Visitor);
+            Assert.Equal(rows, Shown(pane).Length);
         });
 
         [Fact]

@@ -5,6 +5,7 @@ using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.Controls.LayouotControl;
 using WinFrmTalk.Model;
 using WinFrmTalk.reception;
+using WinFrmTalk.reception.dao;
 using WinFrmTalk.View;
 using Xunit;
 
@@ -80,6 +81,22 @@ namespace WinFrmTalk.Tests
             Assert.Equal(new[] { "50004", "50001" }, Ids(reception).Take(2));
             Assert.Equal(new[] { "50002", "50006" }, Ids(reception).Skip(2).OrderBy(id => id));
             Assert.Equal("访客8192", Rows(reception)[0].LblName);
+            Assert.Equal("老客户", Row(reception, "50002").LblName);
+        });
+
+        [Fact]
+        public void AMessageOfAVisitorNotOpenCountsInItsRowUntilItsChatIsOpened() => UiThread.Run(async () =>
+        {
+            var reception = await server.OpenReception();
+            UiThread.Raise(Row(reception, "50001"), "OnMouseClick", UiThread.LeftClick);
+            server.Get("visitor/sendMsg?visitorId=50002&content=" + Uri.EscapeDataString("在吗"));
+            await UiThread.Until(() => Row(reception, "50002").MsgNum == 1);
+            Assert.Equal("在吗", Row(reception, "50002").LblContent);
+            Assert.Equal("50002", Ids(reception)[0]);
+
+            UiThread.Raise(Row(reception, "50002"), "OnMouseClick", UiThread.LeftClick);
+            Assert.Equal(0, Row(reception, "50002").MsgNum);
+            Assert.Equal(0, VServiceDao.Instance.GetService("50002").MsgNum);
         });
 
         [Fact]

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using WinFrmTalk.Controls.CustomControls;
 using WinFrmTalk.Model;
@@ -34,17 +35,24 @@ namespace WinFrmTalk.reception
             Messenger.Default.Register<Visitors>(this, "update_service_remarkname", ShowRemark);
             Messenger.Default.Register<int>(this, "notify_leave_count", ShowLeaveCount);
             Messenger.Default.Register<ServiceListChatItem>(this, "visitors_transfer", Transferred);
+            Messenger.Default.Register<MessageObject>(this, "update_normal_message", Received);
             kefuLeaveWord.LeaveWordDetail = leaveWordDetail;
             LoadVisitors();
         }
 
         /// <summary>
-        /// Shows the stored visitors of the service's company, pinned ones first (comparable).
+        /// Shows the stored visitors of the service's company, pinned ones first, then by the time of their
+        /// last message (comparable), each with its unread count and that message.
         /// </summary>
         public void LoadVisitors()
         {
             var visitors = VServiceDao.Instance.GetCustomers(Applicate.MyService.companyMpId) ?? new List<Visitors>();
-            visitors.Sort(new comparable());
+            // A visitor without a service row gets one from its own time; a known one keeps its count, message and time.
+            VServiceDao.Instance.UpdateCustomer(visitors.Select(v => new VService { UserId = v.UserId, LastTime = v.LastTime }).ToList());
+            var services = visitors.ToDictionary(v => v.UserId, v => VServiceDao.Instance.GetService(v.UserId));
+            visitors.ForEach(v => v.LastTime = services[v.UserId].LastTime);
+            var order = new comparable();
+            visitors.Sort((x, y) => order.Compare(x, y) != 0 ? order.Compare(x, y) : order.CompareLastTime(x, y));
             pnlVisitors.SuspendLayout();
             while (pnlVisitors.Controls.Count > 0)
             {
@@ -52,16 +60,48 @@ namespace WinFrmTalk.reception
             }
             foreach (var visitor in visitors)
             {
-                var row = new RecentMenuItem { LblName = UIUtils.IsNull(visitor.RemarkName) ? visitor.NickName : visitor.RemarkName, Tag = visitor };
+                var service = services[visitor.UserId];
+                var row = new RecentMenuItem
+                {
+                    LblName = UIUtils.IsNull(visitor.RemarkName) ? visitor.NickName : visitor.RemarkName, Tag = visitor, Height = 52,
+                    MsgNum = service.MsgNum, LblContent = service.Content, LblTime = TimeUtils.ChatLastTime(service.LastTime),
+                };
                 row.MouseClick += (sender, e) =>
                 {
                     ShowCustomerSet(visitor);
                     waitVisitorMsg.BringToFront();
                     waitVisitorMsg.ShowVisitor(visitor);
+                    Read(visitor.UserId);
+                    row.MsgNum = 0;
                 };
                 pnlVisitors.Controls.Add(row);
             }
             pnlVisitors.ResumeLayout();
+        }
+
+        /// <summary>
+        /// A visitor's message: its row shows it in its new place, read when the visitor's chat is in front.
+        /// </summary>
+        private void Received(MessageObject message)
+        {
+            if (!UIUtils.IsNull(message.srvId))
+            {
+                if (waitVisitorMsg.Visitor?.UserId == message.ToId && Controls.GetChildIndex(waitVisitorMsg) < Controls.GetChildIndex(pnlLeaveWords))
+                {
+                    Read(message.ToId);
+                }
+                LoadVisitors();
+            }
+        }
+
+        /// <summary>
+        /// Clears the visitor's unread count; its last message and time stay.
+        /// </summary>
+        private static void Read(string userId)
+        {
+            var service = VServiceDao.Instance.GetService(userId);
+            service.MsgNum = 0;
+            VServiceDao.Instance.InserOrUpdte_Range(new List<VService> { service });
         }
 
         private void ShowRemark(Visitors changed)

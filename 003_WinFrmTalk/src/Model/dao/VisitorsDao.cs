@@ -12,8 +12,9 @@ namespace WinFrmTalk.Model.dao
 
         /// <summary>
         /// Stores visitors downloaded from the server in one transaction: new ones are inserted as
-        /// visitors of the signed-in company, and known ones get the downloaded fields, keeping
-        /// what was stored locally (remark, note, contact details, pin).
+        /// visitors of the signed-in company, and known ones get the downloaded fields (the remark
+        /// is the server's note, as the visitor's panel shows it), keeping what was stored locally
+        /// (note, contact details, pin).
         /// </summary>
         public void InserOrUpdteDown(List<Visitors> list)
         {
@@ -38,6 +39,7 @@ namespace WinFrmTalk.Model.dao
                     old.IsSendMsg = item.IsSendMsg;
                     old.FromDevice = item.FromDevice;
                     old.Keyword = item.Keyword;
+                    old.RemarkName = item.RemarkName;
                     old.realUser = item.realUser;
                     updates.Add(old);
                 }

@@ -59,6 +59,8 @@ namespace WinFrmTalk.View.list
 
         private void AddMessage(MessageObject message)
         {
+            // The adapter has no row for a rating request: it is sent, not listed.
+            if (message.type == kWCMessageType.TYPE_SERVICE_ASSESS) return;
             messages.Add(message);
             xListView.InsertItem(messages.Count - 1, true);
         }

@@ -3,6 +3,7 @@ using PBMessage;
 using System;
 using System.Collections.Generic;
 using WinFrmTalk.Model;
+using WinFrmTalk.reception.dao;
 using WinFrmTalk.reception.domain;
 
 namespace WinFrmTalk.Web.Tcp
@@ -13,7 +14,7 @@ namespace WinFrmTalk.Web.Tcp
     /// announced by Messenger on the UI thread: push-to-talk signals as "update_meeting_message",
     /// leave-word notices as "visitors_leave_add" (a new word's id) or "update_leave" (objectId the
     /// word's id, content its state), a visitor's transfer as "visitors_transfer" (Transferred), any
-    /// other message as "update_normal_message" once stored.
+    /// other message as "update_normal_message" once stored (a visitor's with its unread count raised).
     /// </summary>
     public static class ChatClient
     {
@@ -101,6 +102,13 @@ namespace WinFrmTalk.Web.Tcp
                     // A group returns this account's own messages too: those were shown when sent.
                     if (!message.IsMySend())
                     {
+                        // A visitor's message counts as unread in its row of the reception window, with its text and
+                        // time; written here, as the queue's transaction holds the file's write lock.
+                        if (!UIUtils.IsNull(message.srvId))
+                        {
+                            var service = VServiceDao.Instance.GetService(message.ToId);
+                            VServiceDao.Instance.InserOrUpdte_Range(new List<VService> { new VService { UserId = message.ToId, MsgNum = service.MsgNum + 1, Content = message.content, LastTime = (long)message.timeSend } });
+                        }
                         // Queued after the write, so a receiver finds the message stored.
                         DBContextTransaction.Add(db => HttpUtils.Instance.Post(() => Messenger.Default.Send(message, "update_normal_message")));
                     }

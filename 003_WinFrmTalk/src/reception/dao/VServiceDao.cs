@@ -56,6 +56,14 @@ namespace WinFrmTalk.reception.dao {
                    .ExecuteReturnEntity();
         }
 
+        /// <summary>
+        /// The visitor's row; a new one, with nothing unread, when it has none.
+        /// </summary>
+        internal VService GetService(string userId) {
+            CreateTable();
+            return DBSetting.SQLiteDBContext.Queryable<VService>().Single(s => s.UserId == userId) ?? new VService { UserId = userId };
+        }
+
         internal List<Visitors> GetCustomers(string companyMpid) {
             if (CreateTable()) {
                 var userid = Applicate.MyAccount.userId;
