@@ -63,7 +63,8 @@ namespace WinFrmTalk
             MyAccount = new UserAccount { userId = settings["userId"], nickname = settings["nickname"] };
             MyService = new ServiceAccount { companyMpId = settings["companyMpId"], serviceName = settings["serviceName"] };
             Access_Token = settings["access_token"];
-            LocalConfigData = new LocalConfig(Path.Combine(AppCurrentPerson, "WinFrmTalk", MyAccount.userId) + Path.DirectorySeparatorChar);
+            LocalConfigData = new LocalConfig(Path.Combine(AppCurrentPerson, "WinFrmTalk", MyAccount.userId) + Path.DirectorySeparatorChar,
+                Path.Combine(AppCurrentPerson, "Downloads", "WelletecIM", MyAccount.userId));
             // The account was last offline when the client last quit.
             MyAccount.OfflineTime = Convert.ToInt64(LocalDataUtils.GetStringData(QUIT_TIME, "0"));
             MyAccount.CaptureHide = Convert.ToInt32(LocalDataUtils.GetStringData("Capture_Hide_Current", "0"));
@@ -156,13 +157,17 @@ namespace WinFrmTalk
     }
 
     /// <summary>
-    /// The account's folder and the folders under it, each ending in a separator.
+    /// The account's folder and its download folders, each ending in a separator; the download folders
+    /// are under downloadFolderPath, in the cache the settings measure and clear (LayoutSetGeneral).
     /// </summary>
     public class LocalConfig
     {
-        public LocalConfig(string accountFolderPath)
+        private readonly string downloadFolderPath;
+
+        public LocalConfig(string accountFolderPath, string downloadFolderPath)
         {
-            AccountFolderPath = accountFolderPath;
+            AccountFolderPath = Directory.CreateDirectory(accountFolderPath).FullName + Path.DirectorySeparatorChar;
+            this.downloadFolderPath = downloadFolderPath;
             ImageFolderPath = Folder("Image");
             RoomFileFolderPath = Folder("RoomFile");
             GifFolderPath = Folder("Gif");
@@ -179,7 +184,7 @@ namespace WinFrmTalk
 
         private string Folder(string name)
         {
-            return Directory.CreateDirectory(Path.Combine(AccountFolderPath, name)).FullName + Path.DirectorySeparatorChar;
+            return Directory.CreateDirectory(Path.Combine(downloadFolderPath, name)).FullName + Path.DirectorySeparatorChar;
         }
     }
 }

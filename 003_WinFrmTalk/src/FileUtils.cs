@@ -67,7 +67,7 @@ namespace WinFrmTalk
         }
 
         /// <summary>
-        /// Deletes what dir holds and keeps dir; a file in use stays.
+        /// Deletes the files under dir and keeps its folders, which the client downloads into; a file in use stays.
         /// </summary>
         public static void ClearAppCacheFile(string dir)
         {
@@ -86,10 +86,6 @@ namespace WinFrmTalk
                 {
                     LogUtils.Error("cache: " + ex.Message);
                 }
-            }
-            foreach (var sub in folder.GetDirectories().Where(d => !d.EnumerateFiles("*", SearchOption.AllDirectories).Any()))
-            {
-                sub.Delete(true);
             }
         }
     }

@@ -146,6 +146,22 @@ namespace WinFrmTalk.Tests
         });
 
         [Fact]
+        public void TheCacheButtonCountsAndClearsTheDownloadedFiles() => UiThread.Run(async () =>
+        {
+            server.SignIn();
+            string saved = Applicate.LocalConfigData.RoomFileFolderPath + "report.txt";
+            FrmHistoryChat.DownFile(saved, server.ApiUrl + "files/report.txt", false);
+            await UiThread.Until(() => File.Exists(saved));
+            var cache = UiThread.Field<Control>(OpenGeneral(), "btnDeleteCache");
+            await UiThread.Until(() => cache.Text == "清空缓存" + UIUtils.FromatFileSize(new FileInfo(saved).Length));
+
+            UiThread.Raise(cache, "OnClick", EventArgs.Empty);
+            await UiThread.Until(() => cache.Text == "清空缓存(0B)");
+            Assert.False(File.Exists(saved));
+            Assert.True(Directory.Exists(Applicate.LocalConfigData.RoomFileFolderPath));
+        });
+
+        [Fact]
         public void ALanguagePickedIsWrittenToTheConfigAndTheCurrentOneChangesNothing() => UiThread.Run(async () =>
         {
             server.SignIn();
