@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Configuration;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using WinFrmTalk.Model;
@@ -48,11 +49,14 @@ namespace WinFrmTalk
         }
 
         /// <summary>
-        /// Signs in again: closes the main window, so the client quits, and starts it anew.
+        /// Signs in again: closes the main window, so the client quits, and starts it anew. Every window is
+        /// hidden first: Mono leaves a form closed from a menu's click after a modal prompt on screen, and
+        /// the other windows stay there while this process waits for the new one.
         /// </summary>
         internal static void Relogin()
         {
             ReloginAsked = true;
+            Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Hide());
             Applicate.GetWindow<FrmMain>()?.Close();
         }
 
