@@ -111,7 +111,8 @@ namespace WinFrmTalk
         }
 
         /// <summary>
-        /// Replaces the stored contacts with the server's friend list (friends and groups).
+        /// Stores the server's friend list (friends and groups) over the stored contacts; a colleague the
+        /// account sent a message (FrmMycoolleageSearch), whom the server does not list, stays a contact.
         /// </summary>
         private static void DownFriends(Action<bool> done)
         {
@@ -125,8 +126,7 @@ namespace WinFrmTalk
                     {
                         DBContextTransaction.StartTransactionSTA(db =>
                         {
-                            db.Deleteable<Friend>().ExecuteCommand();
-                            db.Insertable(list).ExecuteCommand();
+                            db.Saveable(list).ExecuteCommand();
                         });
                     }
                     done(success);

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using TestListView;
 using WinFrmTalk.Controls;
@@ -34,7 +35,7 @@ namespace WinFrmTalk.Tests
         });
 
         [Fact]
-        public void AColleagueSearchListsOnlyMatchingColleaguesAndSendOpensTheConversation() => UiThread.Run(async () =>
+        public void AColleagueSearchListsOnlyMatchingColleaguesAndSendOpensTheConversationAndKeepsHimAContact() => UiThread.Run(async () =>
         {
             server.SignIn();
             DBSetting.Init();
@@ -48,6 +49,10 @@ namespace WinFrmTalk.Tests
 
             UiThread.Raise(UiThread.Find<Control>(list, "btnSend"), "OnClick", EventArgs.Empty);
             Assert.Equal("10006", Applicate.GetWindow<FrmHistoryChat>().Friend.UserId);
+            // The start, run again, keeps him: ImServer's friend list does not have him.
+            var started = new TaskCompletionSource<bool>();
+            Program.Start(started.SetResult);
+            await started.Task;
             Assert.Equal("王芳", new Friend { UserId = Applicate.MyAccount.userId }.GetFriendsList().Single(f => f.UserId == "10006").NickName);
         });
     }
