@@ -53,7 +53,7 @@ namespace WinFrmTalk.Tests
         }
 
         [Fact]
-        public void RowsOfALinkAFileAndAnImageShowAndOpenTheirContent() => UiThread.Run(async () =>
+        public void RowsOfALinkAFileAndAnImageShowAndOpenTheirContentAndTheFileCopies() => UiThread.Run(async () =>
         {
             server.SignIn();
             DBSetting.Init();
@@ -73,6 +73,8 @@ namespace WinFrmTalk.Tests
             string saved = Applicate.LocalConfigData.RoomFileFolderPath + "report.txt";
             await UiThread.Until(() => File.Exists(saved));
             Assert.Contains("季度报告", File.ReadAllText(saved));
+            Menu(rows[1], "复制").PerformClick();
+            Assert.Equal(new[] { saved }, Clipboard.GetFileDropList().Cast<string>());
 
             var image = Part<ImageViewx>(rows[2]);
             await UiThread.Until(() => image.Image != null);

@@ -700,7 +700,7 @@ namespace WinFrmTalk.Controls
                     string fileFullName = msg.fileName;
                     if (!File.Exists(fileFullName))
                     {
-                        fileFullName = Applicate.LocalConfigData.FileFolderPath + FileUtils.GetFileName(msg.fileName);
+                        fileFullName = Applicate.LocalConfigData.RoomFileFolderPath + LocalFileName(msg.content);
                         if (!File.Exists(fileFullName))
                         {
                             HttpUtils.Instance.ShowTip("文件不存在，无法复制！");
