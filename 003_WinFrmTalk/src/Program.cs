@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Configuration;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using WinFrmTalk.Model;
@@ -48,11 +49,14 @@ namespace WinFrmTalk
         }
 
         /// <summary>
-        /// Signs in again: closes the main window, so the client quits, and starts it anew.
+        /// Signs in again: closes the main window, so the client quits, and starts it anew. Every window is
+        /// hidden first: Mono leaves a form closed from a menu's click after a modal prompt on screen, and
+        /// the other windows stay there while this process waits for the new one.
         /// </summary>
         internal static void Relogin()
         {
             ReloginAsked = true;
+            Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Hide());
             Applicate.GetWindow<FrmMain>()?.Close();
         }
 
@@ -107,7 +111,8 @@ namespace WinFrmTalk
         }
 
         /// <summary>
-        /// Replaces the stored contacts with the server's friend list (friends and groups).
+        /// Stores the server's friend list (friends and groups) over the stored contacts; a colleague the
+        /// account sent a message (FrmMycoolleageSearch), whom the server does not list, stays a contact.
         /// </summary>
         private static void DownFriends(Action<bool> done)
         {
@@ -121,8 +126,7 @@ namespace WinFrmTalk
                     {
                         DBContextTransaction.StartTransactionSTA(db =>
                         {
-                            db.Deleteable<Friend>().ExecuteCommand();
-                            db.Insertable(list).ExecuteCommand();
+                            db.Saveable(list).ExecuteCommand();
                         });
                     }
                     done(success);
