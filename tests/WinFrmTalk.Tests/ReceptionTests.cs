@@ -76,10 +76,13 @@ namespace WinFrmTalk.Tests
                 }
             }
 
-            var reception = new FrmReception();
-            Assert.Equal(new[] { "50004", "50001" }, Ids(reception).Take(2));
-            Assert.Equal(new[] { "50002", "50006" }, Ids(reception).Skip(2).OrderBy(id => id));
-            Assert.Equal("访客8192", Rows(reception)[0].LblName);
+            // Disposed, or its leave-word board would still answer the notices of later tests.
+            using (var reception = new FrmReception())
+            {
+                Assert.Equal(new[] { "50004", "50001" }, Ids(reception).Take(2));
+                Assert.Equal(new[] { "50002", "50006" }, Ids(reception).Skip(2).OrderBy(id => id));
+                Assert.Equal("访客8192", Rows(reception)[0].LblName);
+            }
         });
 
         [Fact]
