@@ -44,6 +44,11 @@ namespace WinFrmTalk.Tests
             return Enumerable.Range(0, count).Select(i => Row(board, i).LeaveWord.LeaveWordId).ToArray();
         }
 
+        private static int Unread(KefuLeaveWord_Check board)
+        {
+            return Ids(board).Where((id, i) => Row(board, i).Unread).Count();
+        }
+
         private static async Task Shows(KefuLeaveWord_Check board, string[] ids)
         {
             try { await Until(() => Ids(board).SequenceEqual(ids)); }
@@ -101,13 +106,14 @@ namespace WinFrmTalk.Tests
             var board = await OpenBoard();
             ClickTab(board, 1);
             await Shows(board, Seeds(0).Take(30).ToArray());
-            Find<DateTimePicker>(board, "dtpStart").Value = new DateTime(2025, 9, 1);
-            Find<DateTimePicker>(board, "dtpEnd").Value = new DateTime(2025, 9, 20);
+            Find<DateTimePicker>(board, "dtpStart").Value = new DateTime(2025, 8, 5);
+            Find<DateTimePicker>(board, "dtpEnd").Value = new DateTime(2025, 10, 10);
             Raise(Find<Button>(board, "btnSearch"), "OnClick", EventArgs.Empty);
 
-            var seeds = Seeds(0, new DateTimeOffset(new DateTime(2025, 9, 1)).ToUnixTimeMilliseconds(), new DateTimeOffset(new DateTime(2025, 9, 21)).ToUnixTimeMilliseconds() - 1);
-            Assert.InRange(seeds.Length, 1, Seeds(0).Length - 1);
-            await Shows(board, seeds);
+            // More than a page: the total is ImServer's count, not the rows shown.
+            var seeds = Seeds(0, new DateTimeOffset(new DateTime(2025, 8, 5)).ToUnixTimeMilliseconds(), new DateTimeOffset(new DateTime(2025, 10, 11)).ToUnixTimeMilliseconds() - 1);
+            Assert.InRange(seeds.Length, 31, Seeds(0).Length - 1);
+            await Shows(board, seeds.Take(30).ToArray());
             Assert.Equal("总计：" + seeds.Length, Find<Label>(board, "labCount").Text);
         });
 
@@ -121,6 +127,38 @@ namespace WinFrmTalk.Tests
             ScrollToEnd(board);
             await Task.Delay(500);
             Assert.Equal(1, Field<int>(board, "page"));
+        });
+
+        [Fact]
+        public void TheBadgeCountsTheUnreadWordsListedAndPaged() => Run(async () =>
+        {
+            var board = await OpenBoard();
+            var badge = Find<Label>(board.FindForm(), "lblLeaveCount");
+            await Until(() => badge.Visible && badge.Text == Unread(board).ToString());
+            ScrollToEnd(board);
+            await Shows(board, Seeds(-1));
+            await Until(() => badge.Text == Unread(board).ToString());
+            Assert.Equal(Seeds(0).Length.ToString(), badge.Text);
+        });
+
+        [Fact]
+        public void DeletingAnUnreadWordLowersTheBadge() => Run(async () =>
+        {
+            var board = await OpenBoard();
+            var badge = Find<Label>(board.FindForm(), "lblLeaveCount");
+            var id = LeaveWord("还在吗");
+            try
+            {
+                await Until(() => Ids(board).FirstOrDefault() == id && Row(board, 0).Unread && badge.Text == Unread(board).ToString());
+                int before = Unread(board);
+                Row(board, 0).ContextMenuStrip.Items[1].PerformClick();
+                await Until(() => Ids(board).FirstOrDefault() != id);
+                Assert.Equal((before - 1).ToString(), badge.Text);
+            }
+            finally
+            {
+                server.Get("customerService/deleteLeaveWord?companyMpId=20001&leaveWordId=" + id);
+            }
         });
 
         [Fact]

@@ -125,11 +125,12 @@ namespace WinFrmTalk.Controls.CustomControls
                             kefuLeaves = LeaveWordServiceManage.ToLeaveWord(result.leaveWordList);
                             LeaveWordAdapter.BindData(kefuLeaves, true);
                             xListView.SetAdapter(LeaveWordAdapter, true);
+                            RefreChatUnReadTotalCount();
                             // A page shorter than pageSize is treated as the last one. For
                             // example, with pageSize 30 and 12 rows returned, footer scrolling
                             // requests nothing more.
                             GetAllDatas = result.leaveWordList.Count < pageSize;
-                            leaveCount = kefuLeaves.Count;
+                            leaveCount = result.count;
                             UpdateTextCount();
 
                             // The detail pane is hidden when the selected message's time falls
@@ -189,6 +190,8 @@ namespace WinFrmTalk.Controls.CustomControls
                        xListView.RemoveItem(index);
                        RemoveData(item.LeaveWord);
                        LeaveWordAdapter.RemoveData(index);
+                       LeaveWordAdapter.UpdateLocalData(item.LeaveWord.LeaveWordId);
+                       RefreChatUnReadTotalCount();
                        // The total is lowered locally instead of being fetched again.
                        leaveCount--;
                        UpdateTextCount();
@@ -317,6 +320,8 @@ namespace WinFrmTalk.Controls.CustomControls
                 LeaveWordAdapter.RemoveData(index);
                 // kefuLeaves may hold the rows in another order, or fewer of them, so the word goes by its id.
                 kefuLeaves.RemoveAll(word => word.LeaveWordId == leaveId);
+                LeaveWordAdapter.UpdateLocalData(leaveId);
+                RefreChatUnReadTotalCount();
                 leaveCount--;
                 UpdateTextCount();
                 LeaveWordDetail.Visible = false;
@@ -469,6 +474,7 @@ namespace WinFrmTalk.Controls.CustomControls
                         kefuLeaves = LeaveWordServiceManage.ToLeaveWord(result.leaveWordList);
                         LeaveWordAdapter.BindData(kefuLeaves, true);
                         xListView.SetAdapter(LeaveWordAdapter, true);
+                        RefreChatUnReadTotalCount();
                     }
                     catch (Exception ex)
                     {
@@ -520,6 +526,7 @@ namespace WinFrmTalk.Controls.CustomControls
                         int itemCount = LeaveWordAdapter.GetItemCount();
                         LeaveWordAdapter.InrertRange(leaveWord);
                         xListView.InsertRange(itemCount);
+                        RefreChatUnReadTotalCount();
 
                         // The page is treated as the last one when it holds fewer than pageSize
                         // rows.
