@@ -69,9 +69,14 @@ namespace WinFrmTalk.Tests
             var file = Part<UserFileLeft>(rows[1]);
             Assert.Equal("report.txt", file.lab_fileName.Text);
             Assert.Equal("128B 张伟", file.lab_fileSize.Text);
+            // The sender's path names a file of this machine: the click launches none, it downloads.
+            string named = Applicate.AppCurrentPerson + "report.txt";
+            File.WriteAllText(named, "本机文件");
+            ((MessageObject)file.Tag).fileName = named;
             UiThread.Raise(file.lab_fileName, "OnMouseClick", UiThread.LeftClick);
             string saved = Applicate.LocalConfigData.RoomFileFolderPath + "report.txt";
             await UiThread.Until(() => File.Exists(saved));
+            File.Delete(named);
             Assert.Contains("季度报告", File.ReadAllText(saved));
             Menu(rows[1], "复制").PerformClick();
             Assert.Equal(new[] { saved }, Clipboard.GetFileDropList().Cast<string>());

@@ -176,7 +176,7 @@ namespace WinFrmTalk.Controls
                         {
                             if (e.Button == MouseButtons.Left)
                             {
-                                string fullName = message.fileName;
+                                string fullName = Applicate.LocalConfigData.RoomFileFolderPath + LocalFileName(message.content);
                                 if (!File.Exists(fullName))
                                 {
                                     string url = "";
@@ -188,7 +188,7 @@ namespace WinFrmTalk.Controls
                                 }
                                 else
                                 {
-                                    System.Diagnostics.Process.Start(fullName);
+                                    FrmHistoryChat.OpenFile(fullName);
                                 }
                             }
                         };
@@ -200,7 +200,7 @@ namespace WinFrmTalk.Controls
                                 {
                                     if (e.Button == MouseButtons.Left)
                                     {
-                                        string fullName = message.fileName;
+                                        string fullName = Applicate.LocalConfigData.RoomFileFolderPath + LocalFileName(message.content);
                                         if (!File.Exists(fullName))
                                         {
                                             string url = "";
@@ -212,7 +212,7 @@ namespace WinFrmTalk.Controls
                                         }
                                         else
                                         {
-                                            System.Diagnostics.Process.Start(fullName);
+                                            FrmHistoryChat.OpenFile(fullName);
                                         }
                                     }
                                 };

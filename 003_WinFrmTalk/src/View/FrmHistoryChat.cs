@@ -263,7 +263,7 @@ namespace WinFrmTalk.View
             DownFile(Applicate.LocalConfigData.VideoFolderPath + FileUtils.GetFileName(message.content), message.content, true);
         }
 
-        private static void OpenFile(string path)
+        internal static void OpenFile(string path)
         {
             try
             {
