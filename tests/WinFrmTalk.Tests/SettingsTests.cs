@@ -67,6 +67,39 @@ namespace WinFrmTalk.Tests
             };
         }
 
+        /// <summary>
+        /// Runs open, which shows a folder dialog, and picks folder in it (under Mono a form of its own, whose
+        /// tree fills as it is expanded: My Computer, then the file system from "/").
+        /// </summary>
+        private static void PickFolder(string folder, Action open)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().SingleOrDefault(form => form.GetType().Name == "DialogForm");
+                if (dialog == null)
+                {
+                    return;
+                }
+                timer.Dispose();
+                var tree = dialog.Controls.OfType<TreeView>().Single();
+                TreeNode Child(TreeNode node, Func<TreeNode, bool> which)
+                {
+                    node.Expand();
+                    return node.Nodes.Cast<TreeNode>().Single(which);
+                }
+                var at = Child(Child(tree.Nodes[0], n => n.Text == "My Computer"), n => (string)n.GetType().GetProperty("RealPath").GetValue(n) == "/");
+                foreach (var name in folder.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    at = Child(at, n => n.Text == name);
+                }
+                tree.SelectedNode = at;
+                dialog.Controls.OfType<Button>().Single(button => button.Text == "OK").PerformClick();
+            };
+            timer.Start();
+            open();
+        }
+
         [Fact]
         public void ExportWritesAWorkbookAndATextFilePerFriendWithItsMessages() => UiThread.Run(async () =>
         {
@@ -96,6 +129,29 @@ namespace WinFrmTalk.Tests
             Assert.Equal(new[] { "张伟: 发货了吗", "张伟: 收到" }, text.Select(line => line.Substring(20)));
             Assert.EndsWith("陈静: 明天开会", File.ReadAllText(Path.Combine(dir, "陈静与王小明的聊天记录0004.txt")).Trim());
             await Task.CompletedTask;
+        });
+
+        [Fact]
+        public void AnExportThatFailsSaysSoAndItsButtonComesBackOnTheUiThread() => UiThread.Run(async () =>
+        {
+            server.SignIn();
+            DBSetting.Init();
+            using (var db = DBSetting.SQLiteDBContext)
+            {
+                db.Insertable(new[] { new Friend { UserId = "10003", NickName = "张伟" } }.ToList()).ExecuteCommand();
+            }
+            var general = OpenGeneral();
+            var dir = Directory.CreateDirectory(Path.Combine(Applicate.AppCurrentPerson, "export")).FullName;
+            // A folder stands where 张伟's workbook goes.
+            Directory.CreateDirectory(Path.Combine(dir, "张伟与王小明的聊天记录0003.xlsx"));
+            var button = UiThread.Field<Control>(general, "btninputAllfriendxls");
+            bool offUiThread = false;
+            button.EnabledChanged += (sender, e) => offUiThread |= button.InvokeRequired;
+
+            PickFolder(dir, () => UiThread.Raise(button, "OnClick", EventArgs.Empty));
+            await UiThread.Until(() => button.Enabled);
+            Assert.False(offUiThread);
+            await UiThread.Until(() => UiThread.Find<Label>(general.FrmSet, "lblTip").Text == "聊天记录导出失败");
         });
 
         [Fact]

@@ -168,8 +168,17 @@ namespace WinFrmTalk.Controls.CustomControls
             this.btninputAllfriendxls.Enabled = false;
             Task task = new Task(() =>
             {
-                savetoExcel(getfriendorroomLst(0), personImgPath);
-                this.btninputAllfriendxls.Enabled = true;
+                try
+                {
+                    savetoExcel(getfriendorroomLst(0), personImgPath);
+                }
+                catch (Exception ex)
+                {
+                    LogUtils.Error(ex.Message);
+                    HttpUtils.Instance.ShowTip("聊天记录导出失败", false);
+                }
+                // The worker hands the button back to the UI thread, which owns it.
+                this.Invoke(new Action(() => this.btninputAllfriendxls.Enabled = true));
             });
             task.Start();
         }
@@ -226,8 +235,16 @@ namespace WinFrmTalk.Controls.CustomControls
             this.btninputAllroomxls.Enabled = false;
             Task task = new Task(() =>
             {
-                savetoExcel(getfriendorroomLst(1), personImgPath);
-                this.btninputAllroomxls.Enabled = true;
+                try
+                {
+                    savetoExcel(getfriendorroomLst(1), personImgPath);
+                }
+                catch (Exception ex)
+                {
+                    LogUtils.Error(ex.Message);
+                    HttpUtils.Instance.ShowTip("聊天记录导出失败", false);
+                }
+                this.Invoke(new Action(() => this.btninputAllroomxls.Enabled = true));
             });
             task.Start();
         }
@@ -344,8 +361,16 @@ namespace WinFrmTalk.Controls.CustomControls
             this.btninputAllfriendtxt.Enabled = false;
             Task task = new Task(() =>
             {
-                SaveTotxt(getfriendorroomLst(0), personImgPath);
-                this.btninputAllfriendtxt.Enabled = true;
+                try
+                {
+                    SaveTotxt(getfriendorroomLst(0), personImgPath);
+                }
+                catch (Exception ex)
+                {
+                    LogUtils.Error(ex.Message);
+                    HttpUtils.Instance.ShowTip("聊天记录导出失败", false);
+                }
+                this.Invoke(new Action(() => this.btninputAllfriendtxt.Enabled = true));
             });
             task.Start();
         }
@@ -371,8 +396,16 @@ namespace WinFrmTalk.Controls.CustomControls
             this.btninputAllroomtxt.Enabled = false;
             Task task = new Task(() =>
             {
-                SaveTotxt(getfriendorroomLst(1), personImgPath);
-                this.btninputAllroomtxt.Enabled = true;
+                try
+                {
+                    SaveTotxt(getfriendorroomLst(1), personImgPath);
+                }
+                catch (Exception ex)
+                {
+                    LogUtils.Error(ex.Message);
+                    HttpUtils.Instance.ShowTip("聊天记录导出失败", false);
+                }
+                this.Invoke(new Action(() => this.btninputAllroomtxt.Enabled = true));
             });
             task.Start();
         }
