@@ -145,6 +145,36 @@ namespace WinFrmTalk.Tests
         });
 
         [Fact]
+        public void WhenTheSpeakerStopsPingingTheReleaseTimerFreesTheSlotForThisSide() => Run(async () =>
+        {
+            var received = new ConcurrentQueue<ChatMessage>();
+            var other = await StartWithOtherMember(received);
+            var chat = FrmHistoryChat.Open(new Friend { UserId = Applicate.MyAccount.userId }.GetGroupsList().Single(g => g.UserId == "g30001"));
+            Find<Button>(chat, "btnTalk").PerformClick();
+            var talk = Applicate.GetWindow<FrmSpeanking>();
+            var head = Find<ImageViewxSpeak>(talk, "picHead");
+            Talk(other, kWCMessageType.TYPE_TALK_REQUEST);
+            await Until(() => head.SpeeakBorder);
+
+            // 李娜 holds the slot and pings no more: the timer, shortened, runs out and frees it.
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                Field<System.Timers.Timer>(talk, "timer").Interval = 100;
+                await Until(() => !head.SpeeakBorder);
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
+            var button = Find<PictureBox>(talk, "picSpeack");
+            Raise(button, "OnMouseDown", LeftClick);
+            await Until(() => received.Any(m => m.fromUserId == "10001" && m.type == (int)kWCMessageType.TYPE_TALK_REQUEST));
+            Raise(button, "OnMouseUp", LeftClick);
+            other.Close();
+        });
+
+        [Fact]
         public void AnotherMembersJoinOpensTheTalkWithItsTileAndItsLeaveRemovesIt() => Run(async () =>
         {
             var received = new ConcurrentQueue<ChatMessage>();

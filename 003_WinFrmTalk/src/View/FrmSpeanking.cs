@@ -89,6 +89,8 @@ namespace WinFrmTalk.View
             // pings from others every 5 s keep restarting it, so about ten missed pings release
             // the slot.
             timer.Interval = 50000;
+            // Elapsed then runs on this form's thread, like the messages it stands in for.
+            timer.SynchronizingObject = this;
             timer.Elapsed += DisconnMeet;
             timer.AutoReset = false;
             timer.Enabled = false;
@@ -113,6 +115,7 @@ namespace WinFrmTalk.View
             {
                 picHead.SpeeakBorder = false;
                 picHead.Image = Resources.ic_TalkHead;
+                isspeaking = false;
             }
         }
         public void AddDataToPanel(Friend Addfriend,bool isself)
