@@ -97,8 +97,8 @@ namespace WinFrmTalk
 
         /// <summary>
         /// Runs action in one ReadCommitted transaction while holding DBSetting.handle_lock,
-        /// waiting up to 10 seconds for it. Returns true after commit; an exception rolls back and
-        /// is rethrown.
+        /// waiting up to 10 seconds for it (then it runs without it). Returns true after commit; an
+        /// exception rolls back and is rethrown.
         /// </summary>
         public static bool StartTransactionSTA(Action<SqlSugar.SqlSugarClient> action)
         {
@@ -106,7 +106,7 @@ namespace WinFrmTalk
             // The context is disposed only after the lock has been released.
             using (var db = DBSetting.SQLiteDBContext)
             {
-                Monitor.TryEnter(DBSetting.handle_lock, 10000);
+                bool locked = Monitor.TryEnter(DBSetting.handle_lock, 10000);
                 try
                 {
                     db.Ado.BeginTran(IsolationLevel.ReadCommitted);
@@ -125,7 +125,10 @@ namespace WinFrmTalk
                 }
                 finally
                 {
-                    Monitor.Exit(DBSetting.handle_lock);
+                    if (locked)
+                    {
+                        Monitor.Exit(DBSetting.handle_lock);
+                    }
                 }
             }
             return t;

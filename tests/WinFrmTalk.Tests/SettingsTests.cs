@@ -5,6 +5,7 @@ using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WinFrmTalk.Controls.CustomControls;
@@ -73,7 +74,7 @@ namespace WinFrmTalk.Tests
         /// </summary>
         private static void PickFolder(string folder, Action open)
         {
-            var timer = new Timer { Interval = 100 };
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
                 var dialog = Application.OpenForms.Cast<Form>().SingleOrDefault(form => form.GetType().Name == "DialogForm");
@@ -199,6 +200,32 @@ namespace WinFrmTalk.Tests
             {
                 Assert.Equal(0, db.Queryable<MessageObject>().Count());
             }
+        });
+
+        [Fact]
+        public void AClearThatWaitedOutTheDatabaseLockStillReportsItsSuccess() => UiThread.Run(async () =>
+        {
+            server.SignIn();
+            DBSetting.Init();
+            Store(From("10003", "张伟", "发货了吗", 1));
+            var general = OpenGeneral();
+            // A transaction of over ten seconds holds the lock.
+            var held = new ManualResetEventSlim();
+            new Thread(() =>
+            {
+                lock (DBSetting.handle_lock)
+                {
+                    held.Set();
+                    Thread.Sleep(10500);
+                }
+            }).Start();
+            held.Wait();
+
+            var ok = Press("OK");
+            UiThread.Raise(UiThread.Field<Control>(general, "btnDeleteChat"), "OnClick", EventArgs.Empty);
+            await ok;
+            await Task.Delay(10000);
+            await UiThread.Until(() => UiThread.Find<Label>(general.FrmSet, "lblTip").Text == "删除聊天记录成功");
         });
 
         [Fact]
