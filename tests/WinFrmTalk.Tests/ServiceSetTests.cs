@@ -99,7 +99,17 @@ namespace WinFrmTalk.Tests
             Assert.True(Find<Label>(info, "lblTip").Visible);
             Assert.Equal("昵称不能为空", Find<Label>(info, "lblTip").Text);
 
+            // ImServer out of reach: the loading ring goes, the failure shows, the window stays.
+            string apiUrl = Applicate.URLDATA.data.apiUrl;
+            Applicate.URLDATA.data.apiUrl = "http://127.0.0.1:1/";
             Find<TextBox>(info, "txtNickname").Text = " 客服阿明";
+            Raise(submit, "OnClick", EventArgs.Empty);
+            Applicate.URLDATA.data.apiUrl = apiUrl;
+            await Until(() => !info.Controls.Cast<Control>().Any(c => c.GetType().Name == "LodingView"));
+            Assert.NotEqual("昵称不能为空", Find<Label>(info, "lblTip").Text);
+            Assert.False(info.IsDisposed);
+
+            Raise(submit, "OnClick", EventArgs.Empty);
             Raise(submit, "OnClick", EventArgs.Empty);
             await Until(() => info.IsDisposed);
             Assert.Equal("客服阿明", Applicate.MyService.serviceName);

@@ -148,6 +148,11 @@ namespace WinFrmTalk.reception
                         this.Close();
                     }
                 }
+                else
+                {
+                    // HttpUtils has shown the failure; the window stays open for another try.
+                    loding.stop();
+                }
             });
         }
 
