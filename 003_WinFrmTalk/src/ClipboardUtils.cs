@@ -35,10 +35,14 @@ namespace WinFrmTalk
         {
             if (datas != null && datas.Count > 0)
             {
-                foreach (var format in formats)
+                // The formats saved, all in one data object: each SetData call would replace the
+                // whole clipboard.
+                var dataObject = new DataObject();
+                foreach (var data in datas)
                 {
-                    System.Windows.Clipboard.SetData(format, datas[format]);
+                    dataObject.SetData(data.Key, data.Value);
                 }
+                System.Windows.Clipboard.SetDataObject(dataObject, true);
             }
         }
     }
