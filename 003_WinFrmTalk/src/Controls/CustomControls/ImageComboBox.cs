@@ -27,7 +27,7 @@ namespace WinFrmTalk.Controls.CustomControls
             set {
                 // Real content turns the text dark. Nothing here turns it back when the tip text
                 // is set again.
-                if (!string.IsNullOrEmpty(value) && !this.TipText.Equals(value))
+                if (!string.IsNullOrEmpty(value) && !value.Equals(this.TipText))
                 {
                     this.lblContent.ForeColor = Color.FromArgb(51, 51, 51);
                 }
