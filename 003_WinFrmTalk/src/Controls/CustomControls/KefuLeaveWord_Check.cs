@@ -510,16 +510,13 @@ namespace WinFrmTalk.Controls.CustomControls
                             kefuLeaves = new List<KefuLeaveWord>();
                         }
                         List<KefuLeaveWord> leaveWord = LeaveWordServiceManage.ToLeaveWord(result.leaveWordList);
-                        // Only the "all" tab merges the page into kefuLeaves. Duplicates are
-                        // dropped according to KefuLeaveWord's own equality.
-                        if (TilteIndex == -1)
-                        {
-                            // The combined list is deduplicated and rebuilt into a new list here.
-                            kefuLeaves.AddRange(leaveWord);
+                        // Every tab merges the page into kefuLeaves, where a later change finds its
+                        // row. Duplicates are dropped according to KefuLeaveWord's own equality.
+                        // The combined list is deduplicated and rebuilt into a new list here.
+                        kefuLeaves.AddRange(leaveWord);
 
-                            var kefuLeavesHash = new HashSet<KefuLeaveWord>(kefuLeaves);
-                            kefuLeaves = kefuLeavesHash.ToList();
-                        }
+                        var kefuLeavesHash = new HashSet<KefuLeaveWord>(kefuLeaves);
+                        kefuLeaves = kefuLeavesHash.ToList();
 
                         // The row count is read before appending, so InsertRange starts at the
                         // first new row.
