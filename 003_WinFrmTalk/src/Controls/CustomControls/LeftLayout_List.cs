@@ -98,6 +98,7 @@ namespace WinFrmTalk.Controls.CustomControls
                 fr.ShowNumber(FIN.Content, 1);
                 fr.Show();
             }
+            FIN.Dispose();
         }
 
         private void LblAudioMeeting_MouseClick(object sender, MouseEventArgs e)
@@ -128,6 +129,7 @@ namespace WinFrmTalk.Controls.CustomControls
                 FR.ShowNumber(FIN.Content);
                 FR.Show();
             }
+            FIN.Dispose();
         }
     }
 }

@@ -58,6 +58,7 @@ namespace WinFrmTalk.reception.views
         {
             base.Dispose(disposing);
             UIUtils.DisposeGdi(this.mBrush);
+            this.mPen.Dispose();
         }
     }
 }
