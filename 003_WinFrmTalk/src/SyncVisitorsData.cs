@@ -48,13 +48,13 @@ namespace WinFrmTalk
                         Task.Factory.StartNew(() =>
                         {
                             UpdateFriendData(list);
-                            Compt();
+                            Compt(true);
                         });
                     }
                     else
                     {
                         LogUtils.Log("DownFriend  Error");
-                        Compt();
+                        Compt(false);
                     }
                 });
         }
@@ -87,11 +87,11 @@ namespace WinFrmTalk
             }
         }
 
-        private void Compt()
+        private void Compt(bool success)
         {
             if (mComptListener != null)
             {
-                HttpUtils.Instance.Invoke(mComptListener, true);
+                HttpUtils.Instance.Invoke(mComptListener, success);
                 // Cleared so the listener fires at most once.
                 mComptListener = null;
             }
