@@ -75,7 +75,6 @@ namespace WinFrmTalk
             List<KefuLeaveWord> reList = new List<KefuLeaveWord>();
             foreach (LeaveWordList item in list)
             {
-                // Unlike the single-record overload, this leaves ComePlace and ComeWeb unset.
                 KefuLeaveWord group = new KefuLeaveWord()
                 {
                     LeaveWordId = item.id,
@@ -88,6 +87,8 @@ namespace WinFrmTalk
                     Status = item.state,
                     Type = item.type,
                     ReplyContent = item.replayContent,
+                    ComePlace = item.address,
+                    ComeWeb = item.fromPage,
                 };
                 reList.Add(group);
             }
