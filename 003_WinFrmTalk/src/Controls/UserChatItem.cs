@@ -180,10 +180,7 @@ namespace WinFrmTalk.Controls
                                 if (!File.Exists(fullName))
                                 {
                                     string url = "";
-                                    string fileName = "";
                                     url = message.content;
-                                    fileName = LocalFileName(message.content);
-                                    fullName = Applicate.LocalConfigData.RoomFileFolderPath + fileName;
                                     FrmHistoryChat.DownFile(fullName, url, false);
                                 }
                                 else
@@ -204,10 +201,7 @@ namespace WinFrmTalk.Controls
                                         if (!File.Exists(fullName))
                                         {
                                             string url = "";
-                                            string fileName = "";
                                             url = message.content;
-                                            fileName = LocalFileName(message.content);
-                                            fullName = Applicate.LocalConfigData.RoomFileFolderPath + fileName;
                                             FrmHistoryChat.DownFile(fullName, url, false);
                                         }
                                         else
