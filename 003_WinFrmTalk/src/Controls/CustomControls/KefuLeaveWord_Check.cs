@@ -467,11 +467,12 @@ namespace WinFrmTalk.Controls.CustomControls
                     try
                     {
                         // The total shows the server's count, not the rows received. For example,
-                        // 75 matches with 30 loaded still reads 75.
-                        leaveCount = result.count;
+                        // 75 matches with 30 loaded still reads 75. A failed request empties the
+                        // list and the total, so no row of the previous tab stays under the new one.
+                        leaveCount = result?.count ?? 0;
                         UpdateTextCount();
 
-                        kefuLeaves = LeaveWordServiceManage.ToLeaveWord(result.leaveWordList);
+                        kefuLeaves = LeaveWordServiceManage.ToLeaveWord(result?.leaveWordList ?? new List<LeaveWordList>());
                         LeaveWordAdapter.BindData(kefuLeaves, true);
                         xListView.SetAdapter(LeaveWordAdapter, true);
                         RefreChatUnReadTotalCount();
@@ -531,9 +532,10 @@ namespace WinFrmTalk.Controls.CustomControls
                     }
                     else
                     {
-                        // A failed or empty response leaves paging open so a later scroll can
-                        // retry.
+                        // A failed or empty response leaves paging open and takes the page
+                        // number back, so a later scroll asks for the same page again.
                         GetAllDatas = false;
+                        if (page == pageindex) page--;
                     }
                 });
         }
