@@ -1,11 +1,5 @@
 using ProtoBuf;
 using System;
-using System;
-using System;
-using System;
-using System;
-using System;
-using System;
 namespace PBMessage
 {
     /// <summary>
