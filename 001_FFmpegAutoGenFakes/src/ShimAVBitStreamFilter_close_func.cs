@@ -65,7 +65,7 @@ namespace FFmpeg.AutoGen.Fakes
                 // every implicit conversion from AVBitStreamFilter_close to
                 // AVBitStreamFilter_close_func. That includes conversions the compiler inserts
                 // without a visible call.
-                ShimRuntime.SetShimPublicStatic((System.Delegate)value, typeof(global::FFmpeg.AutoGen.AVBitStreamFilter_close_func), "op_Implicit", typeof(global::FFmpeg.AutoGen.AVBitStreamFilter_close_func), new System.Type[]
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::FFmpeg.AutoGen.AVBitStreamFilter_close_func), "op_Implicit", typeof(global::FFmpeg.AutoGen.AVBitStreamFilter_close_func), new System.Type[]
                 {
                     typeof(global::FFmpeg.AutoGen.AVBitStreamFilter_close),
                 });

@@ -61,7 +61,7 @@ namespace FFmpeg.AutoGen.Fakes
                 // A type initializer runs at most once per application domain, so set this before
                 // AVBufferRef_ptrArray8 is first used in the test. Otherwise the real initializer
                 // will already have run.
-                ShimRuntime.SetShimNonPublicStatic((System.Delegate)value, typeof(global::FFmpeg.AutoGen.AVBufferRef_ptrArray8), ".cctor", typeof(void), new Type[] { });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::FFmpeg.AutoGen.AVBufferRef_ptrArray8), ".cctor", typeof(void), new Type[] { });
             }
         }
     }

@@ -63,7 +63,7 @@ namespace FFmpeg.AutoGen.Fakes
 			{
 				// Return type and parameter list together pick the one op_Implicit that converts
 				// from AVCodec_update_thread_context.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::FFmpeg.AutoGen.AVCodec_update_thread_context_func), "op_Implicit", typeof(global::FFmpeg.AutoGen.AVCodec_update_thread_context_func), new global::System.Type[] {typeof(global::FFmpeg.AutoGen.AVCodec_update_thread_context)});
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::FFmpeg.AutoGen.AVCodec_update_thread_context_func), "op_Implicit", typeof(global::FFmpeg.AutoGen.AVCodec_update_thread_context_func), new global::System.Type[] {typeof(global::FFmpeg.AutoGen.AVCodec_update_thread_context)});
 			}
 		}
 

@@ -63,7 +63,7 @@ namespace FFmpeg.AutoGen.Fakes
 			{
 				// The array return type is part of the match, so only the conversion to
 				// AVComponentDescriptor[] is replaced.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::FFmpeg.AutoGen.AVComponentDescriptor_array4), "op_Implicit", typeof(global::FFmpeg.AutoGen.AVComponentDescriptor[]), new global::System.Type[] {typeof(global::FFmpeg.AutoGen.AVComponentDescriptor_array4)});
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::FFmpeg.AutoGen.AVComponentDescriptor_array4), "op_Implicit", typeof(global::FFmpeg.AutoGen.AVComponentDescriptor[]), new global::System.Type[] {typeof(global::FFmpeg.AutoGen.AVComponentDescriptor_array4)});
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace FFmpeg.AutoGen.Fakes
 			{
 				// The empty parameter list and void return match the parameterless initializer. It
 				// runs at most once per AppDomain, so set this before the type is first touched.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::FFmpeg.AutoGen.AVComponentDescriptor_array4), ".cctor", typeof(void), new global::System.Type[] {});
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::FFmpeg.AutoGen.AVComponentDescriptor_array4), ".cctor", typeof(void), new global::System.Type[] {});
 			}
 		}
 

@@ -63,7 +63,7 @@ namespace FFmpeg.AutoGen.Fakes
 			{
 				// Both the return type and the AVD3D11VADeviceContext_lock parameter are needed to
 				// single out this op_Implicit.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_lock_func), "op_Implicit", typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_lock_func), new global::System.Type[] {typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_lock)});
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_lock_func), "op_Implicit", typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_lock_func), new global::System.Type[] {typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_lock)});
 			}
 		}
 

@@ -62,7 +62,7 @@ namespace FFmpeg.AutoGen.Fakes
 			{
 				// The return type and the single AVD3D11VADeviceContext_unlock parameter together
 				// select which op_Implicit is replaced.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_unlock_func), "op_Implicit", typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_unlock_func), new global::System.Type[] {typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_unlock)});
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_unlock_func), "op_Implicit", typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_unlock_func), new global::System.Type[] {typeof(global::FFmpeg.AutoGen.AVD3D11VADeviceContext_unlock)});
 			}
 		}
 

@@ -58,7 +58,7 @@ namespace FFmpeg.AutoGen.Native.Fakes
             // The shim is registered for this T only, because T is both the single generic
             // argument and the return type. A shim set for one delegate type does not answer calls
             // made with another.
-            ShimRuntime.SetGenericShimNonPublicStatic((System.Delegate)shim, typeof(global::FFmpeg.AutoGen.Native.FunctionLoader), "GetFunctionDelegate", new System.Type[] { typeof(T) }, typeof(T), new Type[]
+            ShimRuntime.SetGenericShimNonPublicStatic(shim, typeof(global::FFmpeg.AutoGen.Native.FunctionLoader), "GetFunctionDelegate", new System.Type[] { typeof(T) }, typeof(T), new Type[]
             {
                 typeof(global::System.IntPtr),
                 typeof(global::System.String),
@@ -78,7 +78,7 @@ namespace FFmpeg.AutoGen.Native.Fakes
             {
                 // These parameter types must match GetFunctionPointer(IntPtr, string) exactly and
                 // in order, or no method is bound.
-                ShimRuntime.SetShimNonPublicStatic((System.Delegate)value, typeof(global::FFmpeg.AutoGen.Native.FunctionLoader), "GetFunctionPointer", typeof(global::System.IntPtr), new Type[]
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::FFmpeg.AutoGen.Native.FunctionLoader), "GetFunctionPointer", typeof(global::System.IntPtr), new Type[]
                 {
                     typeof(global::System.IntPtr),
                     typeof(global::System.String),

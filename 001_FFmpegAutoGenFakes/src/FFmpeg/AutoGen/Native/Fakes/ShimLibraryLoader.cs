@@ -60,7 +60,7 @@ namespace FFmpeg.AutoGen.Native.Fakes
             {
                 // Both overloads share the name LoadNativeLibrary, and only this one-string
                 // parameter list tells them apart.
-                ShimRuntime.SetShimPublicStatic((System.Delegate)value, typeof(global::FFmpeg.AutoGen.Native.LibraryLoader), "LoadNativeLibrary", typeof(global::System.IntPtr), new Type[]
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::FFmpeg.AutoGen.Native.LibraryLoader), "LoadNativeLibrary", typeof(global::System.IntPtr), new Type[]
                 {
                     typeof(global::System.String),
                 });
@@ -76,7 +76,7 @@ namespace FFmpeg.AutoGen.Native.Fakes
             set
             {
                 // The parameter order string, string, int must match the target overload exactly.
-                ShimRuntime.SetShimPublicStatic((System.Delegate)value, typeof(global::FFmpeg.AutoGen.Native.LibraryLoader), "LoadNativeLibrary", typeof(global::System.IntPtr), new Type[]
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::FFmpeg.AutoGen.Native.LibraryLoader), "LoadNativeLibrary", typeof(global::System.IntPtr), new Type[]
                 {
                     typeof(global::System.String),
                     typeof(global::System.String),
@@ -97,7 +97,7 @@ namespace FFmpeg.AutoGen.Native.Fakes
                 // A type initializer runs at most once per application domain, so this must be set
                 // before LoadNativeLibrary is first touched. Fields the initializer would set keep
                 // their defaults unless the shim sets them.
-                ShimRuntime.SetShimNonPublicStatic((System.Delegate)value, typeof(global::FFmpeg.AutoGen.Native.LibraryLoader), ".cctor", typeof(void), new Type[] { });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::FFmpeg.AutoGen.Native.LibraryLoader), ".cctor", typeof(void), new Type[] { });
             }
         }
     }
