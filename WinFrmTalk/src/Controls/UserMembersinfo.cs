@@ -35,10 +35,10 @@ namespace WinFrmTalk.Controls
 
         public void SetData(RoomMember member)
         {
-            ImageLoader2.Instance.DisplayAvatar(member.userId, (bitmap) =>
+            ImageLoader.Instance.DisplayAvatar(member.userId, false, (bitmap) =>
             {
                 pichend.Image = bitmap;
-            }, false);
+            });
 
             //添加角色标注
             this.pichend.ChangeMemberRole(member.role);

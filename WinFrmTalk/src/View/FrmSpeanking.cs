@@ -278,12 +278,12 @@ namespace WinFrmTalk.View
                     isFree = false;
                     if (isFree == false)
                     {
-                        ImageLoader2.Instance.DisplayAvatar(message.fromUserId, (bitmap) =>
+                        ImageLoader.Instance.DisplayAvatar(message.fromUserId, false, (bitmap) =>
                         {
                             picHead.SpeeakBorder = true;
                             picHead.Image = bitmap;
 
-                        }, false);
+                        });
                         // While another member holds the slot, isspeaking blocks this side's
                         // button.
                         isspeaking = true;
@@ -366,11 +366,11 @@ namespace WinFrmTalk.View
                 isFree = false;
                 if (isFree == false)
                 {
-                    ImageLoader2.Instance.DisplayAvatar(Applicate.MyAccount.userId, (bitmap) =>
+                    ImageLoader.Instance.DisplayAvatar(Applicate.MyAccount.userId, false, (bitmap) =>
                     {
                         picHead.SpeeakBorder = true;
                         picHead.Image = bitmap;
-                    }, false);
+                    });
                     picSpeack.Image = Resources.ic_talkfree_press;
                     lbltext.ForeColor = Color.Red;
                     isspeaking = true;
