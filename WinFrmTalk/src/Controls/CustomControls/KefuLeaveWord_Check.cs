@@ -366,7 +366,7 @@ namespace WinFrmTalk.Controls.CustomControls
         /// <param name="leave"></param>
         private void UpdateLeaveWord(KefuLeaveWord leave)
         {
-            var index = LeaveWordAdapter.ContainsData(leave.LeaveWordId);
+            var index = LeaveWordAdapter.GetIndexById(leave.LeaveWordId);
 
             if (index > -1)
             {
@@ -575,7 +575,7 @@ namespace WinFrmTalk.Controls.CustomControls
                           }
 
                           KefuLeaveWord leavatData = FindLeaveData(leaveId);
-                          int index = LeaveWordAdapter.ContainsData(leaveId);
+                          int index = LeaveWordAdapter.GetIndexById(leaveId);
                           if (leavatData != null && index > -1)//若已经存在
                           {
                               // On the "all" tab an existing row is replaced in place with the

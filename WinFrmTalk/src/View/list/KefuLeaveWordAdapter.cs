@@ -70,14 +70,6 @@ namespace WinFrmTalk.View.list
             return datas.FindIndex(word => word.LeaveWordId == id);
         }
 
-        /// <summary>
-        /// The row of the word id, or -1.
-        /// </summary>
-        public int ContainsData(string id)
-        {
-            return GetIndexById(id);
-        }
-
         public override int GetItemCount()
         {
             return datas.Count;

@@ -386,7 +386,7 @@ namespace WinFrmTalk.View.list
 
             if (datas[index].type == kWCMessageType.Text)
             {
-                WaitVisitorMsg.CalculateWidthAndHeight_Text(datas[index],
+                FrmHistoryChat.CalculateWidthAndHeight_Text(datas[index],
                     waitVisitorMsg.xListView.Width - 20 - 33 - 60);
                 height = datas[index].BubbleHeight + 55;
             }

@@ -66,14 +66,6 @@ namespace WinFrmTalk.View.list
         }
 
         /// <summary>
-        /// Sets the text size of a text message for a row of the given width.
-        /// </summary>
-        public static void CalculateWidthAndHeight_Text(MessageObject message, int width)
-        {
-            FrmHistoryChat.CalculateWidthAndHeight_Text(message, width);
-        }
-
-        /// <summary>
         /// The right-click menu of a row's content: the row's own (copy, forward).
         /// </summary>
         public void BindMenuItemList(Control item, MessageObject message)
