@@ -20,7 +20,7 @@ namespace WinFrmTalk.View
     {
 
         private Friend Friend;
-        private string URL;
+        private string roomName;
         private bool IsAudiomute;
         public bool isFree = true;
         public bool isaccept;
@@ -57,7 +57,7 @@ namespace WinFrmTalk.View
             // Returns an empty string when no Friend has been set.
             return "";
         }
-        public void getData(Friend friend, string url, Friend Joinfriend)
+        public void getData(Friend friend, string roomName, Friend Joinfriend)
         {
             if (isFree == true)
             {
@@ -65,7 +65,7 @@ namespace WinFrmTalk.View
                 picHead.Image = Resources.ic_TalkHead;
             }
             Friend = friend;
-            URL = url;
+            this.roomName = roomName;
             pnlmembers.Controls.Clear();
             if (!isaccept)
             {
@@ -194,7 +194,7 @@ namespace WinFrmTalk.View
             string ip = Applicate.URLDATA.data.jitsiServer.Substring(8);
             string path = ImageLoader.Instance.GetHeadUrl(Applicate.MyAccount.userId, true);
             string nicknames = Applicate.MyAccount.nickname;
-            string str = JsonConvert.SerializeObject(new Dictionary<string, string> { { "url", ip }, { "roomname", URL }, { "type", "0" }, { "nickname", nicknames }, { "header", path } });
+            string str = JsonConvert.SerializeObject(new Dictionary<string, string> { { "url", ip }, { "roomname", roomName }, { "type", "0" }, { "nickname", nicknames }, { "header", path } });
             // Produces a call such as
             // name({"url":"…","roomname":"…","type":"0","nickname":"…","header":"…"}).
             string js = $"name({str})";
@@ -231,7 +231,7 @@ namespace WinFrmTalk.View
                 mCoreMeet.ExecuteScriptAsync(js);
             }
         }
-        private void FrmTalkingState_Load(object sender, EventArgs e)
+        private void FrmSpeanking_Load(object sender, EventArgs e)
         {
             Messenger.Default.Register<MessageObject>(this, "update_meeting_message", new Action<MessageObject>(Getmonitor));
             InitMeet();
@@ -404,7 +404,7 @@ namespace WinFrmTalk.View
             }
         }
 
-        private void FrmTalkingState_FormClosed(object sender, FormClosedEventArgs e)
+        private void FrmSpeanking_FormClosed(object sender, FormClosedEventArgs e)
         {
             timer.Stop();
             MeetFormManager.Instance.InitFrom();
@@ -419,9 +419,9 @@ namespace WinFrmTalk.View
             Task.Factory.StartNew(() =>
             {
                 Console.WriteLine("我发送了ping消息：：：：" + MeetFormManager.Instance.mCurrState);
-                // Keeps pinging every 5 s on a background thread while mCurrState is 3 and the
-                // form exists; the first ping goes out 5 s after the start.
-                while (MeetFormManager.Instance.mCurrState == 3 && !IsDisposed)
+                // Keeps pinging every 5 s on a background thread while mCurrState is MeetingBegining
+                // and the form exists; the first ping goes out 5 s after the start.
+                while (MeetFormManager.Instance.mCurrState == ETMeetingState.MeetingBegining && !IsDisposed)
                 {
                     //每隔5秒钟线呈上线消息
                     Thread.Sleep(5000);
@@ -531,8 +531,8 @@ namespace WinFrmTalk.View
             this.ShadowColor = System.Drawing.Color.FromArgb(15, 242, 245, 71);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmTalkingState_FormClosed);
-            this.Load += new System.EventHandler(this.FrmTalkingState_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmSpeanking_FormClosed);
+            this.Load += new System.EventHandler(this.FrmSpeanking_Load);
             this.panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picHead)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picSpeack)).EndInit();
