@@ -53,7 +53,7 @@ namespace WinFrmTalk.reception
         /// Reuses an open instance and brings it to the front. A new instance is only created, not
         /// shown.
         /// </summary>
-        internal static FrmServiceChatTool GetExpressionTab()
+        internal static FrmServiceChatTool GetInstance()
         {
             FrmServiceChatTool frm = Applicate.GetWindow<FrmServiceChatTool>();
             if (frm == null)

@@ -41,7 +41,7 @@ namespace WinFrmTalk.reception
             this.InitializeComponent();
             // Only the item_offline dot draws clock hands.
             this.circleView2.isTime = true;
-            this.Deactivate += FrmServiceChatTool_Deactivate;
+            this.Deactivate += FrmSwithState_Deactivate;
             this.LoadLanguageText();
         }
 
@@ -56,7 +56,7 @@ namespace WinFrmTalk.reception
         /// Same rule as the chat tool menu: the first deactivation is ignored and the second closes
         /// the switcher.
         /// </summary>
-        private void FrmServiceChatTool_Deactivate(object sender, EventArgs e)
+        private void FrmSwithState_Deactivate(object sender, EventArgs e)
         {
             this.DeactivateCount++;
             if (this.DeactivateCount >= 2)

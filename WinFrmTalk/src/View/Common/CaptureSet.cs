@@ -28,7 +28,7 @@ namespace WinFrmTalk.View.Common
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FrmServiceChatTool_Deactivate(object sender, EventArgs e)
+        private void CaptureSet_Deactivate(object sender, EventArgs e)
         {
             DeactivateCount++;
             if (DeactivateCount >= 2)
@@ -67,7 +67,7 @@ namespace WinFrmTalk.View.Common
             //隐藏窗体控制框
             ControlBox = false;
             //绑定窗体关闭方法
-            Deactivate += FrmServiceChatTool_Deactivate;
+            Deactivate += CaptureSet_Deactivate;
             //设置复选框状态
             this.checkBoxEx2.Checked = Applicate.MyAccount.CaptureHide == 1 ? true : false;
             //挂载改变事件

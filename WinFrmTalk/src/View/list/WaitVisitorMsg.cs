@@ -149,7 +149,7 @@ namespace WinFrmTalk.View.list
 
         private void BtnMore_Click(object sender, EventArgs e)
         {
-            var tool = FrmServiceChatTool.GetExpressionTab();
+            var tool = FrmServiceChatTool.GetInstance();
             tool.OnItemClick = item =>
             {
                 tool.Close();
