@@ -11,7 +11,7 @@ namespace WinFrmTalk.reception
         /// True means the greeting text is being edited, false means the menu text. Set by loadData
         /// and read on confirm.
         /// </summary>
-        private bool WelcomeText;
+        private bool isWelcomeText;
 
         public FrmWelcomeText()
         {
@@ -94,7 +94,7 @@ namespace WinFrmTalk.reception
 
         internal void loadData(bool isWelcomeText)
         {
-            this.WelcomeText = isWelcomeText;
+            this.isWelcomeText = isWelcomeText;
             // The window is shown before the fetch, so the box stays empty until the response
             // arrives.
             Show();
@@ -112,7 +112,7 @@ namespace WinFrmTalk.reception
 
         private void buttonEx1_Click(object sender, EventArgs e)
         {
-            if (this.WelcomeText)
+            if (this.isWelcomeText)
             {
                 this.UpdateWelcomeText();
             }

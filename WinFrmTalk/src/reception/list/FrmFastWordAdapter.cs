@@ -57,15 +57,15 @@ namespace WinFrmTalk.reception.list {
         /// 绑定右键菜单
         /// </summary>
         /// <param name="common"></param>
-        /// <param name="usertext"></param>
-        private void BindRigthMenu(FastWords common, FastWordsTreeItem usertext) {
+        /// <param name="item"></param>
+        private void BindRigthMenu(FastWords common, FastWordsTreeItem item) {
 
             // BindFriendData must have supplied view first. Groups get the group menu and leaves
             // get the node menu.
             if (common.IsGroup) {
-                usertext.ContextMenuStrip = view.cmsTreeMenu;
+                item.ContextMenuStrip = view.cmsTreeMenu;
             } else {
-                usertext.ContextMenuStrip = view.cmsTreeNodeMenu;
+                item.ContextMenuStrip = view.cmsTreeNodeMenu;
             }
         }
 

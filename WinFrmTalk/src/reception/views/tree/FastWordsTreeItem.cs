@@ -26,12 +26,12 @@ namespace WinFrmTalk.reception.views.tree
 
             // All three surfaces raise the same item click, so clicking the label or the arrow
             // reports the same reply as clicking the background.
-            this.Click += Picdeleate1_Click;
-            this.lbltext.Click += Picdeleate1_Click;
-            this.PicDirection.Click += Picdeleate1_Click;
+            this.Click += Item_Click;
+            this.lbltext.Click += Item_Click;
+            this.PicDirection.Click += Item_Click;
         }
 
-        private void Picdeleate1_Click(object sender, EventArgs e)
+        private void Item_Click(object sender, EventArgs e)
         {
             if (OnitemClick != null)
             {
@@ -58,11 +58,11 @@ namespace WinFrmTalk.reception.views.tree
                 mFastWords = value;
                 // A null value throws here. Groups get their content shown at first, and
                 // SetFastWordData then replaces it with groupName.
-                this.Sometimetext = mFastWords.content;
+                this.ItemText = mFastWords.content;
             }
         }
 
-        public string Sometimetext
+        public string ItemText
         {
             get
             {
