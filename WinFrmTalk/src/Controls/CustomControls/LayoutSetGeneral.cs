@@ -26,8 +26,8 @@ namespace WinFrmTalk.Controls.CustomControls
         private BaseControls.ButtonEx btninputAllfriendxls;
         private BaseControls.ButtonEx btnDeleteChat;
         private BaseControls.ButtonEx btnDeleteCache;
-        private ImageComboBox txtSex;
-        private ContextMenuStrip cmsSex;
+        private ImageComboBox txtLanguage;
+        private ContextMenuStrip cmsLanguage;
         private ToolStripMenuItem chinese;
         private ToolStripMenuItem Fan;
         private ToolStripMenuItem English;
@@ -45,37 +45,37 @@ namespace WinFrmTalk.Controls.CustomControls
 
             // These colours match the buttons' FrameColor and EnterColor, so the selector looks
             // like the buttons around it.
-            this.txtSex.pnlBg.FrameColor = Color.FromArgb(210, 210, 210);
+            this.txtLanguage.pnlBg.FrameColor = Color.FromArgb(210, 210, 210);
             // Each child of the selector raises its own enter and leave events, so all of them
             // share one pair of handlers. This keeps the highlight on while the pointer moves
             // between the parts.
-            this.txtSex.pnlBg.MouseEnter += new EventHandler(LblContent_MouseEnter);
-            this.txtSex.pnlBg.EnterColor = Color.FromArgb(228, 228, 228);
+            this.txtLanguage.pnlBg.MouseEnter += new EventHandler(LblContent_MouseEnter);
+            this.txtLanguage.pnlBg.EnterColor = Color.FromArgb(228, 228, 228);
 
-            this.txtSex.lblContent.MouseEnter += new EventHandler(LblContent_MouseEnter);
-            this.txtSex.picDown.MouseEnter += new EventHandler(LblContent_MouseEnter);
-            this.txtSex.picImg.MouseEnter += new EventHandler(LblContent_MouseEnter);
+            this.txtLanguage.lblContent.MouseEnter += new EventHandler(LblContent_MouseEnter);
+            this.txtLanguage.picDown.MouseEnter += new EventHandler(LblContent_MouseEnter);
+            this.txtLanguage.picImg.MouseEnter += new EventHandler(LblContent_MouseEnter);
 
-            this.txtSex.pnlBg.MouseLeave += new EventHandler(LblContent_MouseLeave);
-            this.txtSex.lblContent.MouseLeave += new EventHandler(LblContent_MouseLeave);
-            this.txtSex.picDown.MouseLeave += new EventHandler(LblContent_MouseLeave);
-            this.txtSex.picImg.MouseLeave += new EventHandler(LblContent_MouseLeave);
+            this.txtLanguage.pnlBg.MouseLeave += new EventHandler(LblContent_MouseLeave);
+            this.txtLanguage.lblContent.MouseLeave += new EventHandler(LblContent_MouseLeave);
+            this.txtLanguage.picDown.MouseLeave += new EventHandler(LblContent_MouseLeave);
+            this.txtLanguage.picImg.MouseLeave += new EventHandler(LblContent_MouseLeave);
 
-            this.txtSex.lblContent.Font = new System.Drawing.Font("微软雅黑", (float)14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtLanguage.lblContent.Font = new System.Drawing.Font("微软雅黑", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
         }
 
         private void LblContent_MouseLeave(object sender, EventArgs e)
         {
-            this.txtSex.lblContent.BackColor = System.Drawing.Color.White;
-            this.txtSex.pnlBg.FillColor = System.Drawing.Color.White;
-            this.txtSex.BackColor = System.Drawing.Color.White;
+            this.txtLanguage.lblContent.BackColor = System.Drawing.Color.White;
+            this.txtLanguage.pnlBg.FillColor = System.Drawing.Color.White;
+            this.txtLanguage.BackColor = System.Drawing.Color.White;
         }
 
         private void LblContent_MouseEnter(object sender, EventArgs e)
         {
-            this.txtSex.lblContent.BackColor = System.Drawing.Color.FromArgb(228, 228, 228);
-            this.txtSex.pnlBg.FillColor = System.Drawing.Color.FromArgb(228, 228, 228);
-            this.txtSex.BackColor = System.Drawing.Color.FromArgb(228, 228, 228);
+            this.txtLanguage.lblContent.BackColor = System.Drawing.Color.FromArgb(228, 228, 228);
+            this.txtLanguage.pnlBg.FillColor = System.Drawing.Color.FromArgb(228, 228, 228);
+            this.txtLanguage.BackColor = System.Drawing.Color.FromArgb(228, 228, 228);
 
         }
 
@@ -100,17 +100,17 @@ namespace WinFrmTalk.Controls.CustomControls
                 {
                     case "zh-CN":
                         {
-                            this.txtSex.Text = this.chinese.Text;
+                            this.txtLanguage.Text = this.chinese.Text;
                         }
                         break;
                     case "zh-HK":
                         {
-                            this.txtSex.Text = this.Fan.Text;
+                            this.txtLanguage.Text = this.Fan.Text;
                         }
                         break;
                     case "en-US":
                         {
-                            this.txtSex.Text = this.English.Text;
+                            this.txtLanguage.Text = this.English.Text;
                         }
                         break;
                 }
@@ -148,12 +148,12 @@ namespace WinFrmTalk.Controls.CustomControls
         /// </summary>
         private void btninputAllfriendxls_Click(object sender, EventArgs e)
         {
-            string personImgPath = "";
+            string exportPath = "";
             FolderBrowserDialog openfile = new FolderBrowserDialog();
             openfile.Description = "请选择文件路径";
             if (openfile.ShowDialog() == DialogResult.OK)
             {
-                personImgPath = openfile.SelectedPath;
+                exportPath = openfile.SelectedPath;
             }
             else
             {
@@ -170,7 +170,7 @@ namespace WinFrmTalk.Controls.CustomControls
             {
                 try
                 {
-                    savetoExcel(getfriendorroomLst(0), personImgPath);
+                    savetoExcel(getfriendorroomLst(0), exportPath);
                 }
                 catch (Exception ex)
                 {
@@ -217,12 +217,12 @@ namespace WinFrmTalk.Controls.CustomControls
 
         private void btninputAllroomxls_Click(object sender, EventArgs e)
         {
-            string personImgPath = "";
+            string exportPath = "";
             FolderBrowserDialog openfile = new FolderBrowserDialog();
             openfile.Description = "请选择文件路径";
             if (openfile.ShowDialog() == DialogResult.OK)
             {
-                personImgPath = openfile.SelectedPath;
+                exportPath = openfile.SelectedPath;
             }
             else
             {
@@ -237,7 +237,7 @@ namespace WinFrmTalk.Controls.CustomControls
             {
                 try
                 {
-                    savetoExcel(getfriendorroomLst(1), personImgPath);
+                    savetoExcel(getfriendorroomLst(1), exportPath);
                 }
                 catch (Exception ex)
                 {
@@ -272,7 +272,7 @@ namespace WinFrmTalk.Controls.CustomControls
         /// Writes one sheet per contact with the columns sender, content, time and type, then shows
         /// a single success tip.
         /// </summary>
-        private void savetoExcel(List<Friend> friendlst, string personImgPath)
+        private void savetoExcel(List<Friend> friendlst, string exportPath)
         {
             List<MessageObject> messageObjects = new List<MessageObject>();
             for (int i = 0; i < friendlst.Count; i++)
@@ -280,27 +280,27 @@ namespace WinFrmTalk.Controls.CustomControls
                 messageObjects = new List<MessageObject>();
                 messageObjects = friendlistchat(friendlst[i].UserId);
                 var filename = string.Empty;
-                var nickn = string.Empty;
+                var idSuffix = string.Empty;
                 // The last four characters of the id are added to the file name so that two
                 // contacts with the same nickname get separate files. For example, id "10008123"
                 // gives "8123", and an id of four characters or fewer is used whole.
                 if (friendlst[i].UserId.Length > 4)
                 {
-                    nickn = friendlst[i].UserId.Substring(friendlst[i].UserId.Length - 4, 4);
+                    idSuffix = friendlst[i].UserId.Substring(friendlst[i].UserId.Length - 4, 4);
                 }
                 else
                 {
-                    nickn = friendlst[i].UserId;
+                    idSuffix = friendlst[i].UserId;
                 }
                 // Friend files name both sides of the chat, for example "Amy与Bob的聊天记录8123.xlsx".
                 // Group files carry only the group name.
                 if (friendlst[i].IsGroup == 0)
                 {
-                    filename = personImgPath + "\\" + ToFileNamePart(friendlst[i].NickName) + "与" + ToFileNamePart(Applicate.MyAccount.nickname) + "的聊天记录" + ToFileNamePart(nickn) + ".xlsx";
+                    filename = exportPath + "\\" + ToFileNamePart(friendlst[i].NickName) + "与" + ToFileNamePart(Applicate.MyAccount.nickname) + "的聊天记录" + ToFileNamePart(idSuffix) + ".xlsx";
                 }
                 else
                 {
-                    filename = personImgPath + "\\" + ToFileNamePart(friendlst[i].NickName) + "的聊天记录" + ToFileNamePart(nickn) + ".xlsx";
+                    filename = exportPath + "\\" + ToFileNamePart(friendlst[i].NickName) + "的聊天记录" + ToFileNamePart(idSuffix) + ".xlsx";
                 }
                 // An existing export with the same name is removed first, so each run replaces the
                 // earlier file.
@@ -343,12 +343,12 @@ namespace WinFrmTalk.Controls.CustomControls
         //导出全部好友聊天记录txt
         private void btninputAllfriendtxt_Click(object sender, EventArgs e)
         {
-            string personImgPath = "";
+            string exportPath = "";
             FolderBrowserDialog openfile = new FolderBrowserDialog();
             openfile.Description = "请选择文件路径";
             if (openfile.ShowDialog() == DialogResult.OK)
             {
-                personImgPath = openfile.SelectedPath;
+                exportPath = openfile.SelectedPath;
             }
             else
             {
@@ -363,7 +363,7 @@ namespace WinFrmTalk.Controls.CustomControls
             {
                 try
                 {
-                    SaveTotxt(getfriendorroomLst(0), personImgPath);
+                    SaveTotxt(getfriendorroomLst(0), exportPath);
                 }
                 catch (Exception ex)
                 {
@@ -378,12 +378,12 @@ namespace WinFrmTalk.Controls.CustomControls
         //导出全部群组聊天记录txt
         private void btninputAllroomtxt_Click(object sender, EventArgs e)
         {
-            string personImgPath = "";
+            string exportPath = "";
             FolderBrowserDialog openfile = new FolderBrowserDialog();
             openfile.Description = "请选择文件路径";
             if (openfile.ShowDialog() == DialogResult.OK)
             {
-                personImgPath = openfile.SelectedPath;
+                exportPath = openfile.SelectedPath;
             }
             else
             {
@@ -398,7 +398,7 @@ namespace WinFrmTalk.Controls.CustomControls
             {
                 try
                 {
-                    SaveTotxt(getfriendorroomLst(1), personImgPath);
+                    SaveTotxt(getfriendorroomLst(1), exportPath);
                 }
                 catch (Exception ex)
                 {
@@ -411,7 +411,7 @@ namespace WinFrmTalk.Controls.CustomControls
         }
 
         //保存txt
-        private void SaveTotxt(List<Friend> friendlst, string personImgPath)
+        private void SaveTotxt(List<Friend> friendlst, string exportPath)
         {
             List<MessageObject> messageObjects = new List<MessageObject>();
             for (int i = 0; i < friendlst.Count; i++)
@@ -419,24 +419,24 @@ namespace WinFrmTalk.Controls.CustomControls
                 messageObjects = new List<MessageObject>();
                 messageObjects = friendlistchat(friendlst[i].UserId);
                 var filename = string.Empty;
-                var nickn = string.Empty;
+                var idSuffix = string.Empty;
                 // Same suffix rule as the Excel export: the last four characters of the id, or the
                 // whole id when it is four characters or fewer.
                 if (friendlst[i].UserId.Length > 4)
                 {
-                    nickn = friendlst[i].UserId.Substring(friendlst[i].UserId.Length - 4, 4);
+                    idSuffix = friendlst[i].UserId.Substring(friendlst[i].UserId.Length - 4, 4);
                 }
                 else
                 {
-                    nickn = friendlst[i].UserId;
+                    idSuffix = friendlst[i].UserId;
                 }
                 if (friendlst[i].IsGroup == 0)
                 {
-                    filename = personImgPath + "\\" + ToFileNamePart(friendlst[i].NickName) + "与" + ToFileNamePart(Applicate.MyAccount.nickname) + "的聊天记录" + ToFileNamePart(nickn) + ".txt";
+                    filename = exportPath + "\\" + ToFileNamePart(friendlst[i].NickName) + "与" + ToFileNamePart(Applicate.MyAccount.nickname) + "的聊天记录" + ToFileNamePart(idSuffix) + ".txt";
                 }
                 else
                 {
-                    filename = personImgPath + "\\" + ToFileNamePart(friendlst[i].NickName) + "的聊天记录" + ToFileNamePart(nickn) + ".txt";
+                    filename = exportPath + "\\" + ToFileNamePart(friendlst[i].NickName) + "的聊天记录" + ToFileNamePart(idSuffix) + ".txt";
                 }
                 if (File.Exists(filename))
                 {
@@ -547,21 +547,21 @@ namespace WinFrmTalk.Controls.CustomControls
         {
         }
 
-        private void txtSex_Click(object sender, EventArgs e)
+        private void txtLanguage_Click(object sender, EventArgs e)
         {
             // Opens the language menu just below the selector, at its left edge, in this control's
             // coordinates.
-            cmsSex.Show(this, this.txtSex.Location.X, this.txtSex.Location.Y + txtSex.Height);
+            cmsLanguage.Show(this, this.txtLanguage.Location.X, this.txtLanguage.Location.Y + txtLanguage.Height);
         }
 
         private void chinese_Click(object sender, EventArgs e)
         {
             // Picking the language already shown does nothing, and no prompt appears.
-            if (this.txtSex.Text == this.chinese.Text) return;
+            if (this.txtLanguage.Text == this.chinese.Text) return;
             // The config is changed only if the user accepts the prompt. The new language applies
             // from the next login.
             if (!this.FrmSet.ShowPromptBox("更换语言需要重新登陆才能生效，是否确认更改", 10f)) return;
-            this.txtSex.Text = this.chinese.Text;
+            this.txtLanguage.Text = this.chinese.Text;
             UIUtils.ModifyAppConfigItem("language", "zh-CN");
             this.FrmSet.btnCancel_Click();
         }
@@ -569,9 +569,9 @@ namespace WinFrmTalk.Controls.CustomControls
         private void Fan_Click(object sender, EventArgs e)
         {
             // Same flow as chinese_Click, but writes "zh-HK".
-            if (this.txtSex.Text == this.Fan.Text) return;
+            if (this.txtLanguage.Text == this.Fan.Text) return;
             if (!this.FrmSet.ShowPromptBox("更换语言需要重新登陆才能生效，是否确认更改", 10f)) return;
-            this.txtSex.Text = this.Fan.Text;
+            this.txtLanguage.Text = this.Fan.Text;
             UIUtils.ModifyAppConfigItem("language", "zh-HK");
             this.FrmSet.btnCancel_Click();
         }
@@ -579,22 +579,22 @@ namespace WinFrmTalk.Controls.CustomControls
         private void English_Click(object sender, EventArgs e)
         {
             // Same flow as chinese_Click, but writes "en-US".
-            if (this.txtSex.Text == this.English.Text) return;
+            if (this.txtLanguage.Text == this.English.Text) return;
             if (!this.FrmSet.ShowPromptBox("更换语言需要重新登陆才能生效，是否确认更改", 10f)) return;
-            this.txtSex.Text = this.English.Text;
+            this.txtLanguage.Text = this.English.Text;
             UIUtils.ModifyAppConfigItem("language", "en-US");
             this.FrmSet.btnCancel_Click();
         }
 
-        private void txtSex_MouseEnter(object sender, System.EventArgs e)
+        private void txtLanguage_MouseEnter(object sender, System.EventArgs e)
         {
-            this.txtSex.BackColor = System.Drawing.Color.FromArgb(228, 228, 228);
-            this.txtSex.lblContent.BackColor = System.Drawing.Color.FromArgb(228, 228, 228);
+            this.txtLanguage.BackColor = System.Drawing.Color.FromArgb(228, 228, 228);
+            this.txtLanguage.lblContent.BackColor = System.Drawing.Color.FromArgb(228, 228, 228);
         }
 
         protected override void Dispose(bool disposing)
         {
-            // components owns cmsSex, so disposing it also releases the language menu.
+            // components owns cmsLanguage, so disposing it also releases the language menu.
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -605,11 +605,11 @@ namespace WinFrmTalk.Controls.CustomControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.cmsSex = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.cmsLanguage = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.chinese = new System.Windows.Forms.ToolStripMenuItem();
             this.Fan = new System.Windows.Forms.ToolStripMenuItem();
             this.English = new System.Windows.Forms.ToolStripMenuItem();
-            this.txtSex = new ImageComboBox();
+            this.txtLanguage = new ImageComboBox();
             this.btnmuchSend = new BaseControls.ButtonEx();
             this.btninputAllroomtxt = new BaseControls.ButtonEx();
             this.btninputAllfriendtxt = new BaseControls.ButtonEx();
@@ -617,18 +617,18 @@ namespace WinFrmTalk.Controls.CustomControls
             this.btninputAllfriendxls = new BaseControls.ButtonEx();
             this.btnDeleteChat = new BaseControls.ButtonEx();
             this.btnDeleteCache = new BaseControls.ButtonEx();
-            this.cmsSex.SuspendLayout();
+            this.cmsLanguage.SuspendLayout();
             this.SuspendLayout();
             // 
-            // cmsSex
+            // cmsLanguage
             // 
-            this.cmsSex.AutoSize = false;
-            this.cmsSex.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cmsLanguage.AutoSize = false;
+            this.cmsLanguage.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.chinese,
             this.Fan,
             this.English});
-            this.cmsSex.Name = "contextMenuStrip1";
-            this.cmsSex.Size = new System.Drawing.Size(186, 72);
+            this.cmsLanguage.Name = "contextMenuStrip1";
+            this.cmsLanguage.Size = new System.Drawing.Size(186, 72);
             // 
             // chinese
             // 
@@ -654,17 +654,17 @@ namespace WinFrmTalk.Controls.CustomControls
             this.English.Text = "English  ";
             this.English.Click += new System.EventHandler(this.English_Click);
             // 
-            // txtSex
+            // txtLanguage
             // 
-            this.txtSex.BackColor = System.Drawing.Color.White;
-            this.txtSex.HeadImg = null;
-            this.txtSex.Location = new System.Drawing.Point(122, 1);
-            this.txtSex.Name = "txtSex";
-            this.txtSex.Size = new System.Drawing.Size(186, 28);
-            this.txtSex.TabIndex = 146;
-            this.txtSex.TipText = "请选择性别";
-            this.txtSex.Click += new System.EventHandler(this.txtSex_Click);
-            this.txtSex.MouseEnter += new System.EventHandler(this.txtSex_MouseEnter);
+            this.txtLanguage.BackColor = System.Drawing.Color.White;
+            this.txtLanguage.HeadImg = null;
+            this.txtLanguage.Location = new System.Drawing.Point(122, 1);
+            this.txtLanguage.Name = "txtLanguage";
+            this.txtLanguage.Size = new System.Drawing.Size(186, 28);
+            this.txtLanguage.TabIndex = 146;
+            this.txtLanguage.TipText = "请选择性别";
+            this.txtLanguage.Click += new System.EventHandler(this.txtLanguage_Click);
+            this.txtLanguage.MouseEnter += new System.EventHandler(this.txtLanguage_MouseEnter);
             // 
             // btnmuchSend
             // 
@@ -789,7 +789,7 @@ namespace WinFrmTalk.Controls.CustomControls
             // LayoutSetGeneral
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.Controls.Add(this.txtSex);
+            this.Controls.Add(this.txtLanguage);
             this.Controls.Add(this.btnmuchSend);
             this.Controls.Add(this.btninputAllroomtxt);
             this.Controls.Add(this.btninputAllfriendtxt);
@@ -799,7 +799,7 @@ namespace WinFrmTalk.Controls.CustomControls
             this.Controls.Add(this.btnDeleteCache);
             this.Name = "LayoutSetGeneral";
             this.Size = new System.Drawing.Size(430, 453);
-            this.cmsSex.ResumeLayout(false);
+            this.cmsLanguage.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }
