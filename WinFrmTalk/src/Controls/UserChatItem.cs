@@ -38,9 +38,9 @@ namespace WinFrmTalk.Controls
             this.pboxHead.MouseClick += new MouseEventHandler(Parent_MouseClick);
         }
         /// <summary>
-        /// 文件名
+        /// 发送者的名字
         /// </summary>
-        public string fileName
+        public string userName
         {
             set
             {
@@ -90,8 +90,7 @@ namespace WinFrmTalk.Controls
         }
         public void AddToPannel(MessageObject message, int crlWidth)
         {
-            kWCMessageType messageType = message.type;
-            switch (messageType)
+            switch (message.type)
             {
                 case kWCMessageType.ImageTextSingle:
                 case kWCMessageType.ImageTextMany:
@@ -156,21 +155,21 @@ namespace WinFrmTalk.Controls
                     break;
                 case kWCMessageType.File:
                     #region 文件
-                    UserFileLeft userFileRight = new UserFileLeft();
-                    userFileRight.Size = new Size(380, userFileRight.Size.Height);
-                    userFileRight.Anchor = AnchorStyles.Top | AnchorStyles.Left;
-                    userFileRight.Cursor = Cursors.Hand;
+                    UserFileLeft userFileLeft = new UserFileLeft();
+                    userFileLeft.Size = new Size(380, userFileLeft.Size.Height);
+                    userFileLeft.Anchor = AnchorStyles.Top | AnchorStyles.Left;
+                    userFileLeft.Cursor = Cursors.Hand;
                     string fileName2 = FileUtils.GetFileName(message.fileName);
                     fileName2 = string.IsNullOrEmpty(message.signature) ? fileName2 : message.signature;
-                    fileName2 = EQControlManager.StrAddEllipsis(fileName2, userFileRight.lab_fileName.Font, 300);
-                    userFileRight.lab_fileName.Text = fileName2;
-                    userFileRight.lab_fileSize.Text = UIUtils.FromatFileSize(message.fileSize) + " " + message.fromUserName;
-                    userFileRight.Location = new Point(lblName.Location.X, lblName.Location.Y);
-                    userFileRight.BringToFront();
-                    userFileRight.Tag = message;
-                    FrmHistoryChat.TypeFileToImage(message.content, userFileRight.lab_icon);
+                    fileName2 = EQControlManager.StrAddEllipsis(fileName2, userFileLeft.lab_fileName.Font, 300);
+                    userFileLeft.lab_fileName.Text = fileName2;
+                    userFileLeft.lab_fileSize.Text = UIUtils.FromatFileSize(message.fileSize) + " " + message.fromUserName;
+                    userFileLeft.Location = new Point(lblName.Location.X, lblName.Location.Y);
+                    userFileLeft.BringToFront();
+                    userFileLeft.Tag = message;
+                    FrmHistoryChat.TypeFileToImage(message.content, userFileLeft.lab_icon);
                     lblName.Visible = false;
-                    foreach (Control control in userFileRight.Controls)
+                    foreach (Control control in userFileLeft.Controls)
                     {
                         control.MouseClick += (sender, e) =>
                         {
@@ -179,9 +178,7 @@ namespace WinFrmTalk.Controls
                                 string fullName = Applicate.LocalConfigData.RoomFileFolderPath + LocalFileName(message.content);
                                 if (!File.Exists(fullName))
                                 {
-                                    string url = "";
-                                    url = message.content;
-                                    FrmHistoryChat.DownFile(fullName, url, false);
+                                    FrmHistoryChat.DownFile(fullName, message.content, false);
                                 }
                                 else
                                 {
@@ -200,9 +197,7 @@ namespace WinFrmTalk.Controls
                                         string fullName = Applicate.LocalConfigData.RoomFileFolderPath + LocalFileName(message.content);
                                         if (!File.Exists(fullName))
                                         {
-                                            string url = "";
-                                            url = message.content;
-                                            FrmHistoryChat.DownFile(fullName, url, false);
+                                            FrmHistoryChat.DownFile(fullName, message.content, false);
                                         }
                                         else
                                         {
@@ -213,9 +208,9 @@ namespace WinFrmTalk.Controls
                             }
                         }
                     }
-                    Controls.Add(userFileRight);
+                    Controls.Add(userFileLeft);
                     Size = new Size(crlWidth, 97);
-                    BindMenuItemList(userFileRight, message);
+                    BindMenuItemList(userFileLeft, message);
                     #endregion
                     break;
                 case kWCMessageType.Image:
@@ -382,11 +377,11 @@ namespace WinFrmTalk.Controls
                             HttpUtils.Instance.ShowTip("未发现音频播放设备");
                             return;
                         }
-                        frmComtrolTest.userVoiceplayer1.VidoShowList(new MessageObject()
+                        frmComtrolTest.userVoiceplayer1.PlayVoice(new MessageObject()
                         {
                             content = message.content,
                             fileSize = message.fileSize,
-                            timeLen = Convert.ToInt32(message.timeLen)
+                            timeLen = message.timeLen
                         });
                         if (VideoPoint != null)
                         {

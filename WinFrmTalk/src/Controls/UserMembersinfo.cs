@@ -48,7 +48,7 @@ namespace WinFrmTalk.Controls
             // The remark name takes precedence; the nickname shows only when UIUtils.IsNull
             // reports no remark.
             this.lblNickname.Text = UIUtils.IsNull(this.RoomMember.remarkName) ? member.nickName : member.remarkName;
-            this.lblLsttalktime.Text = TimeUtils.FromatTime(Convert.ToInt64(this.RoomMember.createTime), "yyyy/MM/dd");
+            this.lblLsttalktime.Text = TimeUtils.FromatTime(this.RoomMember.createTime, "yyyy/MM/dd");
 
             string role = string.Empty;
             // Only roles 1, 2 and 4 get tooltip text; any other role leaves it empty.

@@ -27,7 +27,7 @@ namespace WinFrmTalk.Controls
         /// <summary>
         /// Takes the voice message (content its URL, timeLen its seconds) and plays it.
         /// </summary>
-        public void VidoShowList(MessageObject message)
+        public void PlayVoice(MessageObject message)
         {
             lblLength.Text = TimeSpan.FromSeconds(message.timeLen).ToString(@"mm\:ss");
             string url = message.content;

@@ -153,7 +153,7 @@ namespace WinFrmTalk.View
             int width = list.ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 4;
             item.Size = new Size(width, 80);
             item.AddToPannel(message, width);
-            item.fileName = message.fromUserName;
+            item.userName = message.fromUserName;
             item.Time = TimeUtils.ChatLastTime(message.timeSend);
             ImageLoader.Instance.DisplayAvatar(message.fromUserId, item.pboxHead);
             list.Controls.Add(item);

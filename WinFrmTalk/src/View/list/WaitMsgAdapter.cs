@@ -359,7 +359,7 @@ namespace WinFrmTalk.View.list
             // Every type, including the unhandled ones, gets the avatar, time and sender name.
             ImageLoader.Instance.DisplayAvatar(message.fromUserId, chatItem.pboxHead);
             chatItem.Time = TimeUtils.ChatLastTime(message.timeSend);
-            chatItem.fileName = message.fromUserName;
+            chatItem.userName = message.fromUserName;
             // Reply messages also keep their content in Tag.
             if (message.type == kWCMessageType.Text || message.type == kWCMessageType.Reply)
             {
