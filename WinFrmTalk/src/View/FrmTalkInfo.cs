@@ -17,7 +17,7 @@ namespace WinFrmTalk.View
             {
                 string groupId = talk.GetCurrtFriendUserId();
                 lblGroup.Text = new Friend().GetGroupsList().FirstOrDefault(g => g.UserId == groupId)?.NickName ?? groupId;
-                lstMembers.Items.AddRange(talk.joingriendlst.Keys.Select(f => (object)f.NickName).ToArray());
+                lstMembers.Items.AddRange(talk.joingriendlst.Keys.Select(f => f.NickName).ToArray());
             }
             Show();
         }

@@ -94,10 +94,10 @@ namespace WinFrmTalk.View.list
                     {
                         // The browser gets a copy carrying the clicked link as content, so the
                         // listed message keeps its own content.
-                        MessageObject message_1 = message.CopyMessage();
-                        message_1.content = e.LinkText;
+                        MessageObject msg = message.CopyMessage();
+                        msg.content = e.LinkText;
                         FrmBrowser frmBrowser = new FrmBrowser();
-                        frmBrowser.BrowserShow(message_1, false);
+                        frmBrowser.BrowserShow(msg, false);
                     };
                     // This sets BubbleWidth and BubbleHeight on the message, which are read just
                     // below. Its width argument matches the one OnMeasureHeight uses, so the built
@@ -144,13 +144,9 @@ namespace WinFrmTalk.View.list
                         {
                             if (e.Button == MouseButtons.Left)
                             {
-                                string path = "";
-                                string savePath = "";
-                                path = message.content;
-                                savePath = FileUtils.GetFileName(message.content);
                                 // Saves under the room file folder, using the file name taken from
                                 // the message's content URL.
-                                FrmHistoryChat.DownFile(Applicate.LocalConfigData.RoomFileFolderPath + savePath, path, false);
+                                FrmHistoryChat.DownFile(Applicate.LocalConfigData.RoomFileFolderPath + FileUtils.GetFileName(message.content), message.content, false);
                             }
                         };
                         if (item.Controls.Count > 0)
@@ -161,11 +157,7 @@ namespace WinFrmTalk.View.list
                                 {
                                     if (e.Button == MouseButtons.Left)
                                     {
-                                        string path = "";
-                                        string savePath = "";
-                                        path = message.content;
-                                        savePath = FileUtils.GetFileName(message.content);
-                                        FrmHistoryChat.DownFile(Applicate.LocalConfigData.RoomFileFolderPath + savePath, path, false);
+                                        FrmHistoryChat.DownFile(Applicate.LocalConfigData.RoomFileFolderPath + FileUtils.GetFileName(message.content), message.content, false);
                                     }
                                 };
                             }
@@ -263,13 +255,13 @@ namespace WinFrmTalk.View.list
                 case kWCMessageType.Location:
                     content = "";
                     chatItem.Size = new Size(width, 150);
-                    var panel_1 = new Panel();
-                    panel_1.Cursor = Cursors.Hand;
-                    panel_1.Location = new Point(chatItem.lblName.Location.X,
+                    var pnlLocation = new Panel();
+                    pnlLocation.Cursor = Cursors.Hand;
+                    pnlLocation.Location = new Point(chatItem.lblName.Location.X,
                         chatItem.lblName.Location.Y + (chatItem.lblName.Height + 5));
                     // Unlike the other cases, the Tag holds the message id, not the message
                     // object.
-                    panel_1.Tag = message.messageId;
+                    pnlLocation.Tag = message.messageId;
 
                     var pic_image = new PictureBox();
                     pic_image.Size = new Size(196, 70);
@@ -289,7 +281,7 @@ namespace WinFrmTalk.View.list
                             }
                         });
 
-                    panel_1.Controls.Add(pic_image);
+                    pnlLocation.Controls.Add(pic_image);
                     var lab_address = new Label();
                     lab_address.BackColor = Color.White;
                     lab_address.Text = message.objectId;
@@ -299,9 +291,9 @@ namespace WinFrmTalk.View.list
                     // The picture is docked to the top, so its own Location is ignored. The label
                     // sits just below its 70 px height, and the panel is 70 + 22 = 92 px tall.
                     lab_address.Location = new Point(1, 71);
-                    panel_1.Controls.Add(lab_address);
-                    panel_1.Size = new Size(200, pic_image.Height + lab_address.Height);
-                    chatItem.Controls.Add(panel_1);
+                    pnlLocation.Controls.Add(lab_address);
+                    pnlLocation.Size = new Size(200, pic_image.Height + lab_address.Height);
+                    chatItem.Controls.Add(pnlLocation);
 
                     pic_image.MouseClick += (sender, e) =>
                     {
