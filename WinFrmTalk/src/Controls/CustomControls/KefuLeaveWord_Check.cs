@@ -76,7 +76,7 @@ namespace WinFrmTalk.Controls.CustomControls
 
                 // The local data is updated before the unread count is recomputed from it.
                 LeaveWordAdapter.SetLocalData(msg);
-                RefreChatUnReadTotalCount();
+                RefreshLeaveCount();
             }, false);
 
             Messenger.Default.Register<MessageObject>(this, "update_leave", delegate (MessageObject msg)
@@ -97,7 +97,7 @@ namespace WinFrmTalk.Controls.CustomControls
                 }
                 // The unread count is computed from the adapter's local data, so it has to run
                 // after the local data is updated.
-                RefreChatUnReadTotalCount();
+                RefreshLeaveCount();
             }, false);
         }
         private void UserTimeScope1_OnLeaveSearch(long start, long end)
@@ -125,7 +125,7 @@ namespace WinFrmTalk.Controls.CustomControls
                             kefuLeaves = LeaveWordServiceManage.ToLeaveWord(result.leaveWordList);
                             LeaveWordAdapter.BindData(kefuLeaves, true);
                             xListView.SetAdapter(LeaveWordAdapter, true);
-                            RefreChatUnReadTotalCount();
+                            RefreshLeaveCount();
                             // A page shorter than pageSize is treated as the last one. For
                             // example, with pageSize 30 and 12 rows returned, footer scrolling
                             // requests nothing more.
@@ -166,7 +166,7 @@ namespace WinFrmTalk.Controls.CustomControls
             }
             BindData();
             LeaveWordAdapter.GetLocalData();
-            RefreChatUnReadTotalCount();
+            RefreshLeaveCount();
             isLoad = true;
         }
 
@@ -191,7 +191,7 @@ namespace WinFrmTalk.Controls.CustomControls
                        RemoveData(item.LeaveWord);
                        LeaveWordAdapter.RemoveData(index);
                        LeaveWordAdapter.UpdateLocalData(item.LeaveWord.LeaveWordId);
-                       RefreChatUnReadTotalCount();
+                       RefreshLeaveCount();
                        // The total is lowered locally instead of being fetched again.
                        leaveCount--;
                        UpdateTextCount();
@@ -321,7 +321,7 @@ namespace WinFrmTalk.Controls.CustomControls
                 // kefuLeaves may hold the rows in another order, or fewer of them, so the word goes by its id.
                 kefuLeaves.RemoveAll(word => word.LeaveWordId == leaveId);
                 LeaveWordAdapter.UpdateLocalData(leaveId);
-                RefreChatUnReadTotalCount();
+                RefreshLeaveCount();
                 leaveCount--;
                 UpdateTextCount();
                 LeaveWordDetail.Visible = false;
@@ -342,7 +342,7 @@ namespace WinFrmTalk.Controls.CustomControls
 
                     // The local data is updated before the unread count is recomputed from it.
                     LeaveWordAdapter.UpdateLocalData(SelectItem.LeaveWord.LeaveWordId);
-                    RefreChatUnReadTotalCount();
+                    RefreshLeaveCount();
                 }
 
             });
@@ -475,7 +475,7 @@ namespace WinFrmTalk.Controls.CustomControls
                         kefuLeaves = LeaveWordServiceManage.ToLeaveWord(result?.leaveWordList ?? new List<LeaveWordList>());
                         LeaveWordAdapter.BindData(kefuLeaves, true);
                         xListView.SetAdapter(LeaveWordAdapter, true);
-                        RefreChatUnReadTotalCount();
+                        RefreshLeaveCount();
                     }
                     catch (Exception ex)
                     {
@@ -524,7 +524,7 @@ namespace WinFrmTalk.Controls.CustomControls
                         int itemCount = LeaveWordAdapter.GetItemCount();
                         LeaveWordAdapter.InrertRange(leaveWord);
                         xListView.InsertRange(itemCount);
-                        RefreChatUnReadTotalCount();
+                        RefreshLeaveCount();
 
                         // The page is treated as the last one when it holds fewer than pageSize
                         // rows.
@@ -590,7 +590,7 @@ namespace WinFrmTalk.Controls.CustomControls
                                   // On a filtered tab, a row whose fetched status no longer
                                   // matches the tab is removed. If the status still matches, the
                                   // method returns without touching the count.
-                                  if (TilteIndex != Convert.ToInt32(LeaveWordServiceManage.ToLeaveWord(result).Status))
+                                  if (TilteIndex != LeaveWordServiceManage.ToLeaveWord(result).Status)
                                   {
                                       xListView.RemoveItem(index);
                                       LeaveWordAdapter.RemoveData(index);
@@ -607,7 +607,7 @@ namespace WinFrmTalk.Controls.CustomControls
                           {
                               // A message that is not listed yet is added at the top only when its
                               // status matches the current tab.
-                              if (TilteIndex == Convert.ToInt32(LeaveWordServiceManage.ToLeaveWord(result).Status))
+                              if (TilteIndex == LeaveWordServiceManage.ToLeaveWord(result).Status)
                               {
                                   LeaveWordAdapter.InsertData(0, LeaveWordServiceManage.ToLeaveWord(result));
                                   InsertData(LeaveWordServiceManage.ToLeaveWord(result));
@@ -686,7 +686,7 @@ namespace WinFrmTalk.Controls.CustomControls
         /// <summary>
         /// 刷新未处理留言数
         /// </summary>
-        private void RefreChatUnReadTotalCount()
+        private void RefreshLeaveCount()
         {
             // The count comes from the adapter's local data and is broadcast on
             // "notify_leave_count".
