@@ -201,7 +201,7 @@ namespace WinFrmTalk.Controls.LayouotControl
                 }
 
                 //限制只能输入数字
-                if (e.KeyChar != (char)8)    //不等于退格键
+                if (e.KeyChar != (char)Keys.Back)    //不等于退格键
                 {
                     // 48 to 57 are '0' to '9'. Enter (13) is also marked handled, but the method
                     // carries on, so Enter still reaches the save switch below.
