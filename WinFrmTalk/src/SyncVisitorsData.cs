@@ -17,9 +17,9 @@ namespace WinFrmTalk
         public void StartDown(Action<bool> comptListener)
         {
             mComptListener = comptListener;
-            DownFriend();
+            DownVisitors();
         }
-        private void DownFriend()
+        private void DownVisitors()
         {
             string offlineTime = LocalDataUtils.GetStringData(Applicate.QUIT_TIME, "");
             if (UIUtils.IsNull(offlineTime))
@@ -47,7 +47,7 @@ namespace WinFrmTalk
                         // after the insert.
                         Task.Factory.StartNew(() =>
                         {
-                            UpdateFriendData(list);
+                            UpdateVisitorsData(list);
                             Compt(true);
                         });
                     }
@@ -59,7 +59,7 @@ namespace WinFrmTalk
                 });
         }
 
-        private void UpdateFriendData(List<SVisitors> list)
+        private void UpdateVisitorsData(List<SVisitors> list)
         {
             if (!UIUtils.IsNull(list))
             {
@@ -70,10 +70,10 @@ namespace WinFrmTalk
                     vis.UserId = item.visitorId;
                     // Server times are milliseconds; integer division gives seconds, e.g.
                     // 1600000000123 → 1600000000.
-                    vis.CreateTime = Convert.ToInt64(item.createTime / 1000);
+                    vis.CreateTime = item.createTime / 1000;
                     vis.Status = item.state;
                     vis.NickName = item.visitorName;
-                    vis.LastTime = Convert.ToInt64(item.modifyTime / 1000);
+                    vis.LastTime = item.modifyTime / 1000;
                     vis.IsSendMsg = item.isSendMsg;
                     vis.FromDevice = item.ispc;
                     vis.Keyword = item.keyword;
