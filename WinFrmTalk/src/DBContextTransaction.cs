@@ -102,7 +102,7 @@ namespace WinFrmTalk
         /// </summary>
         public static bool StartTransactionSTA(Action<SqlSugar.SqlSugarClient> action)
         {
-            bool t = false;
+            bool committed = false;
             // The context is disposed only after the lock has been released.
             using (var db = DBSetting.SQLiteDBContext)
             {
@@ -115,12 +115,12 @@ namespace WinFrmTalk
                         action(db);
                     }
                     db.Ado.CommitTran();
-                    t = true;
+                    committed = true;
                 }
                 catch (Exception ex)
                 {
                     db.Ado.RollbackTran();
-                    t = false;
+                    committed = false;
                     throw ex;
                 }
                 finally
@@ -131,7 +131,7 @@ namespace WinFrmTalk
                     }
                 }
             }
-            return t;
+            return committed;
         }
     }
 }

@@ -75,7 +75,7 @@ namespace WinFrmTalk
             List<KefuLeaveWord> reList = new List<KefuLeaveWord>();
             foreach (LeaveWordList item in list)
             {
-                KefuLeaveWord group = new KefuLeaveWord()
+                KefuLeaveWord leaveWord = new KefuLeaveWord()
                 {
                     LeaveWordId = item.id,
                     Title = "",
@@ -90,7 +90,7 @@ namespace WinFrmTalk
                     ComePlace = item.address,
                     ComeWeb = item.fromPage,
                 };
-                reList.Add(group);
+                reList.Add(leaveWord);
             }
             return reList;
         }
