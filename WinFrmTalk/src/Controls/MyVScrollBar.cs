@@ -88,7 +88,7 @@ namespace WinFrmTalk.Controls
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
-            ScrollTo(offset - e.Delta * v_scale / 120);
+            ScrollTo(offset - e.Delta * v_scale / SystemInformation.MouseWheelScrollDelta);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

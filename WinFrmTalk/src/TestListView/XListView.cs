@@ -223,7 +223,7 @@ namespace TestListView
             {
                 handled.Handled = true;
             }
-            ScrollTo(scrollTop - e.Delta * WheelStep / 120);
+            ScrollTo(scrollTop - e.Delta * WheelStep / SystemInformation.MouseWheelScrollDelta);
         }
 
         /// <summary>
