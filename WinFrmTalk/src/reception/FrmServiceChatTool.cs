@@ -43,10 +43,10 @@ namespace WinFrmTalk.reception
 
         private void Item_MouseClick(object sender, MouseEventArgs e)
         {
-            Label tag = sender as Label;
+            Label label = sender as Label;
             // Subscribers receive the label's Name ("item_assess" or "item_transfer"), so renaming
             // a label in the designer changes the value handlers see.
-            OnItemClick?.Invoke(tag.Name);
+            OnItemClick?.Invoke(label.Name);
         }
 
         /// <summary>
