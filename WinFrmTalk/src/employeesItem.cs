@@ -1,7 +1,7 @@
 namespace WinFrmTalk
 {
     /// <summary>
-    /// A colleague: an employee of the account's company, as ImServer's colleague search lists it.
+    /// A colleague: an employee of the account's company, as the server's colleague search lists it.
     /// </summary>
     public class employeesItem
     {

@@ -1,7 +1,7 @@
 namespace WinFrmTalk.Dao
 {
     /// <summary>
-    /// A member of a group, as ImServer lists it.
+    /// A member of a group, as the server lists it.
     /// </summary>
     public class RoomMember
     {

@@ -78,7 +78,7 @@ namespace WinFrmTalk.View
         }
 
         /// <summary>
-        /// Lists the group's members from ImServer, the owner and the admins first.
+        /// Lists the group's members from the server, the owner and the admins first.
         /// </summary>
         private void LoadMembers()
         {

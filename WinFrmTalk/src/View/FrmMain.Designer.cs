@@ -100,7 +100,7 @@ namespace WinFrmTalk.View
         private System.Windows.Forms.Label lblNickname;
         private System.Windows.Forms.Label lblServiceName;
         /// <summary>
-        /// Entries to the other windows (RecentMenuItem rows), added by the windows' issues.
+        /// Entries to the other windows (RecentMenuItem rows).
         /// </summary>
         private System.Windows.Forms.FlowLayoutPanel pnlEntries;
         private System.Windows.Forms.FlowLayoutPanel pnlContacts;

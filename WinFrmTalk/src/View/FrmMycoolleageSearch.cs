@@ -6,7 +6,7 @@ using WinFrmTalk.View.Common;
 namespace WinFrmTalk.View
 {
     /// <summary>
-    /// The colleague search: the colleagues whose name contains the text typed, from ImServer, one
+    /// The colleague search: the colleagues whose name contains the text typed, from the server, one
     /// UserSearmycollage row each; a row's send button opens the messages with that colleague.
     /// </summary>
     public partial class FrmMycoolleageSearch : FrmBase

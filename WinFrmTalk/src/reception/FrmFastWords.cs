@@ -11,7 +11,7 @@ namespace WinFrmTalk.reception
 {
     /// <summary>
     /// The company's quick replies as a tree (FrmFastWordAdapter rows): its groups, then the agent's
-    /// replies in no group. A click on a group shows or hides its replies, loaded from ImServer the
+    /// replies in no group. A click on a group shows or hides its replies, loaded from the server the
     /// first time; a click on a reply hands its text to SelectText. The agent's own groups and replies
     /// have a menu: add a reply to the group (typed in pnlAdd), delete the group or the reply.
     /// </summary>
@@ -38,7 +38,7 @@ namespace WinFrmTalk.reception
         }
 
         /// <summary>
-        /// A request to ImServer's quick replies (customerService/fastWords/path) as the signed-in agent.
+        /// A request to the server's quick replies (customerService/fastWords/path) as the signed-in agent.
         /// </summary>
         internal static RequestBuilder Api(string path)
         {

@@ -6,7 +6,7 @@ using WinFrmTalk.reception.list;
 namespace WinFrmTalk.reception
 {
     /// <summary>
-    /// The agent's own quick replies, from ImServer (FastWordAdapter rows): a reply typed below is
+    /// The agent's own quick replies, from the server (FastWordAdapter rows): a reply typed below is
     /// added, a row's delete button deletes it, and a click on a row copies its text below.
     /// </summary>
     public partial class FrmShortcutEdit : FrmBase
@@ -54,7 +54,7 @@ namespace WinFrmTalk.reception
         }
 
         /// <summary>
-        /// Deletes word in ImServer, then its row.
+        /// Deletes word on the server, then its row.
         /// </summary>
         public void Picdeleate_Click(FastWords word)
         {

@@ -168,7 +168,7 @@ namespace WinFrmTalk.View.list
         }
 
         /// <summary>
-        /// The agent picks another agent of the company, to whom ImServer hands the visitor; the
+        /// The agent picks another agent of the company, to whom the server hands the visitor; the
         /// visitor leaves this agent's list when the socket tells of it.
         /// </summary>
         private void PickAgent(Visitors visitor)
