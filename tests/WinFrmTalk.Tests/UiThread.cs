@@ -15,12 +15,12 @@ namespace WinFrmTalk.Tests
     /// </summary>
     internal static class UiThread
     {
+        public static readonly MouseEventArgs LeftClick = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+
         /// <summary>
         /// One UI thread for the tests, kept running: Mono's WinForms posts to the thread that made its
         /// first synchronization context, so a test cannot have a thread of its own.
         /// </summary>
-        public static readonly MouseEventArgs LeftClick = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
-
         private static readonly Control Ui = StartUiThread();
 
         private class UiContext : SynchronizationContext
